@@ -1,0 +1,78 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.CHANnel.PROBe.SKEW {
+    public class SKEWClass {
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        internal SKEWClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                _behavior = (Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(object)rh.GetNode("SCPI" , new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("CHANnel:PROBe:SKEW")).Resource;
+            }
+            catch (System.NullReferenceException) {
+            }
+        }
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        public virtual void Command(uint CHANnel_N_, double skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    skew_value};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Command(uint CHANnel_N_, double skew_value, string skew_valueUnits) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(skew_value, skew_valueUnits)};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Command(uint CHANnel_N_, string skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    skew_value};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Command(int CHANnel_N_, double skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    skew_value};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Command(int CHANnel_N_, double skew_value, string skew_valueUnits) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(skew_value, skew_valueUnits)};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Command(int CHANnel_N_, string skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_,
+                    skew_value};
+            _behavior.Invoke(0 , _params);
+        }
+        public virtual void Query(uint CHANnel_N_, out double skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_};
+            object[] _outParams;
+            _outParams = _behavior.Invoke(1 , _params);
+            skew_value = ((double)(_outParams[0]));
+        }
+        public virtual void Query(int CHANnel_N_, out double skew_value) {
+            object[] _params = new object[] {
+                    CHANnel_N_};
+            object[] _outParams;
+            _outParams = _behavior.Invoke(1 , _params);
+            skew_value = ((double)(_outParams[0]));
+        }
+    }
+}

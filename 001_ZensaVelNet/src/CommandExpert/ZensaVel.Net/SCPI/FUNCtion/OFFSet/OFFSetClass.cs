@@ -1,0 +1,94 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.FUNCtion.OFFSet {
+    using System;
+    using Keysight.CommandExpert.DataModel;
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+    
+    
+    public class OFFSetClass {
+        
+        private IBehavior _behavior;
+        
+        internal OFFSetClass(ISource rh) {
+            try {
+                _behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("FUNCtion:OFFSet")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(uint FUNCtion_N_, double offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    offset_value};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Command(uint FUNCtion_N_, double offset_value, string offset_valueUnits) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    new UnitaryValue(offset_value, offset_valueUnits)};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Command(uint FUNCtion_N_, string offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    offset_value};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Command(int FUNCtion_N_, double offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    offset_value};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Command(int FUNCtion_N_, double offset_value, string offset_valueUnits) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    new UnitaryValue(offset_value, offset_valueUnits)};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Command(int FUNCtion_N_, string offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_,
+                    offset_value};
+            _behavior.Invoke(0, Parameters);
+        }
+        
+        public virtual void Query(uint FUNCtion_N_, out double offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_};
+            object[] QueryResult = _behavior.Invoke(1, Parameters);
+            offset_value = ((double)(QueryResult[0]));
+        }
+        
+        public virtual void Query(int FUNCtion_N_, out double offset_value) {
+            object[] Parameters = new object[] {
+                    FUNCtion_N_};
+            object[] QueryResult = _behavior.Invoke(1, Parameters);
+            offset_value = ((double)(QueryResult[0]));
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using HierarchyPath = Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.WMEMory.SAVE
+{
+    /// <summary>
+    /// Class SAVE providing external access to SCPI command WMEMory:SAVE
+    /// </summary>
+    public class SAVEClass
+    {
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+
+        internal SAVEClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+                _behavior = (Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode((string)"SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath((string)"WMEMory:SAVE")).Resource);
+            }
+            catch (System.NullReferenceException)
+            {
+            }
+        }
+
+        /// <summary>get/set CommandTimeout [ms], default = 2000 ms</summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Execute command WMEMory:SAVE.
+        /// <para>Syntax:WMEMory&lt;n&gt;:SAVE &lt;save&gt;</para>
+        /// </summary>
+        /// <param name="WMEMory_N_">1..4</param>
+        /// <param name="save">string</param>
+        public virtual void Command(uint WMEMory_N_, String save)
+        {
+            object[] a = new object[] { WMEMory_N_, save };
+            _behavior.Invoke(0, a);
+        }
+
+        /// <summary>
+        /// Execute command WMEMory:SAVE.
+        /// <para>Syntax:WMEMory&lt;n&gt;:SAVE &lt;save&gt;</para>
+        /// </summary>
+        /// <param name="WMEMory_N_">1..4</param>
+        /// <param name="save">string</param>
+        public virtual void Command(int WMEMory_N_, String save)
+        {
+            object[] a = new object[] { WMEMory_N_, save };
+            _behavior.Invoke(0, a);
+        }
+
+    }
+}

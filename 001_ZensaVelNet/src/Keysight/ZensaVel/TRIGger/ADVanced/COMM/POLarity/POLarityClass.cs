@@ -1,0 +1,50 @@
+using System;
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.COMM.POLarity {
+    
+    
+    /// <summary>
+    /// Class to represent SCPI command set for TRIGger:ADVanced:COMM:POLarity
+    /// </summary>
+    public class POLarityClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal POLarityClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:ADVanced:COMM:POLarity")).@Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.@Syntaxes[0])).@Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.@Syntaxes[0])).@Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.@Syntaxes[1])).@Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.@Syntaxes[1])).@Timeout = value;
+            }
+        }
+        
+        public virtual void Command(string polarity) {
+            object[] _params = new object[] {
+                    polarity};
+            this._behavior.@Invoke(0, _params);
+        }
+        
+        public virtual void Query(out string polarity) {
+            object[] _params = new object[0];
+            object[] retVal= this._behavior.@Invoke(1, _params);
+            polarity = ((string)(retVal[0]));
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using NodeMessageEventArgs = Keysight.CommandExpert.InstrumentAbstraction.MessageEventArgs;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel
+{
+    namespace SCPI.TRIGger.PWIDth.DIRection
+    {
+        public class DIRectionClass
+        {
+            IBehavior _behavior;
+        
+            internal DIRectionClass(ISource rh)
+            {
+                try
+                {
+                    _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("TRIGger:PWIDth:DIRection")).Resource;
+                }
+                catch (System.NullReferenceException) { return; }
+            }
+            
+            public virtual int CommandTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+                }
+            }
+            
+            public virtual int QueryTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+                }
+            }
+            
+            public virtual void Command(   string direction)
+            {
+                object[] parameters=new object[] {direction};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Query(   out string direction)
+            {
+                object[] parameters=new object[] {};
+                object[] ret_values = _behavior.Invoke(1, parameters);
+                direction=(string)ret_values[0];
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using NodeMessageEventArgs = Keysight.CommandExpert.InstrumentAbstraction.MessageEventArgs;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel
+{
+    namespace SCPI.TRIGger.PWIDth.TPOint
+    {
+        public class TPOintClass
+        {
+            IBehavior _behavior;
+        
+            internal TPOintClass(ISource rh)
+            {
+                try
+                {
+                    _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("TRIGger:PWIDth:TPOint")).Resource;
+                }
+                catch (System.NullReferenceException) { return; }
+            }
+            
+            public virtual int CommandTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+                }
+            }
+            
+            public virtual int QueryTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+                }
+            }
+            
+            public virtual void Command(   string tpoint)
+            {
+                object[] parameters=new object[] {tpoint};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Query(   out string tpoint)
+            {
+                object[] parameters=new object[] {};
+                object[] ret_values = _behavior.Invoke(1, parameters);
+                tpoint=(string)ret_values[0];
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using NodeMessageEventArgs = Keysight.CommandExpert.InstrumentAbstraction.MessageEventArgs;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel
+{
+    namespace SCPI.TRIGger.PWIDth.WIDTh
+    {
+        public class WIDThClass
+        {
+            IBehavior _behavior;
+        
+            internal WIDThClass(ISource rh)
+            {
+                try
+                {
+                    _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("TRIGger:PWIDth:WIDTh")).Resource;
+                }
+                catch (System.NullReferenceException) { return; }
+            }
+            
+            public virtual int CommandTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+                }
+            }
+            
+            public virtual int QueryTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+                }
+            }
+            
+            public virtual void Command(   double width)
+            {
+                object[] parameters=new object[] {width};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Command(   double width,   string widthUnits)
+            {
+                object[] parameters=new object[] {new UnitaryValue(width,widthUnits)};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Command(   string width)
+            {
+                object[] parameters=new object[] {width};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Query(   out double width)
+            {
+                object[] parameters=new object[] {};
+                object[] ret_values = _behavior.Invoke(1, parameters);
+                width=(double)ret_values[0];
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using NodeMessageEventArgs = Keysight.CommandExpert.InstrumentAbstraction.MessageEventArgs;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel
+{
+    namespace SCPI.TRIGger.RUNT.QUALified
+    {
+        public class QUALifiedClass
+        {
+            IBehavior _behavior;
+        
+            internal QUALifiedClass(ISource rh)
+            {
+                try
+                {
+                    _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("TRIGger:RUNT:QUALified")).Resource;
+                }
+                catch (System.NullReferenceException) { return; }
+            }
+            
+            public virtual int CommandTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+                }
+            }
+            
+            public virtual int QueryTimeout
+            {
+                get
+                {
+                    return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+                }
+                set
+                {
+                    ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+                }
+            }
+            
+            public virtual void Command(   bool boolean)
+            {
+                object[] parameters=new object[] {boolean};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Command(   int boolean)
+            {
+                object[] parameters=new object[] {boolean};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Command(   string boolean)
+            {
+                object[] parameters=new object[] {boolean};
+                _behavior.Invoke(0, parameters);
+            }
+            
+            public virtual void Query(   out int state)
+            {
+                object[] parameters=new object[] {};
+                object[] ret_values = _behavior.Invoke(1, parameters);
+                state=(int)ret_values[0];
+            }
+        }
+    }
+}

@@ -1,0 +1,94 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.SHOLd.DSOurce
+{
+    
+    
+    /// <summary>
+    /// DSOurceClass based on a SCPI 'command,query' node.
+    /// </summary>
+    public class DSOurceClass
+    {
+        
+        /// <summary>
+        /// IBehavior object to allow access to useful IBehavior object methods
+        /// </summary>
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        /// <summary>
+        /// DSOurceClass Constructor.
+        /// </summary>
+        /// <param name="rh">
+        /// ISource interface to SCPI hierarchy
+        /// </param>
+        internal DSOurceClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:SHOLd:DSOurce")).Resource));
+            }
+            catch (System.NullReferenceException)
+            {
+            }
+        }
+        
+        /// <summary>
+        /// The timeout in milliseconds of command 'Command'.
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// The timeout in milliseconds of command 'Query'.
+        /// </summary>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <param name="dsource">
+        /// Enum:
+        ///      EDGE -> Use EDGE logic
+        ///      DATA -> Use DATA pattern / logic
+        /// </param>
+        /// 
+        /// <remarks>
+        /// Command method support for <see cref="IBehavior.Invoke"></see> call IBehavior.Syntaxes[0]:
+        /// </remarks>
+        public virtual void Command(string dsource)
+        {
+            object[] _parameters = new object[1];
+            _parameters[0] = dsource;
+            _behavior.Invoke(((uint)(0)), _parameters);
+        }
+        
+        /// <param name="dsource">
+        /// STRING
+        /// </param>
+        /// 
+        /// <remarks>
+        /// Query method support for <see cref="IBehavior.Invoke"></see> call IBehavior.Syntaxes[1]:
+        /// </remarks>
+        public virtual void Query(out string dsource)
+        {
+            object[] _parameters = new object[0];
+            object[] returnData;
+            returnData = _behavior.Invoke(((uint)(1)), _parameters);
+            dsource = ((string)(returnData[0]));
+        }
+    }
+}

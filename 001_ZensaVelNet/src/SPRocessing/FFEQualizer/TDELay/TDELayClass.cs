@@ -1,0 +1,75 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.FFEQualizer.TDELay {
+    
+    
+    /// <summary>
+    /// Represents the SCPI :SPRocessing:FFEQualizer:TDELay command tree
+    /// </summary>
+    public class TDELayClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        /// <summary>
+        /// Initializes a new instance of the TDELayClass class
+        /// </summary>
+        /// <param name="rh"></param>
+        internal TDELayClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                _behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("SPRocessing:FFEQualizer:TDELay")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+
+		/// <summary>
+        /// SCPI command timeout
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// SCPI query timeout
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+		/// <summary>
+        /// SCPI Command
+        /// </summary>
+        public virtual void Command(double delay_value) {
+            object[] inputArguments = new object[] {
+                    delay_value};
+            _behavior.Invoke(0, inputArguments);
+        }
+
+		/// <summary>
+        /// SCPI Command
+        /// </summary>
+        public virtual void Command(string delay_value) {
+            object[] inputArguments = new object[] {
+                    delay_value};
+            _behavior.Invoke(0, inputArguments);
+        }
+
+		/// <summary>
+        /// SCPI Query
+        /// </summary>
+        public virtual void Query(out double delay_value) {
+            object[] inputArguments = new object[] {
+                    };
+            object[] output = _behavior.Invoke(1, inputArguments);
+            delay_value = ((double)(output[0]));
+        }
+    }
+}

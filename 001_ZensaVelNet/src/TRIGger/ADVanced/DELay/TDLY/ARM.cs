@@ -1,0 +1,23 @@
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using Keysight.CommandExpert.InstrumentAbstraction.Tractor;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM {
+    public class ARMClass {
+        private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SLOPe.SLOPeClass _SLOPeField;
+        private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SOURce.SOURceClass _SOURceField;
+
+        internal ARMClass(ISource rh) {
+            _SLOPeField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SLOPe.SLOPeClass(rh);
+            _SOURceField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SOURce.SOURceClass(rh);
+        }
+
+        public virtual Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SLOPe.SLOPeClass SLOPe {
+            get { return _SLOPeField; }
+        }
+
+        public virtual Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.DELay.TDLY.ARM.SOURce.SOURceClass SOURce {
+            get { return _SOURceField; }
+        }
+    }
+}

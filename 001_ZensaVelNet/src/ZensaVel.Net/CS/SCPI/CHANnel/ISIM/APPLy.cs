@@ -1,0 +1,93 @@
+using System;
+using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using Agilent.CommandExpert.ScpiNet.ZensaVel;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.CHANnel.ISIM.APPLy
+{
+	public class APPLyClass
+	{
+		private IBehavior _behavior;
+		internal APPLyClass(ISource rh)
+		{
+			try
+			{
+				_behavior = (IBehavior)rh.GetNode("SCPI",new HierarchyPath("CHANnel:ISIM:APPLy")).Resource;
+			}
+			catch(NullReferenceException){}
+		}
+
+		/// <summary>
+		/// Gets or sets the command timeout.
+		/// </summary>
+		/// <value>
+		/// The command timeout.
+		/// </value>
+		public virtual int CommandTimeout
+		{
+			get{ return((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout ;}
+			set{ ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;}
+		}
+
+		/// <summary>
+		/// Gets or sets the query timeout.
+		/// </summary>
+		/// <value>
+		/// The query timeout.
+		/// </value>
+		public virtual int QueryTimeout
+		{
+			get{ return((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout ;}
+			set{ ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;}
+		}
+
+		/// <summary>
+		/// Command : CHANnel[1-4]|CHANnel<N>:ISIM:APPLy <transfer_funct_file>
+		/// </summary>
+		/// <param name="CHANnel_N_">uint</param>
+		/// <param name="transfer_funct_file">string transfer_funct_file</param>
+		public virtual void Command(uint CHANnel_N_,string transfer_funct_file)
+		{
+			object[] p={CHANnel_N_,transfer_funct_file};
+			_behavior.Invoke(0,p);
+			return ;
+		}
+
+		/// <summary>
+		/// Command : CHANnel[1-4]|CHANnel<N>:ISIM:APPLy <transfer_funct_file>
+		/// </summary>
+		/// <param name="CHANnel_N_">int</param>
+		/// <param name="transfer_funct_file">string transfer_funct_file</param>
+		public virtual void Command(int CHANnel_N_,string transfer_funct_file)
+		{
+			object[] p={CHANnel_N_,transfer_funct_file};
+			_behavior.Invoke(0,p);
+			return ;
+		}
+
+		/// <summary>
+		/// Query : CHANnel[1-4]|CHANnel<N>:ISIM:APPLy?
+		/// </summary>
+		/// <param name="CHANnel_N_">uint</param>
+		/// <param name="file_name">string file_name</param>
+		public virtual void Query(uint CHANnel_N_,out string file_name)
+		{
+			object[] p={CHANnel_N_};
+			object[] rtn=_behavior.Invoke(1,p);
+			file_name=(string)rtn[0];
+		}
+
+		/// <summary>
+		/// Query : CHANnel[1-4]|CHANnel<N>:ISIM:APPLy?
+		/// </summary>
+		/// <param name="CHANnel_N_">int</param>
+		/// <param name="file_name">string file_name</param>
+		public virtual void Query(int CHANnel_N_,out string file_name)
+		{
+			object[] p={CHANnel_N_};
+			object[] rtn=_behavior.Invoke(1,p);
+			file_name=(string)rtn[0];
+		}
+	}
+}

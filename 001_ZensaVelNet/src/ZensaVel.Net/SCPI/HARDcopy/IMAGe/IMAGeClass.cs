@@ -1,0 +1,53 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.HARDcopy.IMAGe {
+    using System;
+    using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+    using Keysight.CommandExpert.InstrumentAbstraction.Scpi.UI;
+    using Keysight.CommandExpert.DataModel;
+using Keysight.CommandExpert.InstrumentAbstraction;
+    
+    
+    public class IMAGeClass {
+        
+        private IBehavior _behavior;
+        
+        internal IMAGeClass(ISource rh) {
+            try {
+                _behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("HARDcopy:IMAGe")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(string image) {
+            object[] parameters = new object[] {
+                    image};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        public virtual void Query(out string image) {
+            object[] parameters = new object[] {
+                    };
+            object[] resultValue;
+            resultValue = _behavior.Invoke(1, parameters);
+            image = ((string)(resultValue[0]));
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.SOURce {
+    
+    
+    /// <summary>
+    /// Class SOURceClass.
+    /// </summary>
+    public class SOURceClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="T:SOURceClass" /> class.
+        /// </summary>
+        /// <param name="rh">The rh.</param>
+        internal SOURceClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("SPRocessing:DFEQualizer:SOURce")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// Gets the Timeout duration in milliseconds of the command syntax.
+        /// </summary>
+        /// <value>An Integer value representing the command Timeout duration in milliseconds.</value>
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the Timeout duration in milliseconds of the query syntax.
+        /// </summary>
+        /// <value>An Integer value representing the query Timeout duration in milliseconds.</value>
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// &amp;lt;p&amp;gt;This command sets the input source for the DFE Equalizer. &amp;lt;/p&amp;gt;.
+        /// </summary>
+        /// <param name="source">&amp;lt;p&amp;gt;Specifies the DFE Equalizer’s input source.. Source.&amp;lt;/p&amp;gt;.</param>
+        public virtual void Command(string source) {
+            object[] args = new object[] {
+                    source};
+            this._behavior.Invoke(0, args);
+        }
+
+        /// <summary>
+        /// &amp;lt;p&amp;gt;This query returns the input source for the DFE Equalizer.&amp;lt;/p&amp;gt;.
+        /// </summary>
+        /// <param name="source">&amp;lt;p&amp;gt;Returned value specifies the DFE Equalizer’s input source.&amp;lt;/p&amp;gt;.</param>
+        public virtual void Query(out string source) {
+            object[] args = new object[0];
+            object[] resultArray = this._behavior.Invoke(1, args);
+            source = ((string)(resultArray[0]));
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Runtime;
+using System.Threading;
+
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.DataModel;				
+    
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MTESt.AUTO
+{
+/// <summary>
+///<para>This command allows you to enable or disables auto testing.</para>
+///</summary>
+	public class AUTOClass 
+	{
+		private IBehavior _behavior;
+
+	    //SubSystem constructor
+		internal AUTOClass(ISource rh)
+		{
+			try
+			{
+				_behavior = rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("MTESt:AUTO")).Resource as IBehavior;
+			}
+			catch (NullReferenceException)
+			{
+			}
+    	}
+        /// <summary>Gets or sets the SCPI command timeout (in milliseconds).</summary>
+		public virtual Int32 CommandTimeout { get { return (_behavior.Syntaxes[0] as Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription).Timeout;} set { (_behavior.Syntaxes[0] as Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription).Timeout = value; }}
+		/// <summary>Gets or sets the SCPI query timeout (in milliseconds).</summary>
+		public virtual Int32 QueryTimeout { get { return (_behavior.Syntaxes[1] as Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription).Timeout;} set { (_behavior.Syntaxes[1] as Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription).Timeout = value; }}
+		
+		/// <summary>
+		/// <para>
+		/// This command allows you to enable or disables auto testing.
+		/// </para>
+		/// <para>
+		/// This form of the remote programming command requires the following argument.
+		/// </para>
+		/// <para>
+		/// Data type: Boolean ; Default value: On (1) ; Define the following values:boolean - Enable ON=1 / Disable OFF=0 ; MTEST:AUTO ON,(@channel); turns Auto test On on channel 1.
+		/// </para>
+		/// </summary>
+		public virtual void Command(System.Boolean boolean)
+		{
+			object[] parameters=new object[]{boolean};
+			_behavior.Invoke(0, parameters);
+
+		}
+
+		/// <summary>
+		/// <para>
+		/// This command allows you to enable or disables auto testing.
+		/// </para>
+		/// <para>
+		/// This form of the remote programming command requires the following argument.
+		/// </para>
+		/// <para>
+		/// Data type: Boolean ; Default value: On (1) ; Define the following values:boolean - Enable ON=1 / Disable OFF=0 ; MTEST:AUTO ON,(@channel); turns Auto test On on channel 1.
+		/// </para>
+		/// </summary>
+		public virtual void Command(System.Int32 boolean)
+		{
+			object[] parameters=new object[]{boolean};
+			_behavior.Invoke(0, parameters);
+
+		}
+
+		/// <summary>
+		/// <para>
+		/// This command allows you to enable or disables auto testing.
+		/// </para>
+		/// <para>
+		/// This form of the remote programming command requires the following argument.
+		/// </para>
+		/// <para>
+		/// MTEST:AUTO ON,(@channel); turns Auto test On on channel 1.
+		/// </para>
+		/// </summary>
+		public virtual void Command(System.String boolean)
+		{
+			object[] parameters=new object[]{boolean};
+			_behavior.Invoke(0, parameters);
+
+		}
+
+		/// <summary>
+		/// <para>
+		/// This command allows you to enable or disables auto testing.
+		/// </para>
+		/// <para>
+		/// This form of the remote programming command doesn't take arguments.
+		/// </para>
+		/// </summary>
+		public virtual void Query(out System.Int32 auto)
+		{
+			object[] parameters=new object[]{};
+			object[] returnedValues=_behavior.Invoke(1, parameters);
+			auto = (System.Int32)returnedValues[0];
+
+		}
+
+    }
+}

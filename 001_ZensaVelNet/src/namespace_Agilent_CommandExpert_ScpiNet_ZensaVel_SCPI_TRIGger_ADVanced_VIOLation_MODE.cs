@@ -1,0 +1,45 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.VIOLation.MODE {
+    
+    public class MODEClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal MODEClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:ADVanced:VIOLation:MODE")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(string mode) {
+            object[] inputs = new object[] {
+                    mode};
+            this._behavior.Invoke(0, inputs);
+        }
+        
+        public virtual void Query(out string mode) {
+            object[] inputs = new object[0];
+            object[] outputs = this._behavior.Invoke(1, inputs);
+            mode = ((string)(outputs[0]));
+        }
+    }
+}

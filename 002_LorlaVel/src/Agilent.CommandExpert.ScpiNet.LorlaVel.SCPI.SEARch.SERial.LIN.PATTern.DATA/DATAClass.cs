@@ -1,0 +1,71 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SEARch.SERial.LIN.PATTern.DATA
+{
+	using System;
+	
+	using Keysight.CommandExpert.InstrumentAbstraction; //ISource
+	using Keysight.CommandExpert.InstrumentAbstraction.Scpi; //IScpiBehaviorDescription
+    
+
+	
+    
+	public class DATAClass
+    {
+        
+        private IBehavior _behavior;
+        
+        private LENGth.LENGthClass _LENGthField;
+
+        internal DATAClass(ISource rh)
+        {
+            try
+            {
+                _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("SEARch:SERial:LIN:PATTern:DATA")).Resource;
+            }
+            catch(NullReferenceException)
+            {
+            }
+            _LENGthField = new LENGth.LENGthClass(rh);
+        }
+        
+        /// <summary>
+		/// Gets or sets the command timeout.
+		/// </summary>
+		/// <value>An integer value that specifies the command timeout.</value>
+		public virtual System.Int32 CommandTimeout
+		{
+			get { return (_behavior.Syntaxes[0] as IScpiBehaviorDescription).Timeout; }
+			set { (_behavior.Syntaxes[0] as IScpiBehaviorDescription).Timeout = value; }
+		}
+        
+        /// <summary>
+		/// Gets or sets the query timeout.
+		/// </summary>
+		/// <value>An integer value that specifies the query timeout.</value>
+		public virtual System.Int32 QueryTimeout
+		{
+			get { return (_behavior.Syntaxes[1] as IScpiBehaviorDescription).Timeout; }
+			set { (_behavior.Syntaxes[1] as IScpiBehaviorDescription).Timeout = value; }
+		}
+        
+        public virtual LENGth.LENGthClass LENGth
+        {
+            get
+            {
+                return this._LENGthField;
+            }
+        }
+        
+        public virtual void Command(string @string)
+        {
+			object[] args = { @string };
+			_behavior.Invoke(0, args);
+        }
+        
+        public virtual void Query(out string @string)
+        {
+			object[] args = new object[] {  };
+			object[] result = _behavior.Invoke(1, args);
+			@string = (string)result[0];
+        }
+    }
+}

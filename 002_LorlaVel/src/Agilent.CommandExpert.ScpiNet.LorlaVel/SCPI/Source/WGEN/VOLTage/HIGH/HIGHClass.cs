@@ -1,0 +1,87 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WGEN.VOLTage.HIGH
+{
+    using System;
+    using System.Threading;
+    using Keysight.CommandExpert;
+    using Keysight.CommandExpert.Compatibility;
+    using Keysight.CommandExpert.DataModel;
+    using Keysight.CommandExpert.InstrumentEvents;
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using ModelTreeInterface;
+
+    public class HIGHClass
+    {
+        private IBehavior _behavior;
+
+        /// <summary>
+        /// Initializes a new instance of the HIGHClass class.
+        /// </summary>
+        /// <param name="rh">
+        /// The parent of this node.
+        /// </param>
+        internal HIGHClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+_behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath(@"WGEN:VOLTage:HIGH")).Resource;
+            }
+            catch (System.NullReferenceException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the time that the instrument will wait for the scpi command to complete.
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the time that the instrument will wait for the scpi query to complete.
+        /// </summary>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+        public virtual void Command(double high)
+        {
+            object[] _p0 = {
+                high};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Command(double high, string highUnits)
+        {
+            object[] _p0 = {
+                new UnitaryValue(high, highUnits)};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Query(out double high)
+        {
+            object[] _p0 = {
+                };
+            object[] _results= _behavior.Invoke(1, _p0);
+            high = ((double)(_results[0]));
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WMEMory.SAVE
+{
+    using System;
+    using System.Threading;
+    using Keysight.CommandExpert;
+    using Keysight.CommandExpert.Compatibility;
+    using Keysight.CommandExpert.DataModel;
+    using Keysight.CommandExpert.InstrumentEvents;
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using ModelTreeInterface;
+
+    public class SAVEClass
+    {
+        private IBehavior _behavior;
+
+        /// <summary>
+        /// Initializes a new instance of the SAVEClass class.
+        /// </summary>
+        /// <param name="rh">
+        /// The parent of this node.
+        /// </param>
+        internal SAVEClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+_behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath(@"WMEMory:SAVE")).Resource;
+            }
+            catch (System.NullReferenceException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the time that the instrument will wait for the scpi command to complete.
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        public virtual void Command(uint WMEMory_r_, string source)
+        {
+            object[] _p0 = {
+                (UInt32)WMEMory_r_,
+                source};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Command(int WMEMory_r_, string source)
+        {
+            object[] _p0 = {
+                (Int32)WMEMory_r_,
+                source};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WMEMory.YSCale
+{
+    using System;
+    using System.Threading;
+    using Keysight.CommandExpert;
+    using Keysight.CommandExpert.Compatibility;
+    using Keysight.CommandExpert.DataModel;
+    using Keysight.CommandExpert.InstrumentEvents;
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using ModelTreeInterface;
+
+    public class YSCaleClass
+    {
+        private IBehavior _behavior;
+
+        /// <summary>
+        /// Initializes a new instance of the YSCaleClass class.
+        /// </summary>
+        /// <param name="rh">
+        /// The parent of this node.
+        /// </param>
+        internal YSCaleClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+_behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath(@"WMEMory:YSCale")).Resource;
+            }
+            catch (System.NullReferenceException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the time that the instrument will wait for the scpi command to complete.
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the time that the instrument will wait for the scpi query to complete.
+        /// </summary>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+
+            set
+            {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+        public virtual void Command(uint WMEMory_r_, double scale)
+        {
+            object[] _p0 = {
+                (UInt32)WMEMory_r_,
+                scale};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Command(uint WMEMory_r_, string scale)
+        {
+            object[] _p0 = {
+                (UInt32)WMEMory_r_,
+                scale};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Command(int WMEMory_r_, double scale)
+        {
+            object[] _p0 = {
+                (Int32)WMEMory_r_,
+                scale};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Command(int WMEMory_r_, string scale)
+        {
+            object[] _p0 = {
+                (Int32)WMEMory_r_,
+                scale};
+            object[] _results= _behavior.Invoke(0, _p0);
+        }
+
+        public virtual void Query(uint WMEMory_r_, out double scale)
+        {
+            object[] _p0 = {
+                (UInt32)WMEMory_r_};
+            object[] _results= _behavior.Invoke(1, _p0);
+            scale = ((double)(_results[0]));
+        }
+
+        public virtual void Query(int WMEMory_r_, out double scale)
+        {
+            object[] _p0 = {
+                (Int32)WMEMory_r_};
+            object[] _results= _behavior.Invoke(1, _p0);
+            scale = ((double)(_results[0]));
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.Base;
+using Keysight.CS.CEApi;
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.SessionType
+{
+    public class SessionTypeClass
+    {
+        private IEntity _entity;
+
+        internal SessionTypeClass(ISource rh)
+        {
+            try {
+			_entity = (IEntity)(rh.GetNode("Transport", new HierarchyPath( "Visa/SessionType")).Resource);
+		} catch (NullReferenceException) {}
+        }
+
+        public virtual string Get()
+        {
+            return (string) _entity.Get();
+        }
+    }
+}

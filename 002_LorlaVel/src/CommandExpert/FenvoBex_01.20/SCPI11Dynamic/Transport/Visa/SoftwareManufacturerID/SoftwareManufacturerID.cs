@@ -1,0 +1,29 @@
+using System;
+
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.Base;
+using Keysight.CS.CEApi;
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.SoftwareManufacturerID
+{
+    public class SoftwareManufacturerIDClass
+    {
+        private IEntity _entity;
+
+        internal SoftwareManufacturerIDClass(ISource rh)
+        {
+            try {
+			_entity = (IEntity)(rh.GetNode("Transport", new HierarchyPath( "Visa/SoftwareManufacturerID")).Resource);
+		} catch (NullReferenceException) {}
+        }
+
+        public virtual short Get()
+        {
+            return (short) _entity.Get();
+        }
+    }
+}

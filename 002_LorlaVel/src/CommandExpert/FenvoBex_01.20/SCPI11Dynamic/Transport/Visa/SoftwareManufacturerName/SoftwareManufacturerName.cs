@@ -1,0 +1,29 @@
+using System;
+
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.Base;
+using Keysight.CS.CEApi;
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.SoftwareManufacturerName
+{
+    public class SoftwareManufacturerNameClass
+    {
+        private IEntity _entity;
+
+        internal SoftwareManufacturerNameClass(ISource rh)
+        {
+            try {
+			_entity = (IEntity)(rh.GetNode("Transport", new HierarchyPath( "Visa/SoftwareManufacturerName")).Resource);
+		} catch (NullReferenceException) {}
+        }
+
+        public virtual string Get()
+        {
+            return (string) _entity.Get();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.Base;
+using Keysight.CS.CEApi;
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.TerminationCharacterEnabled
+{
+    public class TerminationCharacterEnabledClass
+    {
+        private IEntity _entity;
+
+        internal TerminationCharacterEnabledClass(ISource rh)
+        {
+            try {
+			_entity = (IEntity)(rh.GetNode("Transport", new HierarchyPath( "Visa/TerminationCharacterEnabled")).Resource);
+		} catch (NullReferenceException) {}
+        }
+
+        public virtual bool Get()
+        {
+            return (bool) _entity.Get();
+        }
+
+        public virtual void Set(bool value)
+        {
+            _entity.Set(value);
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using Keysight.CommandExpert.DataModel;
+using DateTime = Keysight.CommandExpert.DataModel.DateTime;
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.MARKer.Y2Position
+{
+	public class Y2PositionClass
+	{
+		private IBehavior _behavior;
+		internal Y2PositionClass(ISource rh)
+		{
+			try
+			{
+				_behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("MARKer:Y2Position")).Resource;
+			} catch (NullReferenceException e) {}
+		}
+		public virtual int CommandTimeout
+		{
+			get
+			{
+				return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+			}
+			set
+			{
+				((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+			}
+		}
+		public virtual int QueryTimeout
+		{
+			get
+			{
+				return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+			}
+			set
+			{
+				((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+			}
+		}
+		public virtual void Command(double y2Position)
+		{
+			object[] a = new object[]{y2Position};
+			_behavior.Invoke(0, a);
+		}
+		public virtual void Command(double y2Position, string y2PositionUnits)
+		{
+			object[] a = new object[]{new UnitaryValue(y2Position, y2PositionUnits)};
+			_behavior.Invoke(0, a);
+		}
+		public virtual void Query(out double position)
+		{
+			object[] a = new object[0];
+			object[] aOUT = _behavior.Invoke(1, a);
+			position = (double)aOUT[0];
+		}
+	}
+}

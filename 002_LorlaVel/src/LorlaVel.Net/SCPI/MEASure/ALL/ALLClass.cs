@@ -1,0 +1,30 @@
+using System;
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.MEASure.ALL {
+    // If expanded it represents the scpi command tree.
+    public class ALLClass {
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal ALLClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("MEASure:ALL")).Resource));
+            }
+            catch (NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        /// <summary>Displays all measurements.</summary>
+        public virtual void Command() {
+            object[] invokeParams = new object[0];
+            this._behavior.Invoke(0, invokeParams);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Agilent.CommandExpert.ScpiNet.LorlaVel;
+using System;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+using System.Runtime.InteropServices;
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.MEASure.PWIDth {
+    public class PWIDthClass
+    {
+        private IBehavior         _behavior;
+        internal PWIDthClass(ISource rh) { try { _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath(@"MEASure:PWIDth")).Resource; } catch (System.NullReferenceException) { } }
+    
+        public virtual        int CommandTimeout
+        {
+            get { return((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout; }
+            set { ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value; }
+        }
+        public virtual        int QueryTimeout
+        {
+            get { return((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout; }
+            set { ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value; }
+        }
+    
+        public virtual        void Command(string source){object[] argss={source};_behavior.Invoke(0,argss); }    
+        public virtual        void Command([Optional, DefaultParameterValue(null)]object source){if(source ==DBNull.Value){source=null;}object[] argss={source};_behavior.Invoke(0,argss); }     
+        public virtual        void Query(string source,out double value){object[] argss={source};object[] retss = _behavior.Invoke(1, argss);value = (double)retss[0]; }    
+        public virtual        void Query([Optional, DefaultParameterValue(null)]object source,out double value){if(source ==DBNull.Value){source=null;}object[] argss={source};object[] retss = _behavior.Invoke(1, argss);value = (double)retss[0]; }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Threading;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.Messages;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.IDN {
+    public class IDNClass {
+        private IBehavior _behavior;
+
+        internal IDNClass(ISource rh) {
+            try {
+                _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("*IDN")).Resource;
+            }
+            catch (NullReferenceException) {
+                // The constructor failed. This can happen if your simulation does not implement all commands, or a command unintentionally
+                // has been excluded from your simulation. To prevent this exception, check that the required command is implemented in
+                // your simulation. To continue nevertheless, disable the exception. 
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the query timeout (specified in milliseconds). If no timeout value was specified explicitly,
+        /// this read-write property reflects the default timeout value from the driver object's hierarchy node.
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Returns the instrument identification string which contains four comma-separated fields. The first
+        /// field is the manufacturer's name, the second field is the instrument model number, the third field
+        /// is the serial number, and the fourth field is the firmware revision.
+        /// </summary>
+        /// <param name="string">
+        /// Needs to be converted from an ASCII string when satisfying the query.
+        /// </param>
+        public virtual void Query(out string @string) {
+            object[] parameters = new object[] {
+            };
+            object[] output = _behavior.Invoke(0, parameters);
+            @string = (string)output[0];
+        }
+    }
+}

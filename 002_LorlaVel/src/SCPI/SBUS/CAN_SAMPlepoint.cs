@@ -1,0 +1,115 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.CAN.SAMPlepoint {
+    
+    
+    public  class SAMPlepointClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal SAMPlepointClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("SBUS:CAN:SAMPlepoint")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(uint SBUS_num_, double value) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    value};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(uint SBUS_num_, double value, string valueUnits) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(value, valueUnits)};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(int SBUS_num_, double value) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    value};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(int SBUS_num_, double value, string valueUnits) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(value, valueUnits)};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(object SBUS_num_, double value) {
+            object param_SBUS_num_;
+            param_SBUS_num_ = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                param_SBUS_num_ = null;
+            }
+            object[] args = new object[] {
+                    param_SBUS_num_,
+                    value};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(object SBUS_num_, double value, string valueUnits) {
+            object param_SBUS_num_;
+            param_SBUS_num_ = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                param_SBUS_num_ = null;
+            }
+            object[] args = new object[] {
+                    param_SBUS_num_,
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(value, valueUnits)};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Query(uint SBUS_num_, out double value) {
+            object[] args = new object[] {
+                    SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            value = ((double)(invokeResult[0]));
+            return;
+        }
+        
+        public virtual void Query(int SBUS_num_, out double value) {
+            object[] args = new object[] {
+                    SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            value = ((double)(invokeResult[0]));
+            return;
+        }
+        
+        public virtual void Query(object SBUS_num_, out double value) {
+            object param_SBUS_num_;
+            param_SBUS_num_ = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                param_SBUS_num_ = null;
+            }
+            object[] args = new object[] {
+                    param_SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            value = ((double)(invokeResult[0]));
+            return;
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.CAN.SIGNal.BAUDrate {
+    
+    
+    public  class BAUDrateClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal BAUDrateClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("SBUS:CAN:SIGNal:BAUDrate")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(uint SBUS_num_, int baudrate) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    baudrate};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(int SBUS_num_, int baudrate) {
+            object[] args = new object[] {
+                    SBUS_num_,
+                    baudrate};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Command(object SBUS_num_, int baudrate) {
+            object param_SBUS_num_;
+            param_SBUS_num_ = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                param_SBUS_num_ = null;
+            }
+            object[] args = new object[] {
+                    param_SBUS_num_,
+                    baudrate};
+            this._behavior.Invoke(0, args);
+        }
+        
+        public virtual void Query(uint SBUS_num_, out int baudrate) {
+            object[] args = new object[] {
+                    SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            baudrate = ((int)(invokeResult[0]));
+            return;
+        }
+        
+        public virtual void Query(int SBUS_num_, out int baudrate) {
+            object[] args = new object[] {
+                    SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            baudrate = ((int)(invokeResult[0]));
+            return;
+        }
+        
+        public virtual void Query(object SBUS_num_, out int baudrate) {
+            object param_SBUS_num_;
+            param_SBUS_num_ = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                param_SBUS_num_ = null;
+            }
+            object[] args = new object[] {
+                    param_SBUS_num_};
+            object[] invokeResult = this._behavior.Invoke(1, args);
+            baudrate = ((int)(invokeResult[0]));
+            return;
+        }
+    }
+}

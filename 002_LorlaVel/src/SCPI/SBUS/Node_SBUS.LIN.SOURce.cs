@@ -1,0 +1,126 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.LIN.SOURce {
+    
+    using System;
+    using Keysight.CommandExpert;
+    using Keysight.CommandExpert.ScpiNet;
+    using Keysight.CommandExpert.System;
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+    
+    public class SOURceClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal SOURceClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                _behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("SBUS:LIN:SOURce")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// Timeout for synchronous commands that call this method (in milliseconds).
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Timeout for synchronous queries that call this method (in milliseconds).
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Specify the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <param name="source">The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</param>
+        public virtual void Command(uint SBUS_num_, string source) {
+            object[] parameters = new object[] {
+                    SBUS_num_,
+                    source};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        /// <summary>
+        /// Specify the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <param name="source">The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</param>
+        public virtual void Command(int SBUS_num_, string source) {
+            object[] parameters = new object[] {
+                    SBUS_num_,
+                    source};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        /// <summary>
+        /// Specify the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <param name="source">The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</param>
+        public virtual void Command(object SBUS_num_, string source) {
+            System.Object SBUS_num_tempObject = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                SBUS_num_tempObject = null;
+            }
+            object[] parameters = new object[] {
+                    SBUS_num_tempObject,
+                    source};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        /// <summary>
+        /// Queries the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <returns>The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</returns>
+        public virtual void Query(uint SBUS_num_, out string source) {
+            object[] parameters = new object[] {
+                    SBUS_num_};
+            object[] results = _behavior.Invoke(1, parameters);
+            source = ((string)(results[0]));
+        }
+        
+        /// <summary>
+        /// Queries the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <returns>The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</returns>
+        public virtual void Query(int SBUS_num_, out string source) {
+            object[] parameters = new object[] {
+                    SBUS_num_};
+            object[] results = _behavior.Invoke(1, parameters);
+            source = ((string)(results[0]));
+        }
+        
+        /// <summary>
+        /// Queries the location of the LIN data.
+        /// </summary>
+        /// <param name="SBUS_num_">The SBUS to use for the serial decode bus.</param>
+        /// <returns>The source for the LIN data. DIGital0-DIGital15 are the channels from the optional 16-channel MSO module.</returns>
+        public virtual void Query(object SBUS_num_, out string source) {
+            System.Object SBUS_num_tempObject = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                SBUS_num_tempObject = null;
+            }
+            object[] parameters = new object[] {
+                    SBUS_num_tempObject};
+            object[] results = _behavior.Invoke(1, parameters);
+            source = ((string)(results[0]));
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SAVE.FILename {
+    using Keysight.CommandExpert.InstrumentAbstraction;
+    using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+    using System;
+    using Agilent.CommandExpert;
+    public class FILenameClass {
+        
+        private IBehavior _behavior;
+        
+        internal FILenameClass(ISource rh) {
+            try {
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("SAVE:FILename")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(string base_name) {
+            object[] parameters = new object[] {
+                    base_name};
+            this._behavior.Invoke(0, parameters);
+        }
+        
+        public virtual void Query(out string base_name) {
+            object[] parameters = new object[0];
+            object[] ret = this._behavior.Invoke(1, parameters);
+            base_name = ((string)(ret[0]));
+        }
+    }
+}

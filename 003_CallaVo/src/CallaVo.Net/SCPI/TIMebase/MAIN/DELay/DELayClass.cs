@@ -1,0 +1,91 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TIMebase.MAIN.DELay
+{
+    
+    
+    /// <summary>
+    /// Defines the generated DELay class.
+    /// </summary>
+    public class DELayClass
+    {
+        
+        private global::Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal DELayClass(global::Keysight.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try
+            {
+                _behavior = ((global::Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new global::Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TIMebase:MAIN:DELay")).Resource));
+            }
+            catch (global::System.NullReferenceException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the command timeout.
+        /// </summary>
+        /// <value>The command timeout.</value>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((global::Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set
+            {
+                ((global::Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the query timeout.
+        /// </summary>
+        /// <value>The query timeout.</value>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                return ((global::Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set
+            {
+                ((global::Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// issue the generated Command command and optional parameters.
+        /// </summary>
+        /// <param name="delay_value">delay_value</param>
+        public virtual void Command(double delay_value)
+        {
+            object[] parameters = new object[] {
+                    delay_value};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        /// <summary>
+        /// issue the generated Command command and optional parameters.
+        /// </summary>
+        /// <param name="delay_value">delay_value</param>
+        /// <param name="delay_valueUnits">SI unit prefix for delay_value</param>
+        public virtual void Command(double delay_value, string delay_valueUnits)
+        {
+            object[] parameters = new object[] {
+                    new global::Keysight.CommandExpert.DataModel.UnitaryValue(delay_value, delay_valueUnits)};
+            _behavior.Invoke(0, parameters);
+        }
+        
+        /// <summary>
+        /// issue the generated Query query and optional parameters.
+        /// </summary>
+        /// <param name="delay_value">delay_value</param>
+        public virtual void Query(out double delay_value)
+        {
+            object[] parameters = new object[] {
+                    };
+            object[] readBackValues = _behavior.Invoke(1, parameters);
+            delay_value = ((double)(readBackValues[0]));
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.MODE {
+    public class MODEClass {
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal MODEClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:MODE")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                    ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                    ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+        public virtual void Command(string mode) {
+            object[] inputs = new Object[1];
+            inputs[0] = mode;
+            object[] outputs = _behavior.Invoke(0, inputs);
+        }
+
+        public virtual void Query(out string mode) {
+            object[] inputs = new Object[0];
+            object[] outputs = _behavior.Invoke(1, inputs);
+            mode = ((string)(outputs[0]));
+        }
+    }
+}

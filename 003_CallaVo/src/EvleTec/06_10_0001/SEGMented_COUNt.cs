@@ -1,0 +1,37 @@
+using System;
+using Keysight.CommandExpert;
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+
+
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SEGMented.COUNt {
+    public class COUNtClass {
+        private IBehavior _behavior;
+
+        internal COUNtClass(ISource rh) {
+            try {
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("WAVeform:SEGMented:COUNt")).Resource));
+            }
+            catch (NullReferenceException ) {
+            }
+        }
+        /// <summary>
+        /// Gets or sets the timeout in milliseconds for Query().
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        public virtual void Query(out int count) {
+            object[] arguments = new object[0];
+            object[] results = this._behavior.Invoke(0, arguments);
+            count = ((int)(results[0]));
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Keysight.CommandExpert.InstrumentAbstraction;
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SBUS.CAN.COUNt.TOTal {
+    /// <summary>
+    /// Class for TOTal nodes.
+    /// </summary>
+    public class TOTalClass {
+        private IBehavior _behavior;
+    
+        /// <summary>
+        /// Class constructor.
+        /// </summary>
+        /// <param name="rh">Resource to use.</param>
+        internal TOTalClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                _behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("SBUS:CAN:COUNt:TOTal")).Resource));
+            }
+            catch (NullReferenceException) {
+            }
+        }
+    
+        /// <summary>
+        /// Given query the total number of frames currently displayed decoded.
+        /// </summary>
+        /// <param name="frameCount">Out parameter, response read from instrument using query.</param>
+        public virtual void Query(out int frameCount) {
+            object[] _params = new object[0];
+            object[] _results = _behavior.Invoke(0, _params);
+            frameCount = ((int)(_results[0]));
+        }
+
+        /// <summary>
+        /// Get/set Query timeout. Set timeout to -1 to suppress timeout, or to 0 to use instrument's default (external
+        /// driver of the instrument can override this member and change how it behaves).
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return (((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout);
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.LIN.SAMPlepoint {
+    
+    public class SAMPlepointClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal SAMPlepointClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            #region Initialize resource
+            try {
+                _behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:LIN:SAMPlepoint")).Resource));
+            }
+            catch (System.NullReferenceException) {
+            }
+            #endregion
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(double value) {
+            object[] interalParams = new object[] {
+                    value};
+            object[] outputValues = this._behavior.Invoke(0, interalParams);
+        }
+        
+        public virtual void Command(double value, string valueUnits) {
+            object[] interalParams = new object[] {
+                    new Keysight.CommandExpert.DataModel.UnitaryValue(value, valueUnits)};
+            object[] outputValues = this._behavior.Invoke(0, interalParams);
+        }
+        
+        public virtual void Query(out double value) {
+            object[] interalParams = new object[] {
+                    };
+            object[] outputValues = this._behavior.Invoke(1, interalParams);
+            value = (double)(outputValues[0]);
+        }
+    }
+}

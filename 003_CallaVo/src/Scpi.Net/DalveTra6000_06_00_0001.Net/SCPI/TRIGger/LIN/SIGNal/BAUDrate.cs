@@ -1,0 +1,50 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.LIN.SIGNal.BAUDrate {
+    
+    
+    
+    public class BAUDrateClass {
+        
+        private Keysight.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal BAUDrateClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
+            #region Initialize resource
+            try {
+                _behavior = ((Keysight.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Keysight.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:LIN:SIGNal:BAUDrate")).Resource));
+            }
+            catch (System.NullReferenceException) {
+            }
+            #endregion
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(int baudrate) {
+            object[] interalParams = new object[] {
+                    baudrate};
+            object[] outputValues = this._behavior.Invoke(0, interalParams);
+        }
+        
+        public virtual void Query(out int baudrate) {
+            object[] interalParams = new object[] {
+                    };
+            object[] outputValues = this._behavior.Invoke(1, interalParams);
+            baudrate = (int)(outputValues[0]);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Keysight.CommandExpert.InstrumentAbstraction;
+using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.LanleTec.SCPI.IDN
+{
+    public partial class IDNClass
+    {
+        public virtual int QueryTimeout
+        {
+            get { return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout; }
+            set { ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value; }
+        }
+        
+        public virtual void Query(out string idn)
+        {
+            object[] args = new object[0];
+            object[] ret = _behavior.Invoke(0, args);
+            idn = (string)ret[0];
+        }
+
+    }
+}

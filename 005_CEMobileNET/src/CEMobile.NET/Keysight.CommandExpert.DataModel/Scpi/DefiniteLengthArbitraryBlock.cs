@@ -1,0 +1,9 @@
+namespace Keysight.CommandExpert.DataModel.Scpi
+{
+	public class DefiniteLengthArbitraryBlock : ArbitraryBlock
+	{
+		public DefiniteLengthArbitraryBlock()
+		{
+		}
+	}
+}

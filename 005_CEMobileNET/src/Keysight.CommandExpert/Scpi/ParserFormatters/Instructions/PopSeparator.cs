@@ -1,0 +1,14 @@
+namespace Keysight.CommandExpert.Scpi.Instructions
+{
+  public class PopSeparator: IInstruction
+  {
+    public PopSeparator()
+    {
+    }
+
+    public void Execute(ExecutionContext context)
+    {
+      context.InputStream.Pop(';');
+    }
+  }
+}

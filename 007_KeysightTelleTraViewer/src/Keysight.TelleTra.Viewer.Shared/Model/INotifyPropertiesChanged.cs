@@ -1,0 +1,9 @@
+using System;
+
+namespace Keysight.TelleTra.Viewer.ViewModels
+{
+    internal interface INotifyPropertiesChanged
+    {
+        event EventHandler<PropertiesChangedEventArgs> PropertiesChanged;
+    }
+}

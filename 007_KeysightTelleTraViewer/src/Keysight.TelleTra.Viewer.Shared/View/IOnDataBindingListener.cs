@@ -1,0 +1,9 @@
+using Keysight.TelleTra.Viewer.ViewModels;
+
+namespace Keysight.TelleTra.Viewer
+{
+    internal interface IOnDataBindingListener
+    {
+        void OnDataBinding(string name, DatumHandler datumHandler);
+    }
+}

@@ -1,0 +1,12 @@
+using Keysight.TelleTra.AppLibrary;
+
+
+namespace Keysight.TelleTra.InstrumentUtils
+{
+
+    public interface IInstrumentMApp : IMApp
+    {
+        void CanHandleInstrument(IdnFields idn);
+    }
+
+}
