@@ -1,0 +1,71 @@
+using Keysight.TelleTra.AppLibrary;
+using Xunit;
+
+namespace CommunicationsFabric.Tests
+{
+	public class FormatterTests
+	{
+		[Theory]
+		[InlineData(0.0123, "V", "12.30 mV")]
+		[InlineData(-0.5, "V", "-500.0 mV")]
+		[InlineData(2500.0, "Hz", "2.500 kHz")]
+		[InlineData(47e-9, "F", "47.00 nF")]
+		[InlineData(1.0, "V", "1.000 V")]
+		public void ValuesGetAnSiPrefixAndFourDigits(double value, string unit, string expected)
+		{
+			Assert.Equal(expected, new SIFormatter().SetUnit(unit).Format(value));
+		}
+
+		[Fact]
+		public void CompactFormatsUseSignificantFiguresOrTheResolution()
+		{
+			Assert.Equal("2.5 kHz", new SIFormatter().SetUnit("Hz").SetCompactFormat(3, 0, true).Format(2500));
+			Assert.Equal("1 V", new SIFormatter().SetUnit("V").SetCompactFormat(3, 0, true).Format(1.0));
+			Assert.Equal("1.235 V", new SIFormatter().SetUnit("V").SetCompactFormat(0, 0.001, false).Format(1.23456));
+			Assert.Equal("25.0 %", new SIFormatter().SetUnit("%").SetCompactFormat(3, 0, false).Format(25));
+		}
+
+		[Fact]
+		public void MetricValueScalesToThePrefixOfItsThousands()
+		{
+			MetricValue mv = new MetricValue(-0.00042, "A");
+			Assert.Equal("µ", mv.SiPrefix);
+			Assert.Equal(-420.0, mv.ScaledValue, 9);
+			Assert.Equal("", new MetricValue(0.0, "V").SiPrefix);
+			Assert.True(new MetricValue(double.NaN, "V").IsNanOrInf());
+		}
+
+		[Fact]
+		public void SpeechReadsPrefixesAndUnits()
+		{
+			Assert.Equal("12.3 milli volt", SIFormatter.SINumberToSpeech(" 12.30 mV"));
+			Assert.Equal("minus overload", SIFormatter.SINumberToSpeech("-O.L"));
+		}
+	}
+}
+
+namespace CommunicationsFabric.Tests
+{
+	public class ArgMapMathEvaluatorTests
+	{
+		[Fact]
+		public void AssignmentsReadAndWriteTheMap()
+		{
+			Keysight.CommunicationsFabric.Protocol.ArgMap values = new Keysight.CommunicationsFabric.Protocol.ArgMap { { "a", 3 }, { "on", "true" }, { "v|x", 2.5 } };
+			ArgMapMathEvaluator ev = new ArgMapMathEvaluator(values) { Expression = "x = (a * 2 + 1) ^ 2 - max(1, v|x) / 5" };
+			Assert.Equal("x", ev.ResultName);
+			Assert.Equal(48.5, ev.Evaluate());
+			Assert.Equal(48.5, values["x"]);
+
+			ev.Expression = "ok = a > 2 && on";
+			Assert.Equal(1.0, ev.Evaluate());
+			Assert.Equal(true, values["ok"]);
+
+			ev.Expression = "y = a";
+			Assert.True(ev.IsSimpleAssignment);
+			Assert.Equal("a", ev.Expression);
+			Assert.Equal(0.0, new ArgMapMathEvaluator(values).Evaluate("a >= 4 ? 1 : 0"));
+			Assert.Throws<System.ArgumentException>(() => ev.Expression = "2x = a");
+		}
+	}
+}
