@@ -14,7 +14,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel {
         
         private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SCPIClass _SCPIField;
         
-        private Agilent.CommandExpert.ScpiNet.ZensaVel.Transport.TransportClass _TransportField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.TransportClass _TransportField;
         
         /// <summary>
         /// Session meant to be used internally.
@@ -55,7 +55,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel {
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.ZensaVel.Transport.TransportClass Transport {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.TransportClass Transport {
             get {
                 return this._TransportField;
             }
@@ -65,7 +65,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel {
             this._rh = rh;
             rh.Connect();
             this._SCPIField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SCPIClass(rh);
-            this._TransportField = new Agilent.CommandExpert.ScpiNet.ZensaVel.Transport.TransportClass(rh);
+            this._TransportField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.TransportClass(rh);
         }
         
         /// <summary>

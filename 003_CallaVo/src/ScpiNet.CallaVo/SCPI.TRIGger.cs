@@ -1,11 +1,11 @@
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.CAN;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.DURation;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.EBURst;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.EDGE;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.EBURst;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.EDGE;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.FLEXray;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.GLITch;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.HFReject;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.HOLDoff;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.HFReject;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.HOLDoff;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.IIC;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.LIN;
@@ -17,9 +17,9 @@ using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.SEQuence;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.SPI;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.SWEep;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.THReshold;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.TV;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.TV;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.UART;
-using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.USB;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.USB;
 
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger {
     public class TRIGgerClass  {
@@ -50,12 +50,12 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger {
         internal TRIGgerClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
             _CANField = new CAN.CANClass(rh);
             _DURationField = new DURation.DURationClass(rh);
-            _EBURstField = new EBURst.EBURstClass(rh);
-            _EDGEField = new EDGE.EDGEClass(rh);
+            _EBURstField = new EBURstClass(rh);
+            _EDGEField = new EDGEClass(rh);
             _FLEXrayField = new FLEXray.FLEXrayClass(rh);
             _GLITchField = new GLITch.GLITchClass(rh);
-            _HFRejectField = new HFReject.HFRejectClass(rh);
-            _HOLDoffField = new HOLDoff.HOLDoffClass(rh);
+            _HFRejectField = new HFRejectClass(rh);
+            _HOLDoffField = new HOLDoffClass(rh);
             _I2SField = new I2S.I2SClass(rh);
             _IICField = new IIC.IICClass(rh);
             _LINField = new LIN.LINClass(rh);
@@ -67,9 +67,9 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger {
             _SPIField = new SPI.SPIClass(rh);
             _SWEepField = new SWEep.SWEepClass(rh);
             _THResholdField = new THReshold.THResholdClass(rh);
-            _TVField = new TV.TVClass(rh);
+            _TVField = new TVClass(rh);
             _UARTField = new UART.UARTClass(rh);
-            _USBField = new USB.USBClass(rh);
+            _USBField = new USBClass(rh);
         }
 
         #endregion

@@ -3,7 +3,6 @@ namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.LIN.SIGNal.BAUDrate {
     using System;
     using Keysight.CommandExpert;
     using Keysight.CommandExpert.ScpiNet;
-    using Keysight.CommandExpert.System;
     using Keysight.CommandExpert.InstrumentAbstraction;
     using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
     

@@ -1,9 +1,9 @@
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal {
     using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.BWLimit;
     using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.IMPedance;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.PROBe;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.RANGe;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.UNITs;
+    using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.EXTernal.PROBe;
+    using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.EXTernal.RANGe;
+    using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.EXTernal.UNITs;
     using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.INPut;
     using Keysight.CommandExpert.InstrumentAbstraction;
     using Keysight.CommandExpert.InstrumentAbstraction.Scpi;

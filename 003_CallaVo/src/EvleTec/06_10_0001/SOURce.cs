@@ -8,7 +8,7 @@ using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce {
     public class SOURceClass {
         private IBehavior _behavior;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce.SUBSource.SUBSourceClass _SUBSourceField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.SOURce.SUBSource.SUBSourceClass _SUBSourceField;
 
         internal SOURceClass(ISource rh) {
             try {
@@ -16,7 +16,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce {
             }
             catch (NullReferenceException ) {
             }
-            this._SUBSourceField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce.SUBSource.SUBSourceClass(rh);
+            this._SUBSourceField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.SOURce.SUBSource.SUBSourceClass(rh);
         }
         /// <summary>
         /// Gets or sets the timeout in milliseconds for Command().
@@ -42,7 +42,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce {
             }
         }
 
-        public virtual SUBSource.SUBSourceClass SUBSource {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.SOURce.SUBSource.SUBSourceClass SUBSource {
             get {
                 return this._SUBSourceField;
             }

@@ -14,15 +14,15 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.PREamble.PREambleClass _PREambleField;
         private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SEGMented.SEGMentedClass _SEGMentedField;
         private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce.SOURceClass _SOURceField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.TYPE.TYPEClass _TYPEField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.UNSigned.UNSignedClass _UNSignedField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.VIEW.VIEWClass _VIEWField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XINCrement.XINCrementClass _XINCrementField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XORigin.XORiginClass _XORiginField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XREFerence.XREFerenceClass _XREFerenceField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YINCrement.YINCrementClass _YINCrementField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YORigin.YORiginClass _YORiginField;
-        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YREFerence.YREFerenceClass _YREFerenceField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.TYPE.TYPEClass _TYPEField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.UNSigned.UNSignedClass _UNSignedField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.VIEW.VIEWClass _VIEWField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XINCrement.XINCrementClass _XINCrementField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XORigin.XORiginClass _XORiginField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XREFerence.XREFerenceClass _XREFerenceField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YINCrement.YINCrementClass _YINCrementField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YORigin.YORiginClass _YORiginField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YREFerence.YREFerenceClass _YREFerenceField;
         internal WAVeformClass(ISource rh) {
             _BYTeorderField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.BYTeorder.BYTeorderClass(rh);
             _COUNtField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.COUNt.COUNtClass(rh);
@@ -32,15 +32,15 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
             _PREambleField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.PREamble.PREambleClass(rh);
             _SEGMentedField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SEGMented.SEGMentedClass(rh);
             _SOURceField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.SOURce.SOURceClass(rh);
-            _TYPEField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.TYPE.TYPEClass(rh);
-            _UNSignedField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.UNSigned.UNSignedClass(rh);
-            _VIEWField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.VIEW.VIEWClass(rh);
-            _XINCrementField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XINCrement.XINCrementClass(rh);
-            _XORiginField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XORigin.XORiginClass(rh);
-            _XREFerenceField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.XREFerence.XREFerenceClass(rh);
-            _YINCrementField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YINCrement.YINCrementClass(rh);
-            _YORiginField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YORigin.YORiginClass(rh);
-            _YREFerenceField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform.YREFerence.YREFerenceClass(rh);
+            _TYPEField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.TYPE.TYPEClass(rh);
+            _UNSignedField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.UNSigned.UNSignedClass(rh);
+            _VIEWField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.VIEW.VIEWClass(rh);
+            _XINCrementField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XINCrement.XINCrementClass(rh);
+            _XORiginField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XORigin.XORiginClass(rh);
+            _XREFerenceField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XREFerence.XREFerenceClass(rh);
+            _YINCrementField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YINCrement.YINCrementClass(rh);
+            _YORiginField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YORigin.YORiginClass(rh);
+            _YREFerenceField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YREFerence.YREFerenceClass(rh);
         }
         /// <summary>
         /// This command selects the order of the bytes for word-type data transmission.
@@ -116,7 +116,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// This query returns whether the acquired data record is in normal, peak detect, or
         /// average mode.
         /// </summary>
-        public virtual TYPE.TYPEClass TYPE {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.TYPE.TYPEClass TYPE {
             get {
                 return this._TYPEField;
             }
@@ -125,7 +125,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// <summary>
         /// This query tells if returned integer binary data is unsigned or not.
         /// </summary>
-        public virtual UNSigned.UNSignedClass UNSigned {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.UNSigned.UNSignedClass UNSigned {
             get {
                 return this._UNSignedField;
             }
@@ -135,7 +135,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// This query returns whether all of the available data or just the displayed data is
         /// transferred with the :WAVeform:DATA? query.
         /// </summary>
-        public virtual VIEW.VIEWClass VIEW {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.VIEW.VIEWClass VIEW {
             get {
                 return this._VIEWField;
             }
@@ -145,7 +145,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// This query returns the X-increment, the time difference between consecutive data
         /// points for the time mode selected in :WAVeform:POINts:MODE.
         /// </summary>
-        public virtual XINCrement.XINCrementClass XINCrement {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XINCrement.XINCrementClass XINCrement {
             get {
                 return this._XINCrementField;
             }
@@ -154,7 +154,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// <summary>
         /// This query returns the x-origin.
         /// </summary>
-        public virtual XORigin.XORiginClass XORigin {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XORigin.XORiginClass XORigin {
             get {
                 return this._XORiginField;
             }
@@ -163,7 +163,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// <summary>
         /// This query returns the x-reference.
         /// </summary>
-        public virtual XREFerence.XREFerenceClass XREFerence {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.XREFerence.XREFerenceClass XREFerence {
             get {
                 return this._XREFerenceField;
             }
@@ -173,7 +173,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// This query returns the Y-increment, the voltage difference between data values. This
         /// value is always in the currently selected Y-axis units.
         /// </summary>
-        public virtual YINCrement.YINCrementClass YINCrement {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YINCrement.YINCrementClass YINCrement {
             get {
                 return this._YINCrementField;
             }
@@ -183,7 +183,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// This query returns the Y-origin, the first data value in memory. The value is in
         /// the currently selected Y-axis units.
         /// </summary>
-        public virtual YORigin.YORiginClass YORigin {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YORigin.YORiginClass YORigin {
             get {
                 return this._YORiginField;
             }
@@ -192,7 +192,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.WAVeform {
         /// <summary>
         /// This query returns the Y-reference, the data value where the Y-origin occurs.
         /// </summary>
-        public virtual YREFerence.YREFerenceClass YREFerence {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WAVeform.YREFerence.YREFerenceClass YREFerence {
             get {
                 return this._YREFerenceField;
             }

@@ -36,11 +36,11 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger {
         
         private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.STATe.STATeClass _STATeField;
         
-        private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.SWEep.SWEepClass _SWEepField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.SWEep.SWEepClass _SWEepField;
         
         private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TIMeout.TIMeoutClass _TIMeoutField;
         
-        private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TRANsition.TRANsitionClass _TRANsitionField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.TRANsition.TRANsitionClass _TRANsitionField;
         
         private Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TV.TVClass _TVField;
         
@@ -63,9 +63,9 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger {
             this._RUNTField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.RUNT.RUNTClass(rh);
             this._SHOLdField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.SHOLd.SHOLdClass(rh);
             this._STATeField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.STATe.STATeClass(rh);
-            this._SWEepField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.SWEep.SWEepClass(rh);
+            this._SWEepField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.SWEep.SWEepClass(rh);
             this._TIMeoutField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TIMeout.TIMeoutClass(rh);
-            this._TRANsitionField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TRANsition.TRANsitionClass(rh);
+            this._TRANsitionField = new Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.TRANsition.TRANsitionClass(rh);
             this._TVField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TV.TVClass(rh);
             this._WINDowField = new Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.WINDow.WINDowClass(rh);
         }
@@ -166,7 +166,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger {
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.SWEep.SWEepClass SWEep {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.SWEep.SWEepClass SWEep {
             get {
                 return this._SWEepField;
             }
@@ -178,7 +178,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger {
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.TRANsition.TRANsitionClass TRANsition {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TRIGger.TRANsition.TRANsitionClass TRANsition {
             get {
                 return this._TRANsitionField;
             }

@@ -182,7 +182,7 @@ namespace Keysight.CommandExpert.Scpi.Connections
             }
 
             // Read the response
-            int unlimited = (infinite < 0) ? -2 : infinite;
+            int unlimited = (infinite < 0) ? -1 : infinite;
             try
             {
                 checkRead.Add(_socket);

@@ -1,6 +1,5 @@
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.DISPlay.VECTors {
     using System;
-    using System.Windows.Forms;
     using Keysight.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.ScpiNet.LorlaVel.Arguments;
     

@@ -1,5 +1,4 @@
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.FUNCtion.FFT {
-    using System.Windows.Forms;
     using Keysight.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.ScpiNet.LorlaVel.Arguments;
     

@@ -2,7 +2,7 @@ using System;
 using Keysight.CommandExpert.InstrumentAbstraction;
 using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
 using Keysight.CommandExpert.DataModel;
-using DateTime = Keysight.CommandExpert.DataModel.DateTime;
+using DateTime = System.DateTime;
 
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.MARKer.XUNits.USE
 {

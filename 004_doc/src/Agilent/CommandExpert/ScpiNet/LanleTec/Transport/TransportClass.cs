@@ -12,42 +12,42 @@ namespace Agilent.CommandExpert.ScpiNet.LanleTec.Transport {
         
         private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.ErrorQueryBehavior.ErrorQueryBehaviorClass _ErrorQueryBehaviorField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OpcBehavior.OpcBehaviorClass _OpcBehaviorField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OpcBehavior.OpcBehaviorClass _OpcBehaviorField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass _OmitDefaultKeywordsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass _OmitDefaultKeywordsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.UseShortFormKeywords.UseShortFormKeywordsClass _UseShortFormKeywordsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.UseShortFormKeywords.UseShortFormKeywordsClass _UseShortFormKeywordsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.IgnoredErrors.IgnoredErrorsClass _IgnoredErrorsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.IgnoredErrors.IgnoredErrorsClass _IgnoredErrorsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass _AddToIgnoredErrorsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass _AddToIgnoredErrorsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass _RemoveFromIgnoredErrorsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass _RemoveFromIgnoredErrorsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Command.CommandClass _CommandField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Command.CommandClass _CommandField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Query.QueryClass _QueryField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Query.QueryClass _QueryField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.CommandBatching.CommandBatchingClass _CommandBatchingField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.CommandBatching.CommandBatchingClass _CommandBatchingField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.SendBatchedCommands.SendBatchedCommandsClass _SendBatchedCommandsField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.SendBatchedCommands.SendBatchedCommandsClass _SendBatchedCommandsField;
         
-        private Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Visa.VisaClass _VisaField;
+        private Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.VisaClass _VisaField;
         
         internal TransportClass(Keysight.CommandExpert.InstrumentAbstraction.ISource rh) {
             this._DefaultTimeoutField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.DefaultTimeout.DefaultTimeoutClass(rh);
             this._ErrorQueryBehaviorField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.ErrorQueryBehavior.ErrorQueryBehaviorClass(rh);
-            this._OpcBehaviorField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OpcBehavior.OpcBehaviorClass(rh);
-            this._OmitDefaultKeywordsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass(rh);
-            this._UseShortFormKeywordsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.UseShortFormKeywords.UseShortFormKeywordsClass(rh);
-            this._IgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.IgnoredErrors.IgnoredErrorsClass(rh);
-            this._AddToIgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass(rh);
-            this._RemoveFromIgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass(rh);
-            this._CommandField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Command.CommandClass(rh);
-            this._QueryField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Query.QueryClass(rh);
-            this._CommandBatchingField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.CommandBatching.CommandBatchingClass(rh);
-            this._SendBatchedCommandsField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.SendBatchedCommands.SendBatchedCommandsClass(rh);
-            this._VisaField = new Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Visa.VisaClass(rh);
+            this._OpcBehaviorField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OpcBehavior.OpcBehaviorClass(rh);
+            this._OmitDefaultKeywordsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass(rh);
+            this._UseShortFormKeywordsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.UseShortFormKeywords.UseShortFormKeywordsClass(rh);
+            this._IgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.IgnoredErrors.IgnoredErrorsClass(rh);
+            this._AddToIgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass(rh);
+            this._RemoveFromIgnoredErrorsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass(rh);
+            this._CommandField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Command.CommandClass(rh);
+            this._QueryField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Query.QueryClass(rh);
+            this._CommandBatchingField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.CommandBatching.CommandBatchingClass(rh);
+            this._SendBatchedCommandsField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.SendBatchedCommands.SendBatchedCommandsClass(rh);
+            this._VisaField = new Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.VisaClass(rh);
         }
         
         public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.DefaultTimeout.DefaultTimeoutClass DefaultTimeout {
@@ -62,67 +62,67 @@ namespace Agilent.CommandExpert.ScpiNet.LanleTec.Transport {
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OpcBehavior.OpcBehaviorClass OpcBehavior {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OpcBehavior.OpcBehaviorClass OpcBehavior {
             get {
                 return _OpcBehaviorField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass OmitDefaultKeywords {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.OmitDefaultKeywords.OmitDefaultKeywordsClass OmitDefaultKeywords {
             get {
                 return _OmitDefaultKeywordsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.UseShortFormKeywords.UseShortFormKeywordsClass UseShortFormKeywords {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.UseShortFormKeywords.UseShortFormKeywordsClass UseShortFormKeywords {
             get {
                 return _UseShortFormKeywordsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.IgnoredErrors.IgnoredErrorsClass IgnoredErrors {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.IgnoredErrors.IgnoredErrorsClass IgnoredErrors {
             get {
                 return _IgnoredErrorsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass AddToIgnoredErrors {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.AddToIgnoredErrors.AddToIgnoredErrorsClass AddToIgnoredErrors {
             get {
                 return _AddToIgnoredErrorsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass RemoveFromIgnoredErrors {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.RemoveFromIgnoredErrors.RemoveFromIgnoredErrorsClass RemoveFromIgnoredErrors {
             get {
                 return _RemoveFromIgnoredErrorsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Command.CommandClass Command {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Command.CommandClass Command {
             get {
                 return _CommandField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Query.QueryClass Query {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Query.QueryClass Query {
             get {
                 return _QueryField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.CommandBatching.CommandBatchingClass CommandBatching {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.CommandBatching.CommandBatchingClass CommandBatching {
             get {
                 return _CommandBatchingField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.SendBatchedCommands.SendBatchedCommandsClass SendBatchedCommands {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.SendBatchedCommands.SendBatchedCommandsClass SendBatchedCommands {
             get {
                 return _SendBatchedCommandsField;
             }
         }
         
-        public virtual Agilent.CommandExpert.ScpiNet.LanleTec.Transport.Visa.VisaClass Visa {
+        public virtual Agilent.CommandExpert.ScpiNet.LorlaVel.Transport.Visa.VisaClass Visa {
             get {
                 return _VisaField;
             }
