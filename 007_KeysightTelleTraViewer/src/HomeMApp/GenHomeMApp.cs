@@ -75,7 +75,7 @@ namespace Keysight.TelleTra.Viewer
             ArgMap resourceMap = new ArgMap();
             ArgMap appConfig = Platform.Instance.AppConfig;
             _appOptions = appConfig.GetArgMap("Options|GenHomeMApp|Parms", ArgMap.Empty);
-            string guifile = _appOptions.GetString("GuiFile", "GenHomeMApp.zip");
+            string guifile = _appOptions.GetString("GuiFile", "GenHomeMApp");
             resourceMap["guiZipBytes"] = Platform.Instance.LoadResource(guifile + ".zip");
             resourceMap["guiResourceDir"] = "mApps/" + guifile;
             _homePlugin.Initialize("GenHomeMApp", null, resourceMap, _cm);

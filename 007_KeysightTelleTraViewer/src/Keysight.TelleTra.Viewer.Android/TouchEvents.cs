@@ -78,6 +78,7 @@ namespace Keysight.TelleTra.Viewer {
             xScale = from.xScale;
             y = from.y;
             yScale = from.yScale;
+            xScaleFinish = from.xScaleFinish; yScaleFinish = from.yScaleFinish;
             x = from.x;
             return this;
         }

@@ -1,3 +1,4 @@
+using Keysight.TelleTra.App.ScopeMobile;
 using System;
 using System.Collections.Generic;
 using Keysight.TelleTra.Viewer.ViewModels;

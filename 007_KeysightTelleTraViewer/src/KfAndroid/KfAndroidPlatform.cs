@@ -29,6 +29,7 @@ using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using AndroidOS = Keysight.TelleTra.AppLibrary.AndroidOS;
+using Stream = System.IO.Stream;
 using AndroidActivity = Keysight.TelleTra.AppLibrary.AndroidActivity;
 using Keysight.TelleTra.Viewer.KfAndroid.Views;
 using Keysight.TelleTra.AppLibrary;

@@ -1,3 +1,4 @@
+using Keysight.TelleTra.App.ScopeMobile;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.App;
 

@@ -1,5 +1,5 @@
 using System;
-using Scope;
+using Log = Keysight.TelleTra.App.DemoScope.Scope.Log;
 using Keysight.TelleTra.AppLibrary;
 using System.Net.Sockets;
 using System.Collections.Generic;
@@ -170,7 +170,7 @@ namespace Keysight.TelleTra.App.DemoScope
 		{
 			if (scope != null)
 			{
-				scope.Dispose();
+				((IDisposable)scope).Dispose();
 				scope = null;
 			}
 		}
@@ -266,7 +266,7 @@ namespace Keysight.TelleTra.App.DemoScope
 				scope.SCPI.WAVeform.POINts.CommandPoints(points);
 
 				/* Send the batched commands and switch back to old way to send */
-				scope.Transport.SendBatchedCommands();
+				scope.Transport.SendBatchedCommands.Invoke();
 				scope.Transport.CommandBatching.Set(oldBatching);
 			}
 			catch (Exception ex)
@@ -361,7 +361,7 @@ namespace Keysight.TelleTra.App.DemoScope
 			}
 			else
 			{
-				Scope.ScopeIoInterface ioInterface = (Scope.ScopeIoInterface)addrIo;
+				ScopeIoInterface ioInterface = (ScopeIoInterface)addrIo;
 				//This declaration may lead to reconnect behaves weird.
 				scope = new Agilent.CommandExpert.ScpiNet.LorlaVel.FenvoBex(ioInterface.SendMessage, ioInterface.SendAndReceiveMessage);
 			}
@@ -698,7 +698,7 @@ namespace Keysight.TelleTra.App.DemoScope
 				case "Rising": scope.SCPI.TRIGger.EDGE.SLOPe.Command("POS"); break;
 				case "Falling": scope.SCPI.TRIGger.EDGE.SLOPe.Command("NEG"); break;
 				case "Alternating": scope.SCPI.TRIGger.EDGE.SLOPe.Command("ALT"); break;
-				case "EITH": scope.SCPI.TRIGger.EDGE.SLOPe.Command("EITH"); break;
+				case "Either": scope.SCPI.TRIGger.EDGE.SLOPe.Command("EITH"); break;
 			}
 			res = GetTriggerEdge();
 			if (debug) Console.WriteLine("SET: Trigger Edge:\t\t\t" + res);

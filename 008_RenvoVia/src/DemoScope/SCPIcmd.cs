@@ -25,7 +25,7 @@ namespace Keysight.TelleTra.App.DemoScope
                         new Agilent.CommandExpert.ScpiNet.LanleTec.AgSCPI99.QueryType(obj.SendAndReceiveMessage));
                 }
 
-                scpiDriver.Transport.Query(SCPIcmd, out response);
+                scpiDriver.Transport.Query.Invoke(SCPIcmd, out response);
 
             }
             catch (Exception ex)
@@ -37,7 +37,7 @@ namespace Keysight.TelleTra.App.DemoScope
             {
                 if (scpiDriver != null)
                 {
-                    scpiDriver.Dispose();
+                    ((IDisposable)scpiDriver).Dispose();
                 }
             }
             return response;

@@ -1,6 +1,6 @@
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
-using Scope;
+using Log = Keysight.TelleTra.App.DemoScope.Scope.Log;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -24,8 +24,8 @@ namespace Keysight.TelleTra.App.DemoScope
 
         private void LogException(Exception ex, String msg)
         {
-            log(Log.LogLevel.Warning, msg + ": " + ex.Message);
-            log(Log.LogLevel.Debug, ex.ToString());
+            log(Scope.LOG_WARNING, msg + ": " + ex.Message);
+            log(Scope.LOG_DEBUG, ex.ToString());
             if ("CommunicationTimeoutException".Equals(ex.GetType().Name))
             {
                 throw ex;
@@ -208,7 +208,7 @@ namespace Keysight.TelleTra.App.DemoScope
             try
             {
                 data = driver.IsKeyPressed();
-                log(Log.LogLevel.Regular,"");
+                log(Scope.LOG_INFO,"");
                 return data;
             }
             catch (Exception ex)

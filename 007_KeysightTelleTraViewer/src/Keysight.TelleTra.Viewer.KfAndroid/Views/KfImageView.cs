@@ -14,6 +14,15 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
         static readonly Dictionary<ImageScaleType, ImageView.ScaleType> _scaleMap;
         KfImageModel                        ImageModel { get { return (KfImageModel)Model; } }
 
+        public KfImageView()
+            : base(new KfImageModel())
+        {
+            _imageView = new ImageView(Context);
+            AddView(_imageView);
+            Bind("Image", RefreshImage);
+            Bind("ScaleType", ApplyScale);
+        }
+
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
             if (_imageView != null)

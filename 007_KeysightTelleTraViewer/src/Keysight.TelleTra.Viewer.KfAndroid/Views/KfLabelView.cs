@@ -28,19 +28,19 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
             _textView.SetLines(1);
             _textView.SetIncludeFontPadding(false);
             AddView(_textView);
-            Bind<KfLabelModel>("Text"            , SetText);
-            Bind<KfLabelModel>("TextColor"       , () => _textView.SetTextColor(new Color((int)LabelModel.TextColor)));
-            Bind<KfLabelModel>("TextSize"        , () => _textView.SetTextSize(ComplexUnitType.Px, (int)LabelModel.TextSize));
-            Bind<KfLabelModel>("TextStyle"       , () => _textView.SetTypeface(LabelModel.TextStyle));
-            Bind<KfLabelModel>("Alignment"       , () => _textView.SetGravity(LabelModel.Alignment));
-            Bind<KfLabelModel>("NumberOfLines"   , () =>
+            Bind("Text"            , SetText);
+            Bind("TextColor"       , () => _textView.SetTextColor(new Color((int)LabelModel.TextColor)));
+            Bind("TextSize"        , () => _textView.SetTextSize(ComplexUnitType.Px, (int)LabelModel.TextSize));
+            Bind("TextStyle"       , () => _textView.SetTypeface(LabelModel.TextStyle));
+            Bind("Alignment"       , () => _textView.SetGravity(LabelModel.Alignment));
+            Bind("NumberOfLines"   , () =>
             {
                 if (LabelModel.Lines > 0)
                     _textView.SetLines(LabelModel.Lines);
                 else
                     _textView.SetMaxLines(int.MaxValue);
             });
-            Bind<KfLabelModel>("LineBreakMode"   , SetText);
+            Bind("LineBreakMode"   , SetText);
         }
 
         void SetText()

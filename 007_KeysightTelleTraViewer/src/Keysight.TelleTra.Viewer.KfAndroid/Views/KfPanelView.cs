@@ -43,7 +43,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
                 return false;
 
             var captureTouchEvents = panelModel.CaptureTouchEvents;
-            if (captureTouchEvents == KfCaptureTouchEvents.Never)
+            if (captureTouchEvents == KfCaptureTouchEvents.None)
                 return false;
 
             if (captureTouchEvents == KfCaptureTouchEvents.Self)

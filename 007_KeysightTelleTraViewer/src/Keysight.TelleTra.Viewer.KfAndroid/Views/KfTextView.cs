@@ -49,13 +49,13 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
                 {
                     TextModel.SetText(_editText.Text);
                 };
-            Bind<KfTextModel>("IsEnabled"        , () =>
+            Bind("IsEnabled"        , () =>
             {
                 _editText.Clickable = Model.IsEnabled;
                 _editText.Focusable = Model.IsEnabled;
                 _editText.FocusableInTouchMode = Model.IsEnabled;
             });
-            Bind<KfTextModel>("IsPassword"       , () =>
+            Bind("IsPassword"       , () =>
             {
                 if (TextModel.IsPassword)
                 {

@@ -1,3 +1,4 @@
+using Keysight.TelleTra.App.ScopeMobile;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -249,7 +250,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 _resolution = 0;
             }
 
-            if (dateTimeDefaults.ContainsKey(DataType))
+            if (DataType != null && dateTimeDefaults.ContainsKey(DataType))
             {
                 _isNumeric = true;
                 ShowUnits = false;

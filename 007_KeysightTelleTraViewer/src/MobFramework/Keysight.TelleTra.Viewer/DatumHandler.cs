@@ -5,7 +5,6 @@ using System.Globalization;
 
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
-using Keysight.TelleTra.AppLibrary.OS;
 
 using Keysight.TelleTra.Viewer.ViewModels;
 
@@ -406,7 +405,7 @@ namespace Keysight.TelleTra.Viewer
             {
                 if (disposing)
                 {
-                    _updateTimer?.Dispose();
+                    _updateTimer?.Stop();
                     _updateTimer = null;
                 }
             }

@@ -14,11 +14,11 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 
         static KfSoundPickerModel()
         {
-            BindAttribute("sound", (m, val) => m.SoundUri = CFConvert.ToString(val));
-            BindAttribute("textColor", (m, val) => m.BaseTextColor = GuiHelpers.GetColor(m.GuiResources, CFConvert.ToString(val), m.BaseTextColor));
-            BindAttribute("playSound", (m, val) => { if (CFConvert.ToBool(val)) Helpers.SafeInvoke(m.PlaySound, m);});
-            BindAttribute("minChars", (m, val) => m.MinChars = Math.Max(0, CFConvert.ToInt(val)));
-            BindAttribute("maxChars", (m, val) => m.MaxChars = Math.Max(0, CFConvert.ToInt(val)));
+            BindAttribute<KfSoundPickerModel>("sound", (m, val) => m.SoundUri = CFConvert.ToString(val));
+            BindAttribute<KfSoundPickerModel>("textColor", (m, val) => m.BaseTextColor = GuiHelpers.GetColor(m.GuiResources, CFConvert.ToString(val), m.BaseTextColor));
+            BindAttribute<KfSoundPickerModel>("playSound", (m, val) => { if (CFConvert.ToBool(val)) Helpers.SafeInvoke(m.PlaySound, m);});
+            BindAttribute<KfSoundPickerModel>("minChars", (m, val) => m.MinChars = Math.Max(0, CFConvert.ToInt(val)));
+            BindAttribute<KfSoundPickerModel>("maxChars", (m, val) => m.MaxChars = Math.Max(0, CFConvert.ToInt(val)));
         }
         private UInt32 _baseTextColor=0xFF888888;
         public KfSoundPickerModel()

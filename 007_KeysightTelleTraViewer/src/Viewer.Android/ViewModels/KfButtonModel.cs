@@ -510,7 +510,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
             // We play the audio on a 'pressed'
             if (_audioClip != null)
             {
-                byte[] audio = GuiResources.GetFile(_audioClip.EndsWith(".mp3", StringComparison.CurrentCultureIgnoreCase) ? _audioClip : (_audioClip + ".mp3")) as byte[];
+                byte[] audio = GuiResources.GetFile(_audioClip.EndsWith(".mp3", StringComparison.CurrentCultureIgnoreCase) ? _audioClip : (_audioClip + ".mp3"), null) as byte[];
                 if (audio != null)
                 {
                     Platform.Instance.PlayAudio(audio, _audioClip);

@@ -476,7 +476,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 if (!Resources.XScaleDragged && movingTouchInfo.touchType == TouchType.T_SLIDE_X)
                     Resources.XScaleDragged = true;
 
-                if (movingTouchInfo.flickState == FlickState.FLICK_NONE && movingTouchInfo.touchType == TouchType.T_NONE) return;
+                if (movingTouchInfo.flickState == FlickState.FLICK_NONE && movingTouchInfo.touchType == TouchType.T_TOUCH_UNKNOWN) return;
 
                 bool scaled = movingTouchInfo.isScaled();
 
@@ -556,7 +556,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 					double fxtestmin = Math.Min(_traceDrawConfig.TraceData.XPresetMin, _traceDrawConfig.TraceData.XAvailMin);
 					double fxtestmax = Math.Max(_traceDrawConfig.TraceData.XPresetMax, _traceDrawConfig.TraceData.XAvailMax);
 
-					if (ActiveSettings.Misc.ScaleLimits == ScaleLimits.DataScaling)
+					if (ActiveSettings.Misc.ScaleLimits == ScaleLimits.Data)
 					{
 						double scldiv = (fXwidth / ActiveSettings.X.NumDivs);
 						fxtestmin -= scldiv;

@@ -1029,7 +1029,7 @@ namespace Keysight.TelleTra.Viewer
       viewConfig.Clear();
     }
 
-    public void ExpandXml(ArgMap xml, string xidParent, int xidCounter)
+    public void ExpandXml(ArgMap xml, string xidParent = null, int xidCounter = 0)
     {
       bool expandModel = false;
       if (xml == null) return;

@@ -14,13 +14,13 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 
         static KfSystemModel()
         {
-            BindAttribute("takeScreenshot", (m, val) => { if (CFConvert.ToBool(val)) { m.DatumHandler.SetValue("takeScreenshot", false); Thread.Sleep(250); m.GuiResources.QueuePostLayoutAction(() => { Platform.Instance.SaveScreenshot(true); }); } });
-            BindAttribute("createImage", (m, val) => { if (CFConvert.ToBool(val)) { Thread.Sleep(250); m.GuiResources.QueuePostLayoutAction(() => 
+            BindAttribute<KfSystemModel>("takeScreenshot", (m, val) => { if (CFConvert.ToBool(val)) { m.DatumHandler.SetValue("takeScreenshot", false); Thread.Sleep(250); m.GuiResources.QueuePostLayoutAction(() => { Platform.Instance.SaveScreenshot(true); }); } });
+            BindAttribute<KfSystemModel>("createImage", (m, val) => { if (CFConvert.ToBool(val)) { Thread.Sleep(250); m.GuiResources.QueuePostLayoutAction(() => 
                                                         { var sm = new MemoryStream();
                                                           Platform.Instance.CreateScreenshot(sm, () => { m.DatumHandler.SetValue("onCreateImage", sm.ToArray()); }); }); } });
-            BindAttribute("exitPrompt", (m, val) => m.GuiResources.MApp.ExitPrompt = m.GuiResources.ParseString(CFConvert.ToString(val)));
-            BindAttribute("runInBackground", (m, val) => m.GuiResources.MApp.RunInBackground = CFConvert.ToBool(val));
-            BindAttribute("saveImage", (m, val) => { KfBackground bg = m.GuiResources.GetBackground(val); if (bg != null && bg.IsImage) Platform.Instance.SaveImage(bg.Image); });
+            BindAttribute<KfSystemModel>("exitPrompt", (m, val) => m.GuiResources.MApp.ExitPrompt = m.GuiResources.ParseString(CFConvert.ToString(val)));
+            BindAttribute<KfSystemModel>("runInBackground", (m, val) => m.GuiResources.MApp.RunInBackground = CFConvert.ToBool(val));
+            BindAttribute<KfSystemModel>("saveImage", (m, val) => { KfBackground bg = m.GuiResources.GetBackground(val); if (bg != null && bg.IsImage) Platform.Instance.SaveImage(bg.Image); });
         }
 
         protected override void OnSetAttributes(ArgMap attrs)

@@ -43,7 +43,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
         public static bool DeviceIsEmulator =>
             (_deviceIsEmulator ?? (_deviceIsEmulator = GetDeviceIsEmulator())).Value;
 
-        public static void SetTypeface(TextView textView, TextStyle textStyle)
+        public static void SetTypeface(this TextView textView, TextStyle textStyle)
         {
             TypefaceStyle typefaceStyle = TypefaceStyle.Normal;
 
@@ -78,7 +78,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
                       View.MeasureSpec.MakeMeasureSpec(height, MeasureSpecMode.Exactly));
         }
 
-        public static void SetGravity(TextView view, TextAlignment alignment)
+        public static void SetGravity(this TextView view, TextAlignment alignment)
         {
             GravityFlags gravityFlags;
             _gravity.TryGetValue(alignment, out gravityFlags);
@@ -120,7 +120,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             _grayFilter = new ColorMatrixColorFilter(grayMatrix);
         }
 
-        public static Drawable CreateGrayscaleImage(Drawable d)
+        public static Drawable CreateGrayscaleImage(this Drawable d)
         {
             Drawable newDrawable = d.GetConstantState().NewDrawable().Mutate();
             newDrawable.SetColorFilter(_grayFilter);
@@ -128,7 +128,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             return newDrawable;
         }
 
-        public static Drawable CreateFilteredImage(Drawable d, uint color)
+        public static Drawable CreateFilteredImage(this Drawable d, uint color)
         {
             Drawable newDrawable = d.GetConstantState().NewDrawable().Mutate();
             newDrawable.SetColorFilter(new Android.Graphics.Color((int)color), PorterDuff.Mode.SrcAtop);

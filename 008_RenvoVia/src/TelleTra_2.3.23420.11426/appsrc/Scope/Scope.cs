@@ -15,6 +15,7 @@ using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.Viewer;
 using Keysight.TelleTra.AppLibrary;
 using Keysight.TelleTra.InstrumentUtils;
+[assembly: InstrumentMApp(typeof(Keysight.TelleTra.App.DemoScope.Scope))]
 
 namespace Keysight.TelleTra.App.DemoScope
 {
@@ -1467,7 +1468,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
 			if(ResumeInstIoN.Equals(propname)) {
 				// Invoke callback to VI 
-				onResumeClicked.Invoke(this, new EventArgs());
+				onResumeClicked?.Invoke(this, new EventArgs());
 
 				dropIoMessageBox();
 				val = "";
@@ -1826,7 +1827,7 @@ namespace Keysight.TelleTra.App.DemoScope
 					ChYRefPos.Value = (float)(.5 - (ChVoltOffset.Value / (8f * ChVoltPerDiv.Value)));
 					ChProbeAttn = driver.GetProbeAttenuation(channel);
 					String[] vmultipleStr = new String[VoltPerDivArray.Length];
-					SiFormatter probefmtr = new SiFormatter().SetUnit("V/").SetCompactFormat(3) .SetMetricPadChar('\0');
+					SiFormatter probefmtr = new SiFormatter().SetUnit("V/").SetCompactFormat(3, 0, true) .SetMetricPadChar('\0');
 					for(int i = 0; i < VoltPerDivArray.Length; i++) {
 						double tempval = ChProbeAttn * VoltPerDivArray[i];
 						vmultipleStr[i] = probefmtr.Format(tempval).Replace(" ", "") + ":" + Convert.ToString(tempval,CultureInfo.InvariantCulture);

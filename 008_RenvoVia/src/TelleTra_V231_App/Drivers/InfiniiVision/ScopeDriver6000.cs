@@ -1,5 +1,5 @@
 using System;
-using Scope;
+using Log = Keysight.TelleTra.App.DemoScope.Scope.Log;
 using Keysight.TelleTra.AppLibrary;
 using Keysight.CommunicationsFabric.Protocol;
 using Agilent.CommandExpert.ScpiNet.CallaVo;
@@ -56,7 +56,7 @@ namespace Keysight.TelleTra.App.DemoScope
         {
             if (scope != null)
             {
-                scope.Dispose();
+                ((IDisposable)scope).Dispose();
                 scope = null;
             }
         }
@@ -839,7 +839,7 @@ namespace Keysight.TelleTra.App.DemoScope
             float result = 0;
             string ch = null;
             string levelStr;
-            scope.SCPI.TRIGger.EDGE.LEVel.Query(ch, out levelStr);
+            scope.SCPI.TRIGger.EDGE.LEVel.Query(ch, out double level); levelStr = Convert.ToString(level, CultureInfo.InvariantCulture);
             result = Convert.ToSingle(levelStr, CultureInfo.InvariantCulture);
 
             if (debug)
@@ -980,7 +980,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
             units = "s";
 
-            scope.SCPI.MARKer.X1Position.Query(out result);
+            scope.SCPI.MARKer.X1Position.Query(out double pos); result = Convert.ToString(pos, CultureInfo.InvariantCulture);
 
             double temp = Convert.ToDouble(result, CultureInfo.InvariantCulture);
             if (temp > -9e+36 & temp < 9e+36)
@@ -1003,7 +1003,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
             units = "V";
 
-            scope.SCPI.MARKer.Y1Position.Query(out result);
+            scope.SCPI.MARKer.Y1Position.Query(out double pos); result = Convert.ToString(pos, CultureInfo.InvariantCulture);
 
             double temp = Convert.ToDouble(result, CultureInfo.InvariantCulture);
             if (temp > -9e+36 & temp < 9e+36)
@@ -1025,7 +1025,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
             units = "s";
 
-            scope.SCPI.MARKer.X2Position.Query(out result);
+            scope.SCPI.MARKer.X2Position.Query(out double pos); result = Convert.ToString(pos, CultureInfo.InvariantCulture);
 
             double temp = Convert.ToDouble(result, CultureInfo.InvariantCulture);
             if (temp > -9e+36 & temp < 9e+36)
@@ -1047,7 +1047,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
             units = "V";
 
-            scope.SCPI.MARKer.Y2Position.Query(out result);
+            scope.SCPI.MARKer.Y2Position.Query(out double pos); result = Convert.ToString(pos, CultureInfo.InvariantCulture);
 
             double temp = Convert.ToDouble(result, CultureInfo.InvariantCulture);
             if (temp > -9e+36 & temp < 9e+36)

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using AgSCPI;
-using AgSCPI.AgilentCommonScpi_1_0;
 using Agilent.CommandExpert.ScpiNet.ZensaVel;
-using Scope;
-using Keysight.CommunicationsFabric.Instrument;
+using Log = Keysight.TelleTra.App.DemoScope.Scope.Log;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
 
@@ -102,7 +99,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
             if (scope != null)
             {
-                scope.Dispose();
+                ((IDisposable)scope).Dispose();
                 scope = null;
             }
         }

@@ -159,7 +159,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
         protected override void OnSetAttributesCompleted()
         {
             base.OnSetAttributesCompleted();
-            if (IsPropertyChanged())
+            if (IsPropertyChanged(null))
             {
                 Helpers.SafeInvoke(NeedsRedraw, this);
             }

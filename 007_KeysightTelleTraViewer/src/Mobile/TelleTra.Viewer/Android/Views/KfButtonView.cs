@@ -20,6 +20,29 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
         private readonly LedView _led;
         private ImageView _imageView;
 
+        public KfButtonView()
+            : base(new KfButtonModel())
+        {
+            _text = new TextView(Context);
+            _title = new TextView(Context);
+            _led = new LedView(Context);
+            _imageView = new ImageView(Context);
+            AddView(_text);
+            AddView(_title);
+            AddView(_led);
+            Bind("Text", UpdateText);
+            Bind("TextColor", UpdateTextColor);
+            Bind("TextSize", UpdateTextSize);
+            Bind("TextStyle", UpdateTextStyle);
+            Bind("Alignment", UpdateClickAlignment);
+            Bind("NumberOfLines", UpdateClickLines);
+            Bind(KfButtonModel.TitleName, UpdateTitle);
+            Bind(KfButtonModel.TitleTextSizeName, UpdateTitleTextSize);
+            Bind(KfButtonModel.LedColorName, UpdateLedColor);
+            Bind(KfButtonModel.ImageName, RefreshImage);
+            Bind(KfButtonModel.ButtonLayoutName, RequestLayout);
+        }
+
         void RefreshImage()
         {
             if (null != ButtonModel.Image)

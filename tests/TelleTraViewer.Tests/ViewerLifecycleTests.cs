@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Android.OS;
+using Keysight.CommunicationsFabric.Protocol;
+using Keysight.TelleTra.Viewer;
+using Keysight.TelleTra.Viewer.KfAndroid;
+using Keysight.TelleTra.Viewer.ViewModels;
+using Xunit;
+
+namespace TelleTraViewer.Tests
+{
+    public class ViewerLifecycleTests
+    {
+        [Fact]
+        public void Activity_DemoShowsScopeTracesAndRunStopReachesThePlugin()
+        {
+            // The Scope's assembly is loaded at start, as Android loads the app's assemblies from the APK.
+            Assert.NotNull(typeof(Keysight.TelleTra.App.DemoScope.Scope).Assembly);
+            var activity = new GenMViewerActivity();
+            activity.PerformCreate(null);
+            activity.PerformStart();
+            activity.PerformResume();
+            GenMViewerHelper helper = activity.mViewerActivityHelper;
+            Assert.True(Pump(activity, () => helper.CurrentApp != null && helper.CurrentApp.GuiResources.RootView != null), "home screen");
+
+            Tap(helper.CurrentApp.GuiResources.FindById(null, "demo"));
+            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "Simulated Scope"), "demo pushed: " + helper.CurrentApp.Name);
+            KfMApp scope = helper.CurrentApp;
+
+            var traces = Nodes(scope.GuiResources.ViewConfig).Select(n => Model(n) as KfTraceModel).Where(t => t != null).ToList();
+            Assert.NotEmpty(traces);
+            Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0)), "trace values arrive");
+            float[] first = traces.First(t => t.TraceData.Count() > 0).TraceData.TraceYData.Data().ToArray();
+            Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0 && !t.TraceData.TraceYData.Data().SequenceEqual(first))), "trace values change");
+
+            bool runBefore = RunState(scope.Path);
+            Tap(Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/RunControl/Run") && Model(n) != null));
+            Assert.True(Pump(activity, () => RunState(scope.Path) != runBefore), "Run/Stop reaches the plug-in");
+
+            helper.PopMApp(-1);
+            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "GenHomeMApp"), "back home");
+            activity.PerformPause();
+            activity.PerformStop();
+            activity.PerformDestroy();
+        }
+
+        // Runs the main-thread queue and frames (as the host does) until the condition holds.
+        private static bool Pump(GenMViewerActivity activity, Func<bool> condition)
+        {
+            return TestViewer.WaitUntil(() =>
+            {
+                Looper.MainLooper.RunPending();
+                activity.PerformFrame();
+                return condition();
+            }, 20000);
+        }
+
+        private static IEnumerable<ArgMap> Nodes(ArgMap node)
+        {
+            yield return node;
+            foreach (ArgMap child in node.GetList<ArgMap>("children", new List<ArgMap>()))
+                foreach (ArgMap n in Nodes(child))
+                    yield return n;
+        }
+
+        private static KfModel Model(ArgMap node)
+        {
+            var view = node.Get("view") as IKfComponent;
+            return view == null ? null : view.Model;
+        }
+
+        private static bool Binds(ArgMap node, string parameter)
+        {
+            return node.GetList<ArgMap>("sourceList", new List<ArgMap>()).Any(b => b.GetString("propertyname") == parameter);
+        }
+
+        // A button takes the tap itself; a toggle selects the segment tapped (here the other one).
+        private static void Tap(ArgMap node)
+        {
+            KfModel model = Model(node);
+            var toggle = model as KfToggleModel;
+            if (toggle != null)
+            {
+                toggle.SelectionIndex = 1 - toggle.SelectionIndex;
+                return;
+            }
+            model.StartTouch();
+            model.FinishTouch(true);
+        }
+
+        private static bool RunState(string scopePath)
+        {
+            ArgMap result = null;
+            using (var done = new ManualResetEvent(false))
+            {
+                CommunicationManager.Instance.Call(scopePath, null, "GetProperties", new ArgMap { { "list", new ArgList { "/RunControl/Run" } } },
+                    r => { result = r; done.Set(); }, e => done.Set(), 5000);
+                done.WaitOne(6000);
+            }
+            return CFConvert.ToBool(result.Get("/RunControl/Run"));
+        }
+    }
+}
