@@ -184,8 +184,13 @@ namespace Android.Content.Res
 
     public class AssetManager : Java.Lang.Object
     {
-        /// <summary>The stand-in has no APK assets: the callers fall back to embedded resources.</summary>
-        public Stream Open(string fileName) { throw new FileNotFoundException(fileName); }
+        /// <summary>The APK's assets: the folder named by ANDROID_ASSETS, if set; else none, and the callers fall back to embedded resources.</summary>
+        public Stream Open(string fileName)
+        {
+            string dir = global::System.Environment.GetEnvironmentVariable("ANDROID_ASSETS");
+            if (dir != null && File.Exists(Path.Combine(dir, fileName))) return File.OpenRead(Path.Combine(dir, fileName));
+            throw new FileNotFoundException(fileName);
+        }
     }
 
     public class Resources : Java.Lang.Object

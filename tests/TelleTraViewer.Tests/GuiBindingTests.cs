@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Collections.Generic;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
@@ -76,6 +77,55 @@ namespace TelleTraViewer.Tests
             {
                 app.Close();
                 plugin.Close();
+            }
+        }
+
+        [Fact]
+        public void NumericKeypad_EntersAValueIntoABoundNumberBox()
+        {
+            TestViewer.StartPlatform();
+            byte[] zip = TestViewer.Zip("res/layout/main.xml",
+                "<VPanel width='match_parent' height='match_parent'>" +
+                "<Number id='@+id/vdiv' value='{remote vdiv}' units='V' width='match_parent' height='40'/></VPanel>");
+            var vdiv = new ScalarParameter<double>("vdiv") { Value = 1.0 };
+            var plugin = new MPlugin();
+            plugin.Initialize("KeypadTestPlugin", null, new ArgMap { { "guiZipBytes", zip } }, CommunicationManager.Instance);
+            plugin.RegisterParameter(vdiv);
+            plugin.Start();
+            var app = new KfMApp(new ArgMap { { "name", "KeypadTestPlugin" }, { "path", "//" + CommunicationManager.Instance.LocalNodeId + "/i/KeypadTestPlugin" } }, null);
+            try
+            {
+                app.Load();
+                var box = (KfNumberBoxModel)((KfNumberBoxView)app.GuiResources.FindById(null, "vdiv")["view"]).Model;
+                Assert.True(TestViewer.WaitUntil(() => box.NumericValue == 1.0));
+                KfModel container = ((IKfComponent)app.GuiResources.FindById(null, "NKContainer")["view"]).Model;
+
+                Enter(box, 0, KfNumericKeypadModel.KEY_DOT, 2, KfNumericKeypadModel.KEY_DONE);   // "0.2"
+                Assert.True(TestViewer.WaitUntil(() => vdiv.Value == 0.2), "vdiv " + vdiv.Value);
+                Assert.False(container.IsVisible);
+
+                // Back takes the last digit, +/- the sign, a second dot is ignored; Cancel keeps the value.
+                Enter(box, 1, 2, KfNumericKeypadModel.KEY_BACK, 5, KfNumericKeypadModel.KEY_DOT, KfNumericKeypadModel.KEY_DOT, 5, KfNumericKeypadModel.KEY_PLUS_MINUS, KfNumericKeypadModel.KEY_DONE);
+                Assert.True(TestViewer.WaitUntil(() => vdiv.Value == -15.5), "vdiv " + vdiv.Value);
+                Enter(box, 9, KfNumericKeypadModel.KEY_CANCEL);
+                Thread.Sleep(200);
+                Assert.Equal(-15.5, vdiv.Value);
+            }
+            finally
+            {
+                app.Close();
+                plugin.Close();
+            }
+        }
+
+        // A tap opens the keypad; its keys publish their codes on the local topic NK_Button_.
+        private static void Enter(KfModel numberBox, params int[] keys)
+        {
+            numberBox.StartTouch();
+            numberBox.FinishTouch(true);
+            foreach (int key in keys)
+            {
+                CommunicationManager.Instance.PublishLocal("NK_Button_", new ArgMap { { "value", key } });
             }
         }
     }

@@ -39,7 +39,7 @@ namespace TelleTraViewer.Tests
             Tap(Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/RunControl/Run") && Model(n) != null));
             Assert.True(Pump(activity, () => RunState(scope.Path) != runBefore), "Run/Stop reaches the plug-in");
 
-            helper.PopMApp(-1);
+            activity.OnBackPressed();   // no popup is open: back leaves the Scope
             Assert.True(Pump(activity, () => helper.CurrentApp.Name == "GenHomeMApp"), "back home");
             activity.PerformPause();
             activity.PerformStop();

@@ -199,6 +199,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             }
             homeMApp?.MAppPopped(keep - 1);
             ReportStatus(keep - 1, new ArgMap());
+            if (keep == 1) homeMApp?.MAppActive();
         }
 
         // After a reconnect the plug-in has forgotten this viewer: subscribe the shown mApp again.

@@ -81,7 +81,7 @@ namespace Keysight.TelleTra.Viewer
             var node = new ArgMap();
             node.Put("name", name);
             node.Put("isInjected", true);
-            node.Put("attrs", new ArgMap { { "width", "match_parent" }, { "height", "match_parent" } });
+            node.Put("attrs", new ArgMap { { "width", "match_parent" }, { "height", "match_parent" }, { "weight", "1" } });
             node.Put("children", children);
             return node;
         }
