@@ -165,12 +165,14 @@ namespace ScopeSim
                 case "CLS": _errors.Clear(); _esr = 0; return !query;
                 case "SAV":
                     if (query || args.Count < 1) return false;
-                    _saved[(int)Num(args[0])] = new Dictionary<string, string>(_set);
+                    Scpi.TryNumber(args[0], out d);
+                    _saved[(int)d] = new Dictionary<string, string>(_set);
                     return true;
                 case "RCL":
                     if (query || args.Count < 1) return false;
                     Dictionary<string, string> saved;
-                    if (_saved.TryGetValue((int)Num(args[0]), out saved)) _set = new Dictionary<string, string>(saved);
+                    Scpi.TryNumber(args[0], out d);
+                    if (_saved.TryGetValue((int)d, out saved)) _set = new Dictionary<string, string>(saved);
                     else Error(-222, "Data out of range");
                     return true;
                 case "RUN": _running = true; return !query;

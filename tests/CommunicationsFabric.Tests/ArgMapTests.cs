@@ -41,6 +41,31 @@ namespace CommunicationsFabric.Tests
 		}
 
 		[Fact]
+		public void TypedGettersReadTheInnerValueOfAWireEntry()
+		{
+			// {value:{value:x, ...}}: a key press published through the fabric, or a parameter's wire form as a model receives it
+			ArgMap map = new ArgMap { ["value"] = new ArgMap { { "value", "7" }, { "units", "V" }, { "sourceId", "s1" } } };
+			Assert.Equal(7, map.GetInt("value"));
+			Assert.Equal("7", map.GetString("value"));
+			Assert.Equal("7", map.GetValue("value"));
+			Assert.Equal("V", map.GetArgMap("value").GetString("units"));
+			Assert.IsType<ArgMap>(map.Get("value", null));
+			Assert.Equal(-1, new ArgMap { ["value"] = new ArgMap { { "units", "V" } } }.GetInt("value", -1));
+		}
+
+		[Fact]
+		public void NullKeysAndNullValuesCountAsAbsent()
+		{
+			ArgMap map = new ArgMap { ["y|value"] = null, ["y|scale"] = 2f };
+			Assert.False(map.Contains(null));
+			Assert.False(map.ContainsKey("y|value"));
+			Assert.False(map.GetArgMap("y").ContainsKey("value"));
+			Assert.False(map.TryGetValue("y|value", out object v));
+			Assert.True(map.GetArgMap("y").ContainsKey("scale"));
+			Assert.True(map.DeepEquals(new ArgMap { ["y|value"] = null, ["y|scale"] = 2f }));
+		}
+
+		[Fact]
 		public void DeepAddMergesAndDeepCloneDoesNotShare()
 		{
 			ArgMap a = new ArgMap { ["value|viewScale|x|min"] = 0.0, ["value|viewScale|x|max"] = 1.0 };

@@ -120,24 +120,29 @@ namespace Keysight.CommunicationsFabric.Protocol
 
 		public object Get(string key) { return GetByPath(key, this); }
 
-		public object Get(string key, object defaultValue) { return GetValue(key, defaultValue); }
+		public object Get(string key, object defaultValue) { return GetByPath(key, this) ?? defaultValue; }
 
-		public object GetValue(string key) { return GetByPath(key, this); }
+		public object GetValue(string key) { return GetValue(key, null); }
 
+		/// <summary>Like Get, but an entry that is a map holding "value" (a parameter's wire form) reads as that inner value.
+		/// The typed getters read through this; Get, the indexer and GetArgMap give the map itself.</summary>
 		public object GetValue(string key, object defaultValue)
 		{
 			object v = GetByPath(key, this);
+			IDictionary d = v as IDictionary;
+			if (d != null && d.Contains("value")) { v = d["value"]; }
 			return v ?? defaultValue;
 		}
 
-		public bool Contains(string key) { return GetByPath(key, this) != null || _map.ContainsKey(key); }
+		/// <summary>A null key, a missing key and a key holding null all count as absent.</summary>
+		public bool Contains(string key) { return GetByPath(key, this) != null; }
 
 		public bool ContainsKey(string key) { return Contains(key); }
 
 		public bool TryGetValue(string key, out object value)
 		{
 			value = GetByPath(key, this);
-			return value != null || _map.ContainsKey(key);
+			return value != null;
 		}
 
 		public bool Remove(string key)
@@ -165,7 +170,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 		public string GetString(string key) { return GetString(key, null); }
 		public string GetString(string key, string defaultValue)
 		{
-			object v = GetByPath(key, this);
+			object v = GetValue(key);
 			if (v == null) { return defaultValue; }
 			return v as string ?? Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
@@ -206,15 +211,15 @@ namespace Keysight.CommunicationsFabric.Protocol
 		}
 
 		public bool GetBool(string key) { return GetBool(key, false); }
-		public bool GetBool(string key, bool defaultValue) { return ConvertValue(GetByPath(key, this), defaultValue); }
+		public bool GetBool(string key, bool defaultValue) { return ConvertValue(GetValue(key), defaultValue); }
 		public int GetInt(string key) { return GetInt(key, 0); }
-		public int GetInt(string key, int defaultValue) { return ConvertValue(GetByPath(key, this), defaultValue); }
+		public int GetInt(string key, int defaultValue) { return ConvertValue(GetValue(key), defaultValue); }
 		public long GetLong(string key) { return GetLong(key, 0L); }
-		public long GetLong(string key, long defaultValue) { return ConvertValue(GetByPath(key, this), defaultValue); }
+		public long GetLong(string key, long defaultValue) { return ConvertValue(GetValue(key), defaultValue); }
 		public float GetFloat32(string key) { return GetFloat32(key, 0f); }
-		public float GetFloat32(string key, float defaultValue) { return ConvertValue(GetByPath(key, this), defaultValue); }
+		public float GetFloat32(string key, float defaultValue) { return ConvertValue(GetValue(key), defaultValue); }
 		public double GetFloat64(string key) { return GetFloat64(key, 0.0); }
-		public double GetFloat64(string key, double defaultValue) { return ConvertValue(GetByPath(key, this), defaultValue); }
+		public double GetFloat64(string key, double defaultValue) { return ConvertValue(GetValue(key), defaultValue); }
 
 		internal static T ConvertTo<T>(object o)
 		{
