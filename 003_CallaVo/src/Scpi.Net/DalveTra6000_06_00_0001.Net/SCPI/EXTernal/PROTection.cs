@@ -13,12 +13,5 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.PROTection {
             }
             #endregion
         }
-        
-        public virtual void Query(out string value) {
-            object[] interalParams = new object[] {
-                    };
-            object[] outputValues = this._behavior.Invoke(0, interalParams);
-            value = ((string)(outputValues[0]));
-        }
     }
 }

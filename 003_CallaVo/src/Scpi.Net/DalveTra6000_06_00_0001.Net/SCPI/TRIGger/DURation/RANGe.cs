@@ -13,18 +13,5 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.DURation.RANGe {
             }
             #endregion
         }
-        
-        public virtual void Command(string value) {
-            object[] interalParams = new object[] {
-                    value};
-            object[] outputValues = this._behavior.Invoke(0, interalParams);
-        }
-        
-        public virtual void Query(out string value) {
-            object[] interalParams = new object[] {
-                    };
-            object[] outputValues = this._behavior.Invoke(1, interalParams);
-            value = ((string)(outputValues[0]));
-        }
     }
 }
