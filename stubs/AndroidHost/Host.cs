@@ -94,6 +94,33 @@ namespace AndroidHost
             return true;
         }
 
+        /// <summary>Two fingers on the view (by id/name/text, or its view type such as KfTraceView) spreading apart by the factor
+        /// (below 1: closing), across ("x") or up and down ("y"), handed to the view's TouchController as its OnTouchEvent hands
+        /// the pointers over (the stand-in's MotionEvent carries one pointer).</summary>
+        public bool Pinch(string key, double factor, bool vertical)
+        {
+            var v = Find(key) ?? All(Activity.Window.DecorView).Where(Shown).LastOrDefault(c => c.GetType().Name == key);
+            var tc = v == null ? null : Member(v, "TouchController") as Keysight.TelleTra.Viewer.TouchController;
+            if (tc == null)
+                return false;
+            int cx = v.Width / 2, cy = v.Height / 2, half = (vertical ? v.Height : v.Width) / 8;
+            Func<double, int[]> at = s =>
+            {
+                int d = (int)Math.Round(half * s);
+                return vertical ? new[] { cx, cy - d, cx, cy + d } : new[] { cx - d, cy, cx + d, cy };
+            };
+            long t = System.Environment.TickCount64;
+            tc.HandleStartEvent(at(1), t);
+            for (int i = 1; i <= 4; i++)
+            {
+                Run(30);
+                tc.HandleMoveEvent(at(1 + (factor - 1) * i / 4), t + 30 * i);
+            }
+            Run(30);
+            tc.HandleEndEvent(t + 200);
+            return true;
+        }
+
         /// <summary>Types text into the edit field found by id/name/text and presses the keyboard's Done.</summary>
         public bool Type(string key, string text)
         {
@@ -233,8 +260,19 @@ namespace AndroidHost
                 line.Append(" image");
             sb.AppendLine(line.ToString());
             if (Member(model, "_traceList") is IEnumerable traces)
+            {
+                object first = null;
                 foreach (var t in traces)
+                {
+                    first = first ?? t;
                     sb.AppendLine(new string(' ', depth * 2 + 2) + Trace(t));
+                }
+                // The markers the traces share, with the readout the trace draws beside each.
+                if (Member(Member(first, "Resources"), "TraceMarkers") is IEnumerable markers)
+                    foreach (var m in markers)
+                        sb.AppendLine(new string(' ', depth * 2 + 2) + "marker " + Member(m, "Text") + " " + Member(m, "_kind") + " trace " + F(Member(m, "TraceNumber"))
+                            + (Member(m, "IsEnabled") is bool on && on ? " value=" + F(Member(m, "Value")) + " readout=\"" + Member(m, "MarkerString") + "\"" : " off"));
+            }
             if (v is ViewGroup g)
                 for (int i = 0; i < g.ChildCount; i++)
                     Print(sb, g.GetChildAt(i), depth + 1);

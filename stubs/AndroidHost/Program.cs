@@ -4,6 +4,7 @@
 //   print                     print the screen
 //   wait <ms>                 run the main thread for ms
 //   menu [label]              list the options menu, or select an item
+//   pinch <id|type> <f> [x|y] two fingers spreading by factor f (below 1: closing) across (x) or up and down (y)
 //   back                      the back key
 //   quit                      stop (pause, stop, destroy) and exit
 using System;
@@ -81,6 +82,12 @@ namespace AndroidHost
                 case "wait":
                     host.Run(int.Parse(rest));
                     break;
+                case "pinch":
+                    var pa = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    if (pa.Length < 2 || !host.Pinch(pa[0], double.Parse(pa[1], System.Globalization.CultureInfo.InvariantCulture), pa.Length > 2 && pa[2] == "y"))
+                        Console.WriteLine("no touch view '" + rest + "'");
+                    host.Run(500);
+                    break;
                 case "menu":
                     Console.WriteLine("menu: " + string.Join(" | ", host.Menu(rest)));
                     host.Run(300);
@@ -95,7 +102,7 @@ namespace AndroidHost
                     Environment.Exit(0);
                     break;
                 default:
-                    Console.WriteLine("commands: tap X | type X TEXT | print | wait MS | menu [LABEL] | back | quit");
+                    Console.WriteLine("commands: tap X | type X TEXT | pinch X F [x|y] | print | wait MS | menu [LABEL] | back | quit");
                     break;
             }
         }

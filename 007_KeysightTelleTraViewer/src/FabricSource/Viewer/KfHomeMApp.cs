@@ -67,6 +67,7 @@ namespace Keysight.TelleTra.Viewer {
 
 			AppControl = (IAppControl)initParms["IMAppInit_appControl"];
 			Settings = OS.Instance.GetSettings("home");
+			DatumHandler.AddLocalPubToCache("_System_DeveloperProperties", DeveloperOptions.LocalPublicationPayload);
 
 			_sysProps = AppControl.SystemProperties;
 			var isDeveloperBuild = _sysProps.GetBool("isDeveloperBuild", false);
