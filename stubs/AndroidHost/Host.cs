@@ -24,6 +24,10 @@ namespace AndroidHost
         public void Start(int runMillis)
         {
             PreloadAssemblies();
+            // The app's private files folder (Android's "Personal" folder), where the app keeps its settings.
+            string files = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "telletra-android", "files");
+            System.IO.Directory.CreateDirectory(files);
+            System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
             Looper.MainLooper.BindToCurrentThread();
             Activity = new GenMViewerActivity();
             Activity.PerformCreate(null);
