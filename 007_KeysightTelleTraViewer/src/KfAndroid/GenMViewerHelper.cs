@@ -54,6 +54,8 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             initParms["IMAppInit_cm"] = CommunicationManager.Instance;
             initParms["IMAppInit_appControl"] = this;
             homeMApp.MAppInit(initParms);
+            // A local "_System_BackButton" (Dev Options publishes it after Save) acts as the back key.
+            CommunicationManager.Instance.AddLocalSubscriber("_System_BackButton", (topic, payload) => Platform.Instance.RunOnMainThread(() => OnBackPressed()));
             PushMApp(homeMApp.MAppInfo);
         }
 
