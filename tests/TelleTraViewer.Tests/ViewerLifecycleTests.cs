@@ -41,6 +41,15 @@ namespace TelleTraViewer.Tests
 
             activity.OnBackPressed();   // no popup is open: back leaves the Scope
             Assert.True(Pump(activity, () => helper.CurrentApp.Name == "GenHomeMApp"), "back home");
+
+            // Dev Options: Add opens the editor; Save commits and its _System_BackButton runs the editor's onBack to the list.
+            GuiResources home = helper.CurrentApp.GuiResources;
+            helper.homeMApp.MAppHandleMenuPress((int)KfHomeMApp.MenuCodes.DevOptions, "Dev Options");
+            Assert.True(Pump(activity, () => Model(home.FindById(null, "devOptions")).IsVisible), "Dev Options list");
+            Tap(home.FindById(null, "devAdd"));
+            Assert.True(Pump(activity, () => Model(home.FindById(null, "devEdit")).IsVisible), "editor opens");
+            Tap(home.FindById(null, "devSave"));
+            Assert.True(Pump(activity, () => Model(home.FindById(null, "devOptions")).IsVisible && !Model(home.FindById(null, "devEdit")).IsVisible), "Save returns to the list");
             activity.PerformPause();
             activity.PerformStop();
             activity.PerformDestroy();
