@@ -50,7 +50,7 @@ namespace TelleTraViewer.Tests
                 string address = "127.0.0.1:" + sim.Start(0);
                 Connect(homePath, address);
                 Assert.True(Pump(() => helper.CurrentApp.Name == "Scope-" + address), "Scope pushed: " + helper.CurrentApp.Name);
-                var traces = Nodes(helper.CurrentApp.GuiResources.ViewConfig).Select(n => (n.Get("view") as IKfComponent)?.Model as KfTraceModel)
+                var traces = TestViewer.Nodes(helper.CurrentApp.GuiResources.ViewConfig).Select(n => (n.Get("view") as IKfComponent)?.Model as KfTraceModel)
                     .Where(t => t != null).ToList();
                 Assert.True(Pump(() => traces.Any(t => t.TraceData.Count() > 0)), "traces from the simulated scope");
                 helper.PopMApp(-1);
@@ -96,14 +96,6 @@ namespace TelleTraViewer.Tests
                 Looper.MainLooper.RunPending();
                 return condition();
             }, 20000);
-        }
-
-        private static IEnumerable<ArgMap> Nodes(ArgMap node)
-        {
-            yield return node;
-            foreach (ArgMap child in node.GetList<ArgMap>("children", new List<ArgMap>()))
-                foreach (ArgMap n in Nodes(child))
-                    yield return n;
         }
     }
 }

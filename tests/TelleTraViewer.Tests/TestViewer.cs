@@ -42,6 +42,15 @@ namespace TelleTraViewer.Tests
             return ms.ToArray();
         }
 
+        // The GUI's view tree, depth first.
+        public static System.Collections.Generic.IEnumerable<ArgMap> Nodes(ArgMap node)
+        {
+            yield return node;
+            foreach (ArgMap child in node.GetList<ArgMap>("children", new System.Collections.Generic.List<ArgMap>()))
+                foreach (ArgMap n in Nodes(child))
+                    yield return n;
+        }
+
         public static bool WaitUntil(Func<bool> condition, int timeoutMs = 10000)
         {
             var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);

@@ -29,14 +29,14 @@ namespace TelleTraViewer.Tests
             Assert.True(Pump(activity, () => helper.CurrentApp.Name == "Simulated Scope"), "demo pushed: " + helper.CurrentApp.Name);
             KfMApp scope = helper.CurrentApp;
 
-            var traces = Nodes(scope.GuiResources.ViewConfig).Select(n => Model(n) as KfTraceModel).Where(t => t != null).ToList();
+            var traces = TestViewer.Nodes(scope.GuiResources.ViewConfig).Select(n => Model(n) as KfTraceModel).Where(t => t != null).ToList();
             Assert.NotEmpty(traces);
             Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0)), "trace values arrive");
             float[] first = traces.First(t => t.TraceData.Count() > 0).TraceData.TraceYData.Data().ToArray();
             Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0 && !t.TraceData.TraceYData.Data().SequenceEqual(first))), "trace values change");
 
             bool runBefore = RunState(scope.Path);
-            Tap(Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/RunControl/Run") && Model(n) != null));
+            Tap(TestViewer.Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/RunControl/Run") && Model(n) != null));
             Assert.True(Pump(activity, () => RunState(scope.Path) != runBefore), "Run/Stop reaches the plug-in");
 
             activity.OnBackPressed();   // no popup is open: back leaves the Scope
@@ -64,14 +64,6 @@ namespace TelleTraViewer.Tests
                 activity.PerformFrame();
                 return condition();
             }, 20000);
-        }
-
-        private static IEnumerable<ArgMap> Nodes(ArgMap node)
-        {
-            yield return node;
-            foreach (ArgMap child in node.GetList<ArgMap>("children", new List<ArgMap>()))
-                foreach (ArgMap n in Nodes(child))
-                    yield return n;
         }
 
         private static KfModel Model(ArgMap node)
