@@ -106,7 +106,7 @@ namespace TelleTraViewer.Tests
 
                 // Back takes the last digit, +/- the sign, a second dot is ignored; Cancel keeps the value.
                 Enter(box, 1, 2, KfNumericKeypadModel.KEY_BACK, 5, KfNumericKeypadModel.KEY_DOT, KfNumericKeypadModel.KEY_DOT, 5, KfNumericKeypadModel.KEY_PLUS_MINUS, KfNumericKeypadModel.KEY_DONE);
-                Assert.True(TestViewer.WaitUntil(() => vdiv.Value == -15.5), "vdiv " + vdiv.Value);
+                Assert.True(TestViewer.WaitUntil(() => vdiv.Value == -15.5 && box.NumericValue == -15.5), "vdiv " + vdiv.Value);
                 Enter(box, 9, KfNumericKeypadModel.KEY_CANCEL);
                 Thread.Sleep(200);
                 Assert.Equal(-15.5, vdiv.Value);

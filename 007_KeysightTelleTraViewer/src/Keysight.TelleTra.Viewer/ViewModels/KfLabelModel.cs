@@ -250,7 +250,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 _resolution = 0;
             }
 
-            if (DataType != null && dateTimeDefaults.ContainsKey(DataType))
+            if (dateTimeDefaults.ContainsKey(DataType))
             {
                 _isNumeric = true;
                 ShowUnits = false;

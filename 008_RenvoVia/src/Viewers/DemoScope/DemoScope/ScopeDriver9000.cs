@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Agilent.CommandExpert.ScpiNet.ZensaVel;
+using Keysight.CommunicationsFabric.Instrument;
 using Log = Keysight.TelleTra.App.DemoScope.Scope.Log;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
