@@ -76,26 +76,5 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo {
         void System.IDisposable.Dispose() {
             ((System.IDisposable)(this._rh)).Dispose();
         }
-        
-        /// <summary>
-        /// Open the connection. When the connection is already open, has no effect. Opening a connection can take time.
-        /// </summary>
-        public virtual void Connect() {
-            this._rh.Connect();
-        }
-        
-        /// <summary>
-        /// Close the connection. When the connection is already closed, has no effect. Closing a connection can take time.
-        /// </summary>
-        public virtual void Disconnect() {
-            this._rh.Disconnect();
-        }
-        
-        /// <summary>
-        /// Close and re-open the connection. This convenience function is equivalent to calling Disconnect() and afterwards calling Connect(). This can be useful to clear I/O buffers if the instrument has communication or command execution errors.
-        /// </summary>
-        public virtual void Reconnect() {
-            this._rh.Reconnect();
-        }
     }
 }
