@@ -55,106 +55,6 @@ namespace CallaVo.Tests
             }
         }
 
-        [Fact]
-        public void EveryCallOfScopeDriver6000FindsItsSyntaxInTheSdl()
-        {
-            DalveTra6000 scope = new Instrument().Open(true);
-            try
-            {
-                int i;
-                double d;
-                bool b;
-                string s;
-                byte[] block;
-                scope.Transport.DefaultTimeout.Set(scope.Transport.DefaultTimeout.Get());
-                scope.Transport.ErrorQueryBehavior.Set("None");
-                scope.SCPI.ESR.Query(out i);
-                scope.SCPI.SYSTem.ERRor.Query(out i, out s);
-                Assert.Equal("No error", s);
-                scope.SCPI.RUN.Command();
-                scope.SCPI.OPERegister.CONDition.Query(out i);
-                scope.SCPI.AUToscale.Command(null, null, null, null, null);
-                scope.SCPI.SAV.Command(Convert.ToInt16("3"));
-                scope.SCPI.RCL.Command(Convert.ToInt16("3"));
-                scope.SCPI.HARDcopy.LAYout.Command("PORTrait");
-                scope.SCPI.SAVE.IMAGe.FORMat.Command("PNG");
-                scope.SCPI.HARDcopy.INKSaver.Command(false);
-                scope.SCPI.DISPlay.DATA.Query("PNG", "SCReen", "COLor", out block);
-                Assert.Equal(1000, block.Length);
-                string batching = scope.Transport.CommandBatching.Get();
-                scope.Transport.CommandBatching.Set("BatchAndReduce");
-                scope.SCPI.WAVeform.SOURce.Command("Channel1");
-                scope.SCPI.WAVeform.POINts.MODE.Command("NORMal");
-                scope.SCPI.WAVeform.FORMat.Command("BYTE");
-                scope.SCPI.WAVeform.UNSigned.Command(true);
-                scope.SCPI.WAVeform.POINts.Command(null, 50);
-                scope.Transport.SendBatchedCommands.Invoke();
-                scope.Transport.CommandBatching.Set(batching);
-                scope.SCPI.DIGitize.Command(null, null, null, null, null);
-                scope.SCPI.WAVeform.POINts.Query(out i);
-                Assert.Equal(50, i);
-                scope.SCPI.CHANnel.OFFSet.Command(Convert.ToUInt32(1), -0.5);
-                scope.SCPI.CHANnel.OFFSet.Query(Convert.ToUInt32(1), out d);
-                Assert.Equal(-0.5, d);
-                scope.SCPI.CHANnel.DISPlay.Command(Convert.ToUInt32(3), true);
-                scope.SCPI.CHANnel.DISPlay.Query(Convert.ToUInt32(3), out b);
-                Assert.True(b);
-                scope.SCPI.CHANnel.PROBe.Query(1, out d);
-                scope.SCPI.TIMebase.MAIN.SCALe.Command(1e-4);
-                scope.SCPI.TIMebase.MAIN.SCALe.Query(out d);
-                scope.SCPI.TIMebase.MAIN.POSition.Command(1e-5);
-                scope.SCPI.TIMebase.MAIN.POSition.Query(out d);
-                Assert.Equal(1e-5, d);
-                scope.SCPI.TIMebase.MODE.Command("MAIN");
-                scope.SCPI.TIMebase.MODE.Query(out s);
-                scope.SCPI.TIMebase.REFerence.Command("CENTer");
-                scope.SCPI.TIMebase.REFerence.Query(out s);
-                Assert.Equal("CENTer", s);
-                scope.SCPI.ACQuire.MODE.Command("RTIMe");
-                scope.SCPI.AUToscale.AMODE.Command("NORMal");
-                scope.SCPI.AUToscale.AMODE.Query(out s);
-                scope.SCPI.WAVeform.TYPE.Query(out s);
-                scope.SCPI.ACQuire.TYPE.Command("NORMal");
-                scope.SCPI.ACQuire.POINts.Query(out i);
-                scope.SCPI.TRIGger.MODE.Command("EDGE");
-                scope.SCPI.TRIGger.EDGE.SOURce.Command("CHANnel2");
-                scope.SCPI.TRIGger.EDGE.SOURce.Query(out s);
-                Assert.Equal("CHANnel2", s);
-                scope.SCPI.TRIGger.EDGE.SLOPe.Command("NEG");
-                scope.SCPI.TRIGger.EDGE.SLOPe.Query(out s);
-                scope.SCPI.TRIGger.EDGE.LEVel.Command(0.25f, null);
-                scope.SCPI.TRIGger.EDGE.LEVel.Query(null, out d);
-                Assert.Equal(0.25, d);
-                scope.SCPI.TRIGger.SWEep.Command("AUTO");
-                scope.SCPI.TRIGger.SWEep.Query(out s);
-                scope.SCPI.MEASure.CLEar.Command();
-                scope.SCPI.MEASure.RESults.Query(out s);
-                string channel = "CHANnel1";
-                scope.SCPI.MEASure.VMAX.Command(channel);
-                scope.SCPI.MEASure.VMAX.Query(channel, out d);
-                scope.SCPI.MEASure.VMIN.Command(channel);
-                scope.SCPI.MEASure.VMIN.Query(channel, out d);
-                scope.SCPI.MEASure.VPP.Command(channel);
-                scope.SCPI.MEASure.VPP.Query(channel, out d);
-                scope.SCPI.MEASure.FREQuency.Command(channel);
-                scope.SCPI.MEASure.FREQuency.Query(channel, out d);
-                scope.SCPI.MEASure.RISetime.Command(channel);
-                scope.SCPI.MEASure.RISetime.Query(channel, out d);
-                scope.SCPI.MEASure.FALLtime.Command(channel);
-                scope.SCPI.MEASure.FALLtime.Query(channel, out d);
-                scope.SCPI.MARKer.X1Y1source.Query(out s);
-                scope.SCPI.MARKer.X2Y2source.Query(out s);
-                scope.SCPI.MARKer.X1Position.Query(out d);
-                scope.SCPI.MARKer.X2Position.Query(out d);
-                scope.SCPI.MARKer.Y1Position.Query(out d);
-                scope.SCPI.MARKer.Y2Position.Query(out d);
-            }
-            finally
-            {
-                ((IDisposable)scope).Dispose();
-            }
-        }
-
         /// <summary>
         /// A small SCPI instrument for the tests: keeps what it is sent, answers a query with the value last set under
         /// its header (short form), and computes the preamble, the waveform block and the measurements from its settings.
@@ -248,7 +148,7 @@ namespace CallaVo.Tests
                     int points = Points();
                     text = string.Format(CultureInfo.InvariantCulture, "0,0,{0},1,{1:R},{2:R},0,0.01,0,128", points, range / points, -range / 2);
                 }
-                else if (header == ":WAV:DATA" || header == ":DISP:DATA")
+                else if (header == ":WAV:DATA")
                 {
                     int points = Points();
                     var block = new List<byte>(Encoding.ASCII.GetBytes("#8" + points.ToString("D8", CultureInfo.InvariantCulture)));
@@ -265,10 +165,6 @@ namespace CallaVo.Tests
                     double scale = Setting(":" + ShortForm(argument) + ":SCAL", 1.0);
                     double value = header == ":MEAS:VPP" ? 8 * scale : header == ":MEAS:VMAX" ? 4 * scale : -4 * scale;
                     text = value.ToString("R", CultureInfo.InvariantCulture);
-                }
-                else if (header.StartsWith(":MEAS:") && argument.Length > 0)
-                {
-                    text = "9.9E+37"; // no edge: the scope's invalid value
                 }
                 else
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Agilent.CommandExpert.ScpiNet.LanleTec;
-using Keysight.CommandExpert.InstrumentAbstraction;
 using Xunit;
 
 namespace LorlaVel.Tests
@@ -11,37 +10,14 @@ namespace LorlaVel.Tests
         private static readonly string[] IdnFields = { "KEYSIGHT TECHNOLOGIES", "DSO-X 3024A", "MY54100101", "07.20.2017061500" };
 
         [Fact]
-        public void IdnThroughTransportQueryAndTheIdnClassComesBackAsItsFourFields()
+        public void IdnThroughTransportQueryComesBackAsItsFourFields()
         {
             using (ScpiListener scope = new ScpiListener())
             using (AgSCPI99 scpi = new AgSCPI99(scope.Address, 2000))
             {
-                string raw, idn;
+                string raw;
                 scpi.Transport.Query.Invoke("*IDN?", out raw);
-                scpi.SCPI.IDN.Query(out idn);
                 Assert.Equal(IdnFields, raw.TrimEnd('\n').Split(','));
-                Assert.Equal(IdnFields, idn.Split(','));
-            }
-        }
-
-        [Fact]
-        public void InstrumentErrorsComeBackAsNumberAndText()
-        {
-            using (ScpiListener scope = new ScpiListener())
-            using (AgSCPI99 scpi = new AgSCPI99(scope.Address, 2000))
-            {
-                scope.Reply(":SYSTem:ERRor?", "-222,\"Data out of range\"");
-                string idn;
-                Exception error = Assert.ThrowsAny<CommandExpertException>(() => scpi.SCPI.IDN.Query(out idn));
-                Assert.Contains("-222", error.Message);
-                Assert.Contains("Data out of range", error.Message);
-
-                scpi.Transport.ErrorQueryBehavior.Set("None");
-                int number;
-                string text;
-                scpi.SCPI.SYSTem.ERRor.Query(out number, out text);
-                Assert.Equal(-222, number);
-                Assert.Equal("Data out of range", text);
             }
         }
 

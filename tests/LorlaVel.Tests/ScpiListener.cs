@@ -22,7 +22,6 @@ namespace LorlaVel.Tests
         {
             Received = new BlockingCollection<string>();
             Reply("*IDN?", "KEYSIGHT TECHNOLOGIES,DSO-X 3024A,MY54100101,07.20.2017061500");
-            Reply(":SYSTem:ERRor?", "+0,\"No error\"");
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }

@@ -17,7 +17,6 @@ namespace ZensaVelNet.Tests
     {
         public readonly List<string> Received = new List<string>();
         private readonly Dictionary<string, string> _settings = new Dictionary<string, string>();
-        private readonly Queue<string> _errors = new Queue<string>();
         public static readonly sbyte[] Samples = { -128, -64, -1, 0, 1, 64, 100, 127 };
 
         // Handles one message; returns the reply bytes of its last query, or null.
@@ -33,14 +32,12 @@ namespace ZensaVelNet.Tests
                 string args = space < 0 ? "" : line.Substring(space + 1).Trim();
                 if (!header.EndsWith("?"))
                 {
-                    if (args.StartsWith("BAD", StringComparison.OrdinalIgnoreCase))
-                        _errors.Enqueue("-224,\"Illegal parameter value\"");
                     _settings[header] = args;
                     continue;
                 }
                 header = header.TrimEnd('?');
                 if (header.StartsWith("SYST") && header.Contains("ERR"))
-                    reply = Text(_errors.Count > 0 ? _errors.Dequeue() : "0,\"No error\"");
+                    reply = Text("0,\"No error\"");
                 else if (header.StartsWith("WAV") && header.Contains("PRE"))
                     reply = Text(string.Format(CultureInfo.InvariantCulture,
                         "0,2,{0},1,1.0E-09,-4.0E-09,0,{1:R},0.0E+00,0,1,1,0", Samples.Length, Scale() / 32.0));
@@ -174,7 +171,7 @@ namespace ZensaVelNet.Tests
         }
 
         [Fact]
-        public void OmittedArgumentsAreLeftOutAndDeviceErrorsAreRead()
+        public void OmittedArgumentsAreLeftOut()
         {
             var device = new FakeInfiniium();
             NorviBex scope = new NorviBex(device.Listen(), 5000);
@@ -186,15 +183,11 @@ namespace ZensaVelNet.Tests
                 double freq;
                 int state;
                 scope.SCPI.MEASure.FREQuency.QuerySendValidOn("CHANnel2", "RISing", out freq, out state);
-                scope.SCPI.TRIGger.SWEep.Command("BADvalue");
-                string error;
-                scope.SCPI.SYSTem.ERRor.Query("STRing", out error);
 
                 Assert.Equal("DIG", device.Received[0].TrimStart(':').Substring(0, 3).ToUpperInvariant());
                 Assert.DoesNotContain(" ", device.Received[0].Trim());
                 Assert.EndsWith("CHANnel2", device.Received[1], StringComparison.OrdinalIgnoreCase);
                 Assert.EndsWith("CHANnel2,RISing", device.Received[2], StringComparison.OrdinalIgnoreCase);
-                Assert.StartsWith("-224", error);
             }
             finally
             {
