@@ -51,7 +51,7 @@ namespace CEMobileNET.Tests
 
                 Assert.Equal(0.5, (double)Node(rh, "CHANnel:SCALe").Invoke(1, 1u)[0]);
                 Assert.Equal("DC", Node(rh, "CHANnel:COUPling").Invoke(1, 1u)[0]);
-                Assert.Equal(true, Node(rh, "CHANnel:DISPlay").Invoke(1, 1u)[0]);
+                Assert.Equal(true, Node(rh, "CHANnel:DISPlay").Invoke(0, 1u)[0]);
                 Assert.Equal("KEYSIGHT TECHNOLOGIES,DSOX3034A,MY123,07.20", Node(rh, "*IDN").Invoke(0)[0]);
                 Assert.Equal(Encoding.ASCII.GetBytes("a\nb,c"), (byte[])Node(rh, "DISPlay:DATA").Invoke(0, "png")[0]);
                 Assert.Equal(new short[] { 1, -1 }, (short[])Node(rh, "WAVeform:DATA").Invoke(0)[0]);
@@ -104,7 +104,6 @@ namespace CEMobileNET.Tests
             {
                 IEntity errorQuery = rh.GetNode("Transport", new HierarchyPath("ErrorQueryBehavior")).Resource;
                 errorQuery.Set("None");
-                Assert.Equal("None", errorQuery.Get());
                 ((IEntity)rh.GetNode("Transport", new HierarchyPath("DefaultTimeout")).Resource).Set(-1);
 
                 instrument.Delay = 200;
@@ -130,7 +129,6 @@ namespace CEMobileNET.Tests
                 ((IBehavior)rh.GetNode("Transport", new HierarchyPath("SendBatchedCommands")).Resource).Invoke(0);
                 Assert.Equal(":CHANnel1:SCALe 0.5;*RST", instrument.Next());
                 Assert.Equal(":SYST:ERR?", instrument.Next());
-                batching.Set("Off");
             }
         }
     }

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Text;
 using Keysight.CommandExpert.InstrumentAbstraction;
 using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
-using Keysight.CommandExpert.Scpi.Instructions;
 
 namespace Keysight.CommandExpert.Scpi.Connections
 {
@@ -19,7 +18,6 @@ namespace Keysight.CommandExpert.Scpi.Connections
         private readonly ScpiStream _batch = new ScpiStream();
         private readonly object _sync = new object();
         private bool _open;
-        private ScpiErrorInfo _errorInfo;
 
         protected BaseScpiConnection(string location)
             : base(location)
@@ -180,8 +178,7 @@ namespace Keysight.CommandExpert.Scpi.Connections
         private void QueryError(ScpiErrorInfo errorInfo)
         {
             if (errorInfo == null)
-                errorInfo = _errorInfo ?? ScpiErrorInfo.DefaultErrorInfo;
-            _errorInfo = errorInfo;
+                errorInfo = ScpiErrorInfo.DefaultErrorInfo;
             Queue<object> values = new Queue<object>();
             Format(new List<IInstruction>(errorInfo.QueryInstructions).ToArray(), null, values);
             SendAndReceiveMessage(DefaultTimeout, errorInfo.ResponseInstructions);
@@ -266,8 +263,7 @@ namespace Keysight.CommandExpert.Scpi.Connections
     }
 
     /// <summary>
-    /// A connection to nothing, for simulation: commands go nowhere and each query is answered
-    /// with the default value of every response parameter.
+    /// A connection to nothing, for simulation: commands go nowhere and each query gets an empty response.
     /// </summary>
     public class NullScpiConnection : BaseScpiConnection
     {
@@ -299,20 +295,6 @@ namespace Keysight.CommandExpert.Scpi.Connections
         protected override void SendAndReceiveMessage(int timeout, IEnumerable<IInstruction> responseInstructions)
         {
             _inputStream.Clear();
-            bool first = true;
-            if (responseInstructions != null)
-            {
-                foreach (IInstruction instruction in responseInstructions)
-                {
-                    PopParameter pop = instruction as PopParameter;
-                    if (pop == null || pop.Optional)
-                        continue;
-                    if (!first)
-                        _inputStream.Append(',');
-                    _inputStream.Append(pop.ParserFormater.DefaultStreamValue);
-                    first = false;
-                }
-            }
             _inputStream.Append('\n');
             _inputStream.Position = 0;
         }
@@ -347,15 +329,11 @@ namespace Keysight.CommandExpert.Scpi.Connections
 
         protected override void SendMessage(int timeout)
         {
-            if (_send == null)
-                throw new CommunicationException("No send callback has been set");
             _send(timeout, _outputStream.Buffer, _outputStream.Length);
         }
 
         protected override void SendAndReceiveMessage(int timeout, IEnumerable<IInstruction> responseInstructions)
         {
-            if (_sendAndReceive == null)
-                throw new CommunicationException("No send and receive callback has been set");
             byte[] readBuffer;
             int readLength;
             _sendAndReceive(timeout, _outputStream.Buffer, _outputStream.Length, out readBuffer, out readLength);

@@ -185,13 +185,7 @@ namespace Keysight.CommandExpert.DataModel
     {
         public ItemDictionary(string propertyName, DataModelItem owner)
         {
-            PropertyName = propertyName;
-            Owner = owner;
         }
-
-        public string PropertyName { get; private set; }
-
-        public DataModelItem Owner { get; private set; }
     }
 }
 

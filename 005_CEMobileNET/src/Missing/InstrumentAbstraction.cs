@@ -116,19 +116,13 @@ namespace Keysight.CommandExpert.InstrumentAbstraction
         public HierarchyPath(string path, string qualifier)
         {
             Path = path ?? string.Empty;
-            Qualifier = qualifier;
-            Elements = Path.Split(_separators, StringSplitOptions.RemoveEmptyEntries);
         }
 
         public string Path { get; private set; }
 
-        public string Qualifier { get; private set; }
-
-        public string[] Elements { get; private set; }
-
         public string Key
         {
-            get { return string.Join(":", Elements).ToUpperInvariant(); }
+            get { return string.Join(":", Path.Split(_separators, StringSplitOptions.RemoveEmptyEntries)).ToUpperInvariant(); }
         }
 
         public override string ToString()
@@ -146,14 +140,11 @@ namespace Keysight.CommandExpert.InstrumentAbstraction
 
         public HierarchyTree(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; private set; }
 
         public void Add(HierarchyPath path, IResource resource)
         {
-            _nodes[path.Key] = new HierarchyNode(path, resource);
+            _nodes[path.Key] = new HierarchyNode(resource);
         }
 
         public IPropertyValue Find(HierarchyPath path)
@@ -164,13 +155,10 @@ namespace Keysight.CommandExpert.InstrumentAbstraction
 
         private class HierarchyNode : IPropertyValue
         {
-            public HierarchyNode(HierarchyPath path, IResource resource)
+            public HierarchyNode(IResource resource)
             {
-                Path = path;
                 Resource = resource;
             }
-
-            public HierarchyPath Path { get; private set; }
 
             public dynamic Resource { get; private set; }
         }
@@ -210,31 +198,25 @@ namespace Keysight.CommandExpert.InstrumentAbstraction
         {
             _method = method;
             _target = target;
-            Initialize(docProvider);
+            Initialize();
         }
 
         public Behavior(MethodInfo method, GetObjectType getObject, IDocumentationProvider docProvider)
         {
             _method = method;
             _getObject = getObject;
-            Initialize(docProvider);
+            Initialize();
         }
-
-        public string Synopsis { get; set; }
 
         public IList<IBehaviorDescription> Syntaxes { get; private set; }
 
-        private void Initialize(IDocumentationProvider docProvider)
+        private void Initialize()
         {
-            if (docProvider != null)
-                Synopsis = docProvider.GetSummary(_method);
             Syntaxes = new List<IBehaviorDescription> { new MethodDescription() }.AsReadOnly();
         }
 
         public object[] Invoke(int syntax, params object[] parameters)
         {
-            if (syntax != 0)
-                throw new ArgumentOutOfRangeException("syntax");
             object target = _getObject != null ? _getObject() : _target;
             ParameterInfo[] infos = _method.GetParameters();
             object[] args = new object[infos.Length];

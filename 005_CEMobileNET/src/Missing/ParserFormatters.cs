@@ -380,13 +380,8 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters.CharacterParserFormatter
 
         private static bool Matches(string mnemonic, string token)
         {
-            if (string.Equals(mnemonic, token, StringComparison.OrdinalIgnoreCase))
-                return true;
-            StringBuilder shortForm = new StringBuilder();
-            foreach (char c in mnemonic)
-                if (char.IsUpper(c) || char.IsDigit(c))
-                    shortForm.Append(c);
-            return string.Equals(shortForm.ToString(), token, StringComparison.OrdinalIgnoreCase);
+            return string.Equals(mnemonic, token, StringComparison.OrdinalIgnoreCase)
+                || string.Equals(Keysight.CommandExpert.Scpi.CharacterParserFormatter.ShortForm(mnemonic), token, StringComparison.OrdinalIgnoreCase);
         }
 
         public bool IsPreferredType(object value)
@@ -434,6 +429,18 @@ namespace Keysight.CommandExpert.Scpi
             StringBuilder sb = new StringBuilder();
             for (byte b = stream.Peek(); char.IsLetterOrDigit((char)b) || b == '_' || b == '.' || b == '+' || b == '-'; b = stream.Peek())
                 sb.Append((char)stream.Read());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// The short form of a SCPI mnemonic: its upper case letters and digits ("CHANnel" gives "CHAN").
+        /// </summary>
+        internal static string ShortForm(string mnemonic)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in mnemonic)
+                if (char.IsUpper(c) || char.IsDigit(c))
+                    sb.Append(c);
             return sb.ToString();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using Keysight.CommandExpert.DataModel.Scpi;
 using Keysight.CommandExpert.InstrumentAbstraction;
 using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
@@ -16,26 +15,16 @@ namespace Keysight.CommandExpert.Scpi
     public class ScpiExecution : IScpiSource
     {
         private readonly HierarchyTree _scpiTree = new HierarchyTree(ScpiHelper.SourceName);
-        private ScpiGenerationData _generationData;
 
         public ScpiExecution(string name, IScpiConnection connection, string documentationDirectory, string helpFile, RHFlags flags)
         {
-            Name = name;
             Connection = connection;
             DocumentationDirectory = documentationDirectory;
-            HelpFile = helpFile;
-            Flags = flags;
         }
-
-        public string Name { get; private set; }
 
         public IScpiConnection Connection { get; private set; }
 
         public string DocumentationDirectory { get; private set; }
-
-        public string HelpFile { get; private set; }
-
-        public RHFlags Flags { get; private set; }
 
         public string SearchIndexingPath { get; set; }
 
@@ -86,14 +75,12 @@ namespace Keysight.CommandExpert.Scpi
 
             foreach (RootNode root in data.Roots)
                 AddNode(root, string.Empty, data);
-
-            _generationData = data;
         }
 
         private void AddNode(CommandNode node, string parentPath, ScpiGenerationData data)
         {
             string path = parentPath.Length == 0 ? node.Mnemonic : parentPath + ":" + node.Mnemonic;
-            string shortHeader = GetShortForm(node.Mnemonic);
+            string shortHeader = CharacterParserFormatter.ShortForm(node.Mnemonic);
             data.PushCommandState();
             data.CommandHeaders.Add(node.Mnemonic);
             if (!string.IsNullOrEmpty(node.UsageNote))
@@ -101,7 +88,7 @@ namespace Keysight.CommandExpert.Scpi
             if (node.Suffixes != null)
             {
                 data.CommandInstructions.Add(new AppendHeaderSuffix(node.Mnemonic, shortHeader, node.Default, Connection));
-                data.SuffixParameters.Add(new ScpiSuffixParameter(node.Suffixes.Name ?? node.Mnemonic, !node.Suffixes.Required));
+                data.SuffixParameters.Add(new ScpiSuffixParameter(!node.Suffixes.Required));
             }
             else
             {
@@ -120,20 +107,6 @@ namespace Keysight.CommandExpert.Scpi
             ScpiCommand scpiCommand = new ScpiCommand();
             scpiCommand.Initialize(command, data);
             _scpiTree.Add(path, scpiCommand);
-        }
-
-        /// <summary>
-        /// The short form of a SCPI mnemonic: its upper case letters and digits ("CHANnel" gives "CHAN").
-        /// </summary>
-        internal static string GetShortForm(string mnemonic)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in mnemonic)
-            {
-                if (char.IsUpper(c) || char.IsDigit(c) || c == '*')
-                    sb.Append(c);
-            }
-            return sb.Length > 0 ? sb.ToString() : mnemonic;
         }
 
         public void Connect()

@@ -22,8 +22,6 @@ namespace Keysight.CommandExpert.Scpi
             ResponseInstructions = _none;
         }
 
-        public string Name { get; private set; }
-
         /// <summary>Timeout in milliseconds; -1 uses the connection's DefaultTimeout.</summary>
         public int Timeout { get; set; }
 
@@ -58,7 +56,6 @@ namespace Keysight.CommandExpert.Scpi
 
         private void InitializeCommon(Syntax context, ScpiGenerationData generationData, bool query)
         {
-            Name = context.Name;
             if (context.TimeoutValue.HasValue)
                 Timeout = context.TimeoutValue.Value;
             ErrorInfo = generationData.ErrorInfo ?? ScpiErrorInfo.DefaultErrorInfo;
@@ -209,15 +206,12 @@ namespace Keysight.CommandExpert.Scpi
     /// </summary>
     public class ScpiParameter : IParameterDescription
     {
-        public string Name { get; private set; }
-
         public bool Optional { get; private set; }
 
         public IList<ScpiTypeAndFormats> TypesAndFormats { get; private set; }
 
         public void Initialize(Parameter context, List<ScpiDataFormat> formats, ScpiGenerationData generationData)
         {
-            Name = context.Name;
             Optional = context.Optional;
             List<ScpiTypeAndFormats> typesAndFormats;
             generationData.CreateAllTypesAndFormats(context.SemanticType, formats, out typesAndFormats);
@@ -230,13 +224,10 @@ namespace Keysight.CommandExpert.Scpi
     /// </summary>
     public class ScpiSuffixParameter : IParameterDescription
     {
-        public ScpiSuffixParameter(string name, bool optional)
+        public ScpiSuffixParameter(bool optional)
         {
-            Name = name;
             Optional = optional;
         }
-
-        public string Name { get; private set; }
 
         public bool Optional { get; private set; }
     }
