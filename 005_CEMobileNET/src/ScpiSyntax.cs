@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Keysight.CommandExpert.DataModel.Scpi;
@@ -199,36 +198,5 @@ namespace Keysight.CommandExpert.Scpi
         {
             return new ScpiBlockElementFormat(element.BlockFormat, element.BlockType, element.Separator);
         }
-    }
-
-    /// <summary>
-    /// A parameter of a ScpiSyntax with its data types and SCPI formats.
-    /// </summary>
-    public class ScpiParameter : IParameterDescription
-    {
-        public bool Optional { get; private set; }
-
-        public IList<ScpiTypeAndFormats> TypesAndFormats { get; private set; }
-
-        public void Initialize(Parameter context, List<ScpiDataFormat> formats, ScpiGenerationData generationData)
-        {
-            Optional = context.Optional;
-            List<ScpiTypeAndFormats> typesAndFormats;
-            generationData.CreateAllTypesAndFormats(context.SemanticType, formats, out typesAndFormats);
-            TypesAndFormats = typesAndFormats.AsReadOnly();
-        }
-    }
-
-    /// <summary>
-    /// The node suffix of a header (e.g. the n of CHANnel&lt;n&gt;), passed before the parameters.
-    /// </summary>
-    public class ScpiSuffixParameter : IParameterDescription
-    {
-        public ScpiSuffixParameter(bool optional)
-        {
-            Optional = optional;
-        }
-
-        public bool Optional { get; private set; }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Keysight.CommandExpert.DataModel.Scpi;
 using Keysight.CommandExpert.InstrumentAbstraction;

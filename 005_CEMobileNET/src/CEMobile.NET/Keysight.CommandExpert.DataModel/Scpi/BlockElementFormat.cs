@@ -1,0 +1,12 @@
+namespace Keysight.CommandExpert.DataModel.Scpi
+{
+    public enum BlockElementFormat
+    {
+        Undefined,
+        Ascii,
+        BinaryLittleEndian,
+        BinaryBigEndian,
+        BcdLittleEndian,
+        BcdBigEndian
+    }
+}

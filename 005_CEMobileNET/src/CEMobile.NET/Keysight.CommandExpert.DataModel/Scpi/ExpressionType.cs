@@ -1,0 +1,12 @@
+namespace Keysight.CommandExpert.DataModel.Scpi
+{
+    public enum ExpressionType
+    {
+        Expression,
+        ChannelList,
+        DataInterchangeFormat,
+        InstrumentSpecifier,
+        Numeric,
+        NumericList
+    }
+}

@@ -1,0 +1,8 @@
+namespace Keysight.CommandExpert.DataModel.Scpi
+{
+    public enum IdfFileType
+    {
+        Sdl,
+        Documentation
+    }
+}

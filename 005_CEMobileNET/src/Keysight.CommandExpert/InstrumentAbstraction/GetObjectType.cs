@@ -1,0 +1,4 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction
+{
+    public delegate object GetObjectType();
+}

@@ -1,0 +1,9 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction
+{
+    /// <summary>
+    /// One syntax (overload) of a behavior.
+    /// </summary>
+    public interface IBehaviorDescription
+    {
+    }
+}

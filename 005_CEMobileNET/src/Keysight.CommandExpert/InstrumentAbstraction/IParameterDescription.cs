@@ -1,0 +1,7 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction
+{
+    public interface IParameterDescription
+    {
+        bool Optional { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public enum CommandBatchingBehavior
+    {
+        Off,
+        Batch,
+        BatchAndReduce
+    }
+}

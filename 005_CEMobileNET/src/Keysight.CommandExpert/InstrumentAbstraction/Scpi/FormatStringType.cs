@@ -1,0 +1,7 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public enum FormatStringType
+    {
+        None
+    }
+}

@@ -1,0 +1,7 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public interface ICallbackScpiConnection
+    {
+        void SetCallbacks(SendMessageType sendMethod, SendAndReceiveMessageType sendAndReceiveMethod);
+    }
+}

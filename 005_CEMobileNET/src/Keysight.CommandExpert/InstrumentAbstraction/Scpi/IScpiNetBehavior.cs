@@ -1,0 +1,6 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public interface IScpiNetBehavior : IBehavior
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public interface IScpiSource : ISource
+    {
+        ICallbackScpiConnection CallbackConnection { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public enum ScpiErrorQueryBehavior
+    {
+        None,
+        ErrorQueryPerCommand,
+        ErrorQueryPerCommandAndQuery
+    }
+}

@@ -1,0 +1,8 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public enum ScpiOpcBehavior
+    {
+        None,
+        OpcPerCommand
+    }
+}

@@ -1,0 +1,8 @@
+namespace Keysight.CommandExpert.InstrumentAbstraction.Scpi
+{
+    public enum ScpiRawType
+    {
+        Command,
+        Query
+    }
+}
