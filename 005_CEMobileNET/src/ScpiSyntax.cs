@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Keysight.CommandExpert.DataModel.Scpi;
@@ -21,8 +20,6 @@ namespace Keysight.CommandExpert.Scpi
             Timeout = -1;
             ResponseInstructions = _none;
         }
-
-        public string Name { get; private set; }
 
         /// <summary>Timeout in milliseconds; -1 uses the connection's DefaultTimeout.</summary>
         public int Timeout { get; set; }
@@ -58,7 +55,6 @@ namespace Keysight.CommandExpert.Scpi
 
         private void InitializeCommon(Syntax context, ScpiGenerationData generationData, bool query)
         {
-            Name = context.Name;
             if (context.TimeoutValue.HasValue)
                 Timeout = context.TimeoutValue.Value;
             ErrorInfo = generationData.ErrorInfo ?? ScpiErrorInfo.DefaultErrorInfo;
@@ -202,42 +198,5 @@ namespace Keysight.CommandExpert.Scpi
         {
             return new ScpiBlockElementFormat(element.BlockFormat, element.BlockType, element.Separator);
         }
-    }
-
-    /// <summary>
-    /// A parameter of a ScpiSyntax with its data types and SCPI formats.
-    /// </summary>
-    public class ScpiParameter : IParameterDescription
-    {
-        public string Name { get; private set; }
-
-        public bool Optional { get; private set; }
-
-        public IList<ScpiTypeAndFormats> TypesAndFormats { get; private set; }
-
-        public void Initialize(Parameter context, List<ScpiDataFormat> formats, ScpiGenerationData generationData)
-        {
-            Name = context.Name;
-            Optional = context.Optional;
-            List<ScpiTypeAndFormats> typesAndFormats;
-            generationData.CreateAllTypesAndFormats(context.SemanticType, formats, out typesAndFormats);
-            TypesAndFormats = typesAndFormats.AsReadOnly();
-        }
-    }
-
-    /// <summary>
-    /// The node suffix of a header (e.g. the n of CHANnel&lt;n&gt;), passed before the parameters.
-    /// </summary>
-    public class ScpiSuffixParameter : IParameterDescription
-    {
-        public ScpiSuffixParameter(string name, bool optional)
-        {
-            Name = name;
-            Optional = optional;
-        }
-
-        public string Name { get; private set; }
-
-        public bool Optional { get; private set; }
     }
 }

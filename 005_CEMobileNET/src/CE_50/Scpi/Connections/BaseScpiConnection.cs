@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Text;
 using Keysight.CommandExpert.InstrumentAbstraction;
 using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
-using Keysight.CommandExpert.Scpi.Instructions;
 
 namespace Keysight.CommandExpert.Scpi.Connections
 {
@@ -19,7 +18,6 @@ namespace Keysight.CommandExpert.Scpi.Connections
         private readonly ScpiStream _batch = new ScpiStream();
         private readonly object _sync = new object();
         private bool _open;
-        private ScpiErrorInfo _errorInfo;
 
         protected BaseScpiConnection(string location)
             : base(location)
@@ -180,8 +178,7 @@ namespace Keysight.CommandExpert.Scpi.Connections
         private void QueryError(ScpiErrorInfo errorInfo)
         {
             if (errorInfo == null)
-                errorInfo = _errorInfo ?? ScpiErrorInfo.DefaultErrorInfo;
-            _errorInfo = errorInfo;
+                errorInfo = ScpiErrorInfo.DefaultErrorInfo;
             Queue<object> values = new Queue<object>();
             Format(new List<IInstruction>(errorInfo.QueryInstructions).ToArray(), null, values);
             SendAndReceiveMessage(DefaultTimeout, errorInfo.ResponseInstructions);
@@ -262,107 +259,6 @@ namespace Keysight.CommandExpert.Scpi.Connections
                 string response = Encoding.ASCII.GetString(_inputStream.Buffer, 0, (int)_inputStream.Length);
                 return response.TrimEnd('\n', '\r');
             }
-        }
-    }
-
-    /// <summary>
-    /// A connection to nothing, for simulation: commands go nowhere and each query is answered
-    /// with the default value of every response parameter.
-    /// </summary>
-    public class NullScpiConnection : BaseScpiConnection
-    {
-        public NullScpiConnection(string identifier)
-            : base(identifier)
-        {
-        }
-
-        /// <summary>
-        /// An empty identifier: no instrument address.
-        /// </summary>
-        public static bool IsValidIdentifier(string identifier)
-        {
-            return string.IsNullOrEmpty(identifier);
-        }
-
-        protected override void OpenConnectionInternal()
-        {
-        }
-
-        protected override void CloseConnectionInternal()
-        {
-        }
-
-        protected override void SendMessage(int timeout)
-        {
-        }
-
-        protected override void SendAndReceiveMessage(int timeout, IEnumerable<IInstruction> responseInstructions)
-        {
-            _inputStream.Clear();
-            bool first = true;
-            if (responseInstructions != null)
-            {
-                foreach (IInstruction instruction in responseInstructions)
-                {
-                    PopParameter pop = instruction as PopParameter;
-                    if (pop == null || pop.Optional)
-                        continue;
-                    if (!first)
-                        _inputStream.Append(',');
-                    _inputStream.Append(pop.ParserFormater.DefaultStreamValue);
-                    first = false;
-                }
-            }
-            _inputStream.Append('\n');
-            _inputStream.Position = 0;
-        }
-    }
-
-    /// <summary>
-    /// A connection whose transport is a pair of delegates given to SetCallbacks.
-    /// </summary>
-    public class CallbackScpiConnection : BaseScpiConnection, ICallbackScpiConnection
-    {
-        private SendMessageType _send;
-        private SendAndReceiveMessageType _sendAndReceive;
-
-        public CallbackScpiConnection(string identifier)
-            : base(identifier)
-        {
-        }
-
-        public void SetCallbacks(SendMessageType sendMethod, SendAndReceiveMessageType sendAndReceiveMethod)
-        {
-            _send = sendMethod;
-            _sendAndReceive = sendAndReceiveMethod;
-        }
-
-        protected override void OpenConnectionInternal()
-        {
-        }
-
-        protected override void CloseConnectionInternal()
-        {
-        }
-
-        protected override void SendMessage(int timeout)
-        {
-            if (_send == null)
-                throw new CommunicationException("No send callback has been set");
-            _send(timeout, _outputStream.Buffer, _outputStream.Length);
-        }
-
-        protected override void SendAndReceiveMessage(int timeout, IEnumerable<IInstruction> responseInstructions)
-        {
-            if (_sendAndReceive == null)
-                throw new CommunicationException("No send and receive callback has been set");
-            byte[] readBuffer;
-            int readLength;
-            _sendAndReceive(timeout, _outputStream.Buffer, _outputStream.Length, out readBuffer, out readLength);
-            _inputStream.Clear();
-            if (readBuffer != null && readLength > 0)
-                _inputStream.Append(readBuffer, 0, readLength);
-            _inputStream.Position = 0;
         }
     }
 }
