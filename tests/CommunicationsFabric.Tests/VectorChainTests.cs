@@ -53,6 +53,19 @@ namespace CommunicationsFabric.Tests
 		}
 
 		[Fact]
+		public void ViewWithoutAnXRangeGetsAllTheAvailablePoints()
+		{
+			// The viewer connected before the data came and, having none, sends only its width: the fabric falls back
+			// on the available x range, which is the held vector's (not 0..1, which kept one point of a 2 ms trace).
+			NumericVectorParameter<float> trace = new NumericVectorParameter<float>("/Trace", new ArgMap { { "publishDatatype", "SByte" }, { "compressionType", "decimate" } })
+				.SetXMetadata("start", -0.001).SetXMetadata("delta", 2e-6);
+			Parameter viewer = trace.CreateForView(null, "viewer");
+			trace.Value = new float[1000];
+			viewer.setFromWire(new ArgMap { ["value|viewScale|view|x"] = 1133 });
+			Assert.Equal(1000, ((sbyte[])viewer.ToWire().Get("value|y|value")).Length);
+		}
+
+		[Fact]
 		public void MinMaxCompressionKeepsTheExtremesOfEachInterval()
 		{
 			Parameter viewer = ViewerOfRamp("minmax");

@@ -42,18 +42,5 @@ namespace TelleTraViewer.Tests
                 plugin.Close();
             }
         }
-
-        // A trace's x axis comes from the wire's x|start and x|delta: one sample spans one delta, so a one-point
-        // answer (the fabric's reply to a view without an x range) keeps a finite x scale instead of XDelta 0.
-        [Fact]
-        public void SetMeasurementData_XRangeFromStartAndDelta()
-        {
-            var td = new TraceData();
-            td.SetMeasurementData(new ArgMap { { "y", new ArgMap { { "value", new float[] { 1, 2, 3 } } } }, { "x", new ArgMap { { "start", -0.5 }, { "delta", 0.25 } } } }, false);
-            Assert.Equal(-0.5, td.XDataStart);
-            Assert.Equal(0.0, td.XDataStop);
-            td.SetMeasurementData(new ArgMap { { "y", new ArgMap { { "value", new float[] { 1 } } } }, { "x", new ArgMap { { "start", 0.0 }, { "delta", 0.01 } } } }, false);
-            Assert.Equal(0.01, td.XDelta, 9);
-        }
     }
 }

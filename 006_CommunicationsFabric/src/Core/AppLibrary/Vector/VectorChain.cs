@@ -248,6 +248,24 @@ namespace Keysight.TelleTra.AppLibrary
 			return new ViewStoreParameter<T>(this, plugin, viewerId);
 		}
 
+		/// <summary>The metadata; the available x range ("value|avail|x|min", "max", "delta") is the held vector's unless set.</summary>
+		public override object GetMetadata(string name)
+		{
+			object ret = base.GetMetadata(name);
+			T[] y = base.GetMetadata(ValuePath) as T[];
+			if (ret != null || y == null || y.Length == 0 || !name.StartsWith("value|avail|x|", StringComparison.Ordinal)) {
+				return ret;
+			}
+			double start = Convert.ToDouble(base.GetMetadata("value|x|start") ?? 0.0, CultureInfo.InvariantCulture);
+			double delta = Convert.ToDouble(base.GetMetadata("value|x|delta") ?? 1.0, CultureInfo.InvariantCulture);
+			switch (name) {
+				case "value|avail|x|min": return start;
+				case "value|avail|x|max": return start + (y.Length - 1) * delta;
+				case "value|avail|x|delta": return delta;
+			}
+			return null;
+		}
+
 		/// <summary>The wire map with the vector as a <see cref="VectorYValue{TOfX,TOfY}"/> (its y range computed).</summary>
 		internal override ArgMap ToWire()
 		{

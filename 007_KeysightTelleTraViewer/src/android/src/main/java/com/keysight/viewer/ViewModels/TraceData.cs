@@ -141,7 +141,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
             else if (traceX != null && traceX.ContainsKey("start"))
             {
                 XAvailMin = traceX.GetFloat64("start");
-                XAvailMax = XAvailMin + (mCount > 1 ? mCount - 1 : 1) * traceX.GetFloat64("delta");
+                XAvailMax = XAvailMin + (mCount > 0 ? mCount - 1 : 0) * traceX.GetFloat64("delta");
             }
             XDataStart = XAvailMin;
             XDataStop = XAvailMax;
