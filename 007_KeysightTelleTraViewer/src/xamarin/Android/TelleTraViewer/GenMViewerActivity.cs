@@ -87,6 +87,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             parms[ "activity" ] = this;
             parms[ "context" ] = this;
             Platform.Instance.Initialize( parms );
+            Keysight.TelleTra.AppLibrary.OS.Instance.ApplicationName = Resources.GetString( Resource.String.ApplicationName );
 
             MThreadPool.CreateInitialThreads( Platform.Instance.AppConfig.GetInt( "Android|initialThreads", 0 ) );
 
