@@ -21,6 +21,7 @@ namespace Keysight.TelleTra.Viewer
         private readonly Dictionary<string, string> _topicByRemoteName = new Dictionary<string, string>();
         private readonly List<Tuple<DatumHandler, string, ArgMap>> _pendingDatums = new List<Tuple<DatumHandler, string, ArgMap>>();
         private bool _closed;
+        private static MService _viewerService;
 
         public KfMApp(ArgMap mAppInfo, KfMApp parent)
         {
@@ -202,10 +203,43 @@ namespace Keysight.TelleTra.Viewer
             {
                 stream.Add(new ArgMap { { "source", name } });
             }
-            CommunicationManager.Instance.Call(Path, null, "Create", new ArgMap { { "stream", stream } },
+            CommunicationManager.Instance.Call(Path, null, "Create", new ArgMap { { "stream", stream }, { "mViewerService", ViewerServicePath } },
                 (ArgMap result) => OnCreated(result),
                 (string error) => log.Error("Create failed on " + Path + ": " + error),
                 CallTimeoutMs);
+        }
+
+        // The viewer's service, named to each plug-in in "Create" (mViewerService): a plug-in asks through it for what only
+        // the viewer's platform does (ScanBarcode) and gets the answer as a call back to its own service.
+        private static string ViewerServicePath
+        {
+            get
+            {
+                lock (log)
+                {
+                    if (_viewerService == null)
+                    {
+                        _viewerService = new MService("mViewer", null, CommunicationManager.Instance);
+                        _viewerService.ServiceCalledCallback += OnViewerServiceCalled;
+                        _viewerService.Start();
+                    }
+                    return _viewerService.ServicePath;
+                }
+            }
+        }
+
+        private static void OnViewerServiceCalled(ServiceParameters call)
+        {
+            ArgMap args = call.Payload;
+            if (!"ScanBarcode".Equals(call.OperationId))
+            {
+                call.ResponseCallback(null, "The viewer does not handle " + call.OperationId);
+                return;
+            }
+            call.ResponseCallback(new ArgMap(), null);
+            Action<string, object> callBack = (key, value) => CommunicationManager.Instance.Call(args.GetString("Service"), null, args.GetString("CallbackOp"),
+                new ArgMap { { "CallbackId", args.Get("CallbackId") }, { key, value } }, (string error) => log.Warn("Callback failed: " + error));
+            Platform.Instance.ScanBarcode(data => callBack("BarcodeData", data), error => callBack("ErrorString", error));
         }
 
         private void OnCreated(ArgMap result)
