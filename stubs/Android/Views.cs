@@ -453,30 +453,41 @@ namespace Android.Views
 
     public sealed class MotionEvent : Java.Lang.Object
     {
-        readonly float _x, _y;
+        readonly float[] _xy;   // x0, y0, x1, y1, ... of the pointers down
 
-        MotionEvent(long downTime, long eventTime, MotionEventActions action, float x, float y)
+        MotionEvent(long downTime, long eventTime, MotionEventActions action, float[] xy)
         {
-            DownTime = downTime; EventTime = eventTime; Action = action; _x = x; _y = y;
+            DownTime = downTime; EventTime = eventTime; Action = action; _xy = xy;
         }
 
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
         {
-            return new MotionEvent(downTime, eventTime, action, x, y);
+            return new MotionEvent(downTime, eventTime, action, new[] { x, y });
+        }
+
+        /// <summary>An event of several pointers (x0, y0, x1, y1, ...), as the host sends gestures.</summary>
+        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, params float[] pointerXY)
+        {
+            return new MotionEvent(downTime, eventTime, action, pointerXY);
         }
 
         public long DownTime { get; private set; }
         public long EventTime { get; private set; }
         public MotionEventActions Action { get; private set; }
-        public int PointerCount { get { return 1; } }
+        public int PointerCount { get { return _xy.Length / 2; } }
         public int HistorySize { get { return 0; } }
-        public float GetX() { return _x; }
-        public float GetY() { return _y; }
-        public float GetX(int pointerIndex) { return _x; }
-        public float GetY(int pointerIndex) { return _y; }
-        public float GetHistoricalX(int pointerIndex, int pos) { return _x; }
-        public float GetHistoricalY(int pointerIndex, int pos) { return _y; }
+        public float GetX() { return _xy[0]; }
+        public float GetY() { return _xy[1]; }
+        public float GetX(int pointerIndex) { return _xy[2 * pointerIndex]; }
+        public float GetY(int pointerIndex) { return _xy[2 * pointerIndex + 1]; }
+        public float GetHistoricalX(int pointerIndex, int pos) { return GetX(pointerIndex); }
+        public float GetHistoricalY(int pointerIndex, int pos) { return GetY(pointerIndex); }
         public long GetHistoricalEventTime(int pos) { return EventTime; }
-        internal MotionEvent Offset(float dx, float dy) { return new MotionEvent(DownTime, EventTime, Action, _x + dx, _y + dy); }
+        internal MotionEvent Offset(float dx, float dy)
+        {
+            var xy = (float[])_xy.Clone();
+            for (int i = 0; i < xy.Length; i += 2) { xy[i] += dx; xy[i + 1] += dy; }
+            return new MotionEvent(DownTime, EventTime, Action, xy);
+        }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Android host (not rendering): does Android's part for the viewer — creates the launcher activity,
-// calls its lifecycle, runs the main-thread queue with layout passes, delivers taps and typed text, and prints the
+// calls its lifecycle, runs the main-thread queue with layout passes, delivers taps, gestures and typed text, and prints the
 // screen as text (view tree, texts, values, each trace's point count) and the hand-overs to the system.
 using System;
 using System.Collections;
@@ -99,30 +99,64 @@ namespace AndroidHost
         }
 
         /// <summary>Two fingers on the view (by id/name/text, or its view type such as KfTraceView) spreading apart by the factor
-        /// (below 1: closing), across ("x") or up and down ("y"), handed to the view's TouchController as its OnTouchEvent hands
-        /// the pointers over (the stand-in's MotionEvent carries one pointer).</summary>
+        /// (below 1: closing), across ("x") or up and down ("y"), sent as touch events through the window (down, second pointer
+        /// down, moves, pointer up, up).</summary>
         public bool Pinch(string key, double factor, bool vertical)
         {
-            var v = Find(key) ?? All(Activity.Window.DecorView).Where(Shown).LastOrDefault(c => c.GetType().Name == key);
-            var tc = v == null ? null : Member(v, "TouchController") as Keysight.TelleTra.Viewer.TouchController;
-            if (tc == null)
+            var v = TouchView(key);
+            if (v == null)
                 return false;
-            int cx = v.Width / 2, cy = v.Height / 2, half = (vertical ? v.Height : v.Width) / 8;
-            Func<double, int[]> at = s =>
+            var c = Centre(v);
+            int half = (vertical ? v.Height : v.Width) / 8;
+            Gesture(i =>
             {
-                int d = (int)Math.Round(half * s);
-                return vertical ? new[] { cx, cy - d, cx, cy + d } : new[] { cx - d, cy, cx + d, cy };
-            };
+                float d = (float)Math.Round(half * (1 + (factor - 1) * i / 4));
+                return vertical ? new[] { c[0], c[1] - d, c[0], c[1] + d } : new[] { c[0] - d, c[1], c[0] + d, c[1] };
+            }, true);
+            return true;
+        }
+
+        /// <summary>One finger on the view (as Pinch finds it) moving by dx, dy pixels, sent as touch events through the window.</summary>
+        public bool Drag(string key, float dx, float dy)
+        {
+            var v = TouchView(key);
+            if (v == null)
+                return false;
+            var c = Centre(v);
+            Gesture(i => new[] { c[0] + dx * i / 4, c[1] + dy * i / 4 }, false);
+            return true;
+        }
+
+        View TouchView(string key)
+        {
+            return Find(key) ?? All(Activity.Window.DecorView).Where(Shown).LastOrDefault(c => c.GetType().Name == key);
+        }
+
+        static float[] Centre(View v)
+        {
+            var loc = new int[2];
+            v.GetLocationOnScreen(loc);
+            return new[] { loc[0] + v.Width / 2f, loc[1] + v.Height / 2f };
+        }
+
+        /// <summary>A finger down at the first point, the second finger down (two fingers), five moves with the main thread running
+        /// between them (a trace takes the next move once it has drawn), the second finger up, the first up.</summary>
+        void Gesture(Func<int, float[]> at, bool twoFingers)
+        {
+            var root = Activity.Window.DecorView;
             long t = System.Environment.TickCount64;
-            tc.HandleStartEvent(at(1), t);
-            for (int i = 1; i <= 4; i++)
+            root.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, at(0).Take(2).ToArray()));
+            if (twoFingers)
+                root.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.PointerDown, at(0)));
+            for (int i = 0; i <= 4; i++)
             {
                 Run(30);
-                tc.HandleMoveEvent(at(1 + (factor - 1) * i / 4), t + 30 * i);
+                root.DispatchTouchEvent(MotionEvent.Obtain(t, t + 30 * i, MotionEventActions.Move, at(i)));
             }
             Run(30);
-            tc.HandleEndEvent(t + 200);
-            return true;
+            if (twoFingers)
+                root.DispatchTouchEvent(MotionEvent.Obtain(t, t + 150, MotionEventActions.PointerUp, at(4)));
+            root.DispatchTouchEvent(MotionEvent.Obtain(t, t + 160, MotionEventActions.Up, at(4).Take(2).ToArray()));
         }
 
         /// <summary>Types text into the edit field found by id/name/text and presses the keyboard's Done.</summary>
@@ -294,7 +328,7 @@ namespace AndroidHost
             var ya = Member(settings, "Y");
             var xa = Member(settings, "X");
             if (ya != null)
-                s += " y/div=" + F(Member(ya, "_perDiv")) + " x/div=" + F(Member(xa, "_perDiv"));
+                s += " y/div=" + F(Member(ya, "_perDiv")) + " x/div=" + F(Member(xa, "_perDiv")) + " x start=" + F(Member(Member(Member(t, "ActiveSettings"), "X"), "_start"));
             return s;
         }
     }

@@ -5,6 +5,8 @@
 //   wait <ms>                 run the main thread for ms
 //   menu [label]              list the options menu, or select an item
 //   pinch <id|type> <f> [x|y] two fingers spreading by factor f (below 1: closing) across (x) or up and down (y)
+//   drag <id|type> <dx> <dy>  one finger moving by dx, dy pixels
+//   scan <text>               the camera reads the text (completes the open barcode scan)
 //   back                      the back key
 //   quit                      stop (pause, stop, destroy) and exit
 using System;
@@ -87,6 +89,17 @@ namespace AndroidHost
                     if (pa.Length < 2 || !host.Pinch(pa[0], double.Parse(pa[1], System.Globalization.CultureInfo.InvariantCulture), pa.Length > 2 && pa[2] == "y"))
                         Console.WriteLine("no touch view '" + rest + "'");
                     host.Run(500);
+                    break;
+                case "drag":
+                    var da = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    if (da.Length < 3 || !host.Drag(da[0], float.Parse(da[1], System.Globalization.CultureInfo.InvariantCulture), float.Parse(da[2], System.Globalization.CultureInfo.InvariantCulture)))
+                        Console.WriteLine("no touch view '" + rest + "'");
+                    host.Run(500);
+                    break;
+                case "scan":
+                    if (!Keysight.TelleTra.Viewer.KfAndroid.KfAndroidBarcode.Read(rest))
+                        Console.WriteLine("no barcode scan open");
+                    host.Run(300);
                     break;
                 case "menu":
                     Console.WriteLine("menu: " + string.Join(" | ", host.Menu(rest)));
