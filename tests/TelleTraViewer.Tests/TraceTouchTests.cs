@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using Android.Views;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
 using Keysight.TelleTra.Viewer;
@@ -12,7 +13,8 @@ namespace TelleTraViewer.Tests
 {
     public class TraceTouchTests
     {
-        // Touches on a trace (as its view hands them to the TouchController) zoom and pan its view scale and move its marker;
+        // Touches on a trace (touch events through its view, which hands them to its TouchController) zoom and pan its view
+        // scale and move its marker;
         // the new per-div values, the view scale and the marker's value reach the plug-in.
         [Fact]
         public void TraceTouches_ZoomPanAndMoveMarker_ReachThePlugin()
@@ -43,8 +45,6 @@ namespace TelleTraViewer.Tests
                 app.Load();
                 var view = (KfTraceView)app.GuiResources.FindById(null, "trace")["view"];
                 var model = (KfTraceModel)view.Model;
-                var touch = new TouchController(160, 160);
-                model.TouchController = touch;
                 Assert.True(TestViewer.WaitUntil(() => Frame(app, view) && model.TraceData.Count() > 0 && model.Resources.TraceSize.GraphBoundsTouch.Width > 1 && viewScale != null));
                 Assert.True(TestViewer.WaitUntil(() => Frame(app, view) && model.DrawConfig != null));
                 Action frame = () => Frame(app, view);
@@ -53,10 +53,10 @@ namespace TelleTraViewer.Tests
 
                 // Two fingers spreading to twice their distance across: X per div halves.
                 double x0 = model.ActiveSettings.X.PerDiv, y0 = model.ActiveSettings.Y.PerDiv;
-                Gesture(touch, frame, new[] { cx - 50, cy, cx + 50, cy }, new[] { cx - 100, cy, cx + 100, cy });
+                Gesture(view, frame, new[] { cx - 50, cy, cx + 50, cy }, new[] { cx - 100, cy, cx + 100, cy });
                 Assert.True(TestViewer.WaitUntil(() => Math.Abs(xdiv.Value - x0 / 2) < x0 * 1e-3), "xdiv " + xdiv.Value + " from " + x0);
                 // Up and down: Y per div halves.
-                Gesture(touch, frame, new[] { cx, cy - 40, cx, cy + 40 }, new[] { cx, cy - 80, cx, cy + 80 });
+                Gesture(view, frame, new[] { cx, cy - 40, cx, cy + 40 }, new[] { cx, cy - 80, cx, cy + 80 });
                 Assert.True(TestViewer.WaitUntil(() => Math.Abs(ydiv.Value - y0 / 2) < y0 * 1e-3), "ydiv " + ydiv.Value + " from " + y0);
 
                 // The plug-in's new per div comes back and sets the view to it; then:
@@ -65,7 +65,7 @@ namespace TelleTraViewer.Tests
                 frame();
                 // One finger sliding left by a quarter of the graph pans the view right by a quarter of its width.
                 double start = model.ActiveSettings.X.Start, width = 10 * model.ActiveSettings.X.PerDiv;
-                Gesture(touch, frame, new[] { cx, cy }, new[] { cx - (int)(g.Width / 4), cy });
+                Gesture(view, frame, new[] { cx, cy }, new[] { cx - (int)(g.Width / 4), cy });
                 Assert.True(TestViewer.WaitUntil(() => viewScale != null && Math.Abs(viewScale.GetFloat64("x|min") - (start + width / 4)) < width * 0.01),
                     "view min " + viewScale?.GetFloat64("x|min") + " from " + start);
 
@@ -78,9 +78,9 @@ namespace TelleTraViewer.Tests
                 Assert.True(TestViewer.WaitUntil(() => marker.IsEnabled && marker.MarkerString.Trim() == "1.000"), marker.MarkerString);
                 double perDiv = model.ActiveSettings.Y.PerDiv;
                 int my = (int)model.YPixForValue(1.0);
-                touch.HandleStartEvent(new[] { cx, my }, 0);
-                touch.HandleEndEvent(50);
-                Gesture(touch, frame, new[] { cx, my }, new[] { cx, my + (int)(g.Height / 8) });
+                view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, cx, my));
+                view.DispatchTouchEvent(MotionEvent.Obtain(0, 50, MotionEventActions.Up, cx, my));
+                Gesture(view, frame, new[] { cx, my }, new[] { cx, my + (int)(g.Height / 8) });
                 Assert.True(TestViewer.WaitUntil(() => Math.Abs(mark.Value - (1.0 - perDiv)) < perDiv / 40), "marker " + mark.Value + ", " + perDiv + " per div");
             }
             finally
@@ -99,21 +99,26 @@ namespace TelleTraViewer.Tests
             return true;
         }
 
-        // Touch down, four moves with a frame after each (the trace takes the next move once it has drawn), touch up.
-        private static void Gesture(TouchController touch, Action frame, int[] from, int[] to)
+        // Touch down (a second finger down too when two are given), a move to the start and four moves with a frame after each
+        // (the trace takes the next move once it has drawn), the fingers up.
+        private static void Gesture(KfTraceView view, Action frame, int[] from, int[] to)
         {
             long t = Environment.TickCount64;
-            touch.HandleStartEvent(from, t);
-            for (int i = 1; i <= 4; i++)
+            Func<int, float[]> at = i => from.Select((v, k) => (float)(v + (to[k] - v) * i / 4)).ToArray();
+            view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, at(0).Take(2).ToArray()));
+            if (from.Length > 2)
+                view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.PointerDown, at(0)));
+            for (int i = 0; i <= 4; i++)
             {
-                var p = from.Select((v, k) => v + (to[k] - v) * i / 4).ToArray();
-                touch.HandleMoveEvent(p, t + 20 * i);
+                view.DispatchTouchEvent(MotionEvent.Obtain(t, t + 20 * i, MotionEventActions.Move, at(i)));
                 System.Threading.Thread.Sleep(30);
                 frame();
             }
             System.Threading.Thread.Sleep(30);
             frame();
-            touch.HandleEndEvent(t + 120);
+            if (from.Length > 2)
+                view.DispatchTouchEvent(MotionEvent.Obtain(t, t + 110, MotionEventActions.PointerUp, at(4)));
+            view.DispatchTouchEvent(MotionEvent.Obtain(t, t + 120, MotionEventActions.Up, at(4).Take(2).ToArray()));
             System.Threading.Thread.Sleep(30);
             frame();
         }

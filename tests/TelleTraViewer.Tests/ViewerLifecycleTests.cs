@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using Android.OS;
 using Keysight.CommunicationsFabric.Protocol;
+using Keysight.TelleTra.AppLibrary;
 using Keysight.TelleTra.Viewer;
 using Keysight.TelleTra.Viewer.KfAndroid;
 using Keysight.TelleTra.Viewer.ViewModels;
@@ -16,14 +17,8 @@ namespace TelleTraViewer.Tests
         [Fact]
         public void Activity_DemoShowsScopeTracesAndRunStopReachesThePlugin()
         {
-            // The Scope's assembly is loaded at start, as Android loads the app's assemblies from the APK.
-            Assert.NotNull(typeof(Keysight.TelleTra.App.DemoScope.Scope).Assembly);
-            var activity = new GenMViewerActivity();
-            activity.PerformCreate(null);
-            activity.PerformStart();
-            activity.PerformResume();
+            var activity = Start();
             GenMViewerHelper helper = activity.mViewerActivityHelper;
-            Assert.True(Pump(activity, () => helper.CurrentApp != null && helper.CurrentApp.GuiResources.RootView != null), "home screen");
 
             Tap(helper.CurrentApp.GuiResources.FindById(null, "demo"));
             Assert.True(Pump(activity, () => helper.CurrentApp.Name == "Simulated Scope"), "demo pushed: " + helper.CurrentApp.Name);
@@ -50,9 +45,98 @@ namespace TelleTraViewer.Tests
             Assert.True(Pump(activity, () => Model(home.FindById(null, "devEdit")).IsVisible), "editor opens");
             Tap(home.FindById(null, "devSave"));
             Assert.True(Pump(activity, () => Model(home.FindById(null, "devOptions")).IsVisible && !Model(home.FindById(null, "devEdit")).IsVisible), "Save returns to the list");
+            Stop(activity);
+        }
+
+        // About's Product Information and Product Support hand their addresses (the app config's) over to the browser.
+        [Fact]
+        public void About_HandsOverProductAndSupportAddresses()
+        {
+            var activity = Start();
+            GenMViewerHelper helper = activity.mViewerActivityHelper;
+            helper.homeMApp.MAppHandleMenuPress((int)KfHomeMApp.MenuCodes.About, "About");
+            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "<aboutMApp>"), "About shown");
+            Android.StandIn.TakeHandOvers();
+            Tap(helper.CurrentApp.GuiResources.FindById(null, "product"));
+            Tap(helper.CurrentApp.GuiResources.FindById(null, "support"));
+            var handOvers = new List<string>();
+            ArgMap about = Platform.Instance.AppConfig.GetArgMap("Options|About|Parms");
+            Assert.True(Pump(activity, () =>
+            {
+                handOvers.AddRange(Android.StandIn.TakeHandOvers());
+                return new[] { "productInformationUrl", "supportUrl" }.All(k => handOvers.Contains("start activity: Intent(android.intent.action.VIEW data=" + about.GetString(k) + ")"));
+            }), string.Join("; ", handOvers));
+            Assert.DoesNotContain(handOvers, h => h.Contains("data=)"));
+            Stop(activity);
+        }
+
+        // Scan hands over to the scanner module: a code that is not a connection code shows the bad-barcode status;
+        // a connection code fills the address and the user (and connects).
+        [Fact]
+        public void Scan_WrongCodeShowsBadBarcode_ConnectionCodeFillsTheFields()
+        {
+            Assert.NotNull(typeof(KfAndroidBarcode).Assembly);   // the optional scanner module is in the APK
+            string port = System.Environment.GetEnvironmentVariable("TELLETRA_FABRIC_PORT");
+            System.Environment.SetEnvironmentVariable("TELLETRA_FABRIC_PORT", "1");   // nothing listens there
+            var activity = Start();
+            try
+            {
+                GuiResources home = activity.mViewerActivityHelper.CurrentApp.GuiResources;
+                Tap(home.FindById(null, "scan"));
+                Assert.True(Pump(activity, () => KfAndroidBarcode.Read("not a code")), "scan opened");
+                Assert.True(Pump(activity, () => Text(home, "status") == "The barcode is not a connection code."), Text(home, "status"));
+                Tap(home.FindById(null, "scan"));
+                Assert.True(Pump(activity, () => KfAndroidBarcode.Read("http://scanner.example/mv?a=m0*hfwAAAQ*ualice*qc2VjcmV0")), "scan opened");
+                Assert.True(Pump(activity, () => Text(home, "pcAddr") == "127.0.0.1" && Text(home, "user") == "alice"), Text(home, "pcAddr"));
+            }
+            finally
+            {
+                Stop(activity);
+                System.Environment.SetEnvironmentVariable("TELLETRA_FABRIC_PORT", port);
+            }
+        }
+
+        // What the home saves (address, user) is read back at the next start, from the app's own settings.
+        [Fact]
+        public void HomeSettings_ComeBackAtTheNextStart()
+        {
+            var activity = Start();
+            GuiResources home = activity.mViewerActivityHelper.CurrentApp.GuiResources;
+            ((KfTextModel)Model(home.FindById(null, "pcAddr"))).SetText("scope.example");
+            ((KfTextModel)Model(home.FindById(null, "user"))).SetText("bob");
+            Assert.True(Pump(activity, () => OS.Instance.GetSettings("home").GetString("User") == "bob"), "saved");
+            Stop(activity);
+            OS.Instance.ApplicationName = "Another App";   // the settings in memory are another app's
+            activity = Start();
+            home = activity.mViewerActivityHelper.CurrentApp.GuiResources;
+            Assert.True(Pump(activity, () => Text(home, "pcAddr") == "scope.example" && Text(home, "user") == "bob"), Text(home, "pcAddr"));
+            Stop(activity);
+        }
+
+        // Android's start of the launcher activity, up to the home screen.
+        private static GenMViewerActivity Start()
+        {
+            // The Scope's assembly is loaded at start, as Android loads the app's assemblies from the APK.
+            Assert.NotNull(typeof(Keysight.TelleTra.App.DemoScope.Scope).Assembly);
+            var activity = new GenMViewerActivity();
+            activity.PerformCreate(null);
+            activity.PerformStart();
+            activity.PerformResume();
+            GenMViewerHelper helper = activity.mViewerActivityHelper;
+            Assert.True(Pump(activity, () => helper.CurrentApp != null && helper.CurrentApp.GuiResources.RootView != null), "home screen");
+            return activity;
+        }
+
+        private static void Stop(GenMViewerActivity activity)
+        {
             activity.PerformPause();
             activity.PerformStop();
             activity.PerformDestroy();
+        }
+
+        private static string Text(GuiResources gui, string id)
+        {
+            return ((KfLabelModel)Model(gui.FindById(null, id))).Text;
         }
 
         // Runs the main-thread queue and frames (as the host does) until the condition holds.
