@@ -31,7 +31,7 @@ namespace CommunicationsFabric.Tests
 			string topic = created.Item1.GetArgList("stream").GetArgMap(0).GetString("subTopic");
 			Assert.NotNull(topic);
 			TopicProbe probe = new TopicProbe();
-			cm.AddSubscriber(topic, probe.OnMessage);
+			cm.AddLocalSubscriber(topic, probe.OnMessage);
 
 			tp.Volts.Value = 2.25;
 			tp.Trace.Value = new float[] { -1f, 0f, 1f, 0.5f };

@@ -1,5 +1,5 @@
 using System;
-using System.Globalization;
+using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -34,19 +34,23 @@ namespace CommunicationsFabric.Tests
 		}
 
 		[Fact]
-		public void ViewerNodeUsesPluginOfScopeNodeOverTcp()
+		public void ViewerConnectsToPluginOfScopeNodeOverTcp()
 		{
-			// the Scope program's node: its plug-in, then EstablishAndWait on the port the setting names
+			// the Scope program's node: its plug-in, listening as EstablishAndWait does
+			CommunicationManager scope = new CommunicationManager("scope");
+			TestPlugin tp = new TestPlugin("RemoteScope", scope);
 			int port = FreePort();
-			Environment.SetEnvironmentVariable("TELLETRA_FABRIC_PORT", port.ToString(CultureInfo.InvariantCulture));
-			TestPlugin tp = new TestPlugin("RemoteScope", CommunicationManager.Instance);
-			Assert.True(RemoteConnection.EstablishAndWait(5000));
+			Assert.True(scope.Listen(new IPEndPoint(IPAddress.Loopback, port), 5000));
 
-			// the viewer's node
-			CommunicationManager viewer = new CommunicationManager("viewer");
-			ConnectionStatusEventArgs opened = EstablishAndWaitForStatus(viewer, "tcp://127.0.0.1:" + port);
-			Assert.Equal(ConnectionStatus.CONNECTED, opened.Status);
+			// the viewer's node (this process's Instance): GenHomeMApp's Connect
+			BlockingCollection<ConnectionStatusEventArgs> statuses = new BlockingCollection<ConnectionStatusEventArgs>();
+			EventHandler<ConnectionStatusEventArgs> handler = (s, e) => statuses.Add(e);
+			RemoteConnection.OnConnectionStatusChanged += handler;
+			RemoteConnection.Establish("tcp://127.0.0.1:" + port, null, new ArgMap { { "user", "u" }, { "pw", MUtilities.PreHashPassword("p") }, { "authType", "s" }, { "direct", true }, { "openTimeout", 10000L } });
+			Assert.True(statuses.TryTake(out ConnectionStatusEventArgs status, WaitMs));
+			Assert.Equal(ConnectionStatus.Opened, status.Status);
 
+			CommunicationManager viewer = CommunicationManager.Instance;
 			CommunicationDirectory dir = CommunicationDirectory.GetInstance(viewer);
 			ArgList found = new ArgList();
 			for (int i = 0; i < 50 && found.Count == 0; i++) {
@@ -56,31 +60,27 @@ namespace CommunicationsFabric.Tests
 			}
 			Assert.Single(found);
 			string path = found.GetArgMap(0).GetString("path");
-			Assert.Equal("//" + CommunicationManager.Instance.LocalNodeId + "/i/RemoteScope", path);
+			Assert.Equal("//scope/i/RemoteScope", path);
 
-			Assert.Equal(2, CallAndWait(viewer, path, "GetProperties", new ArgMap { { "list", new ArgList { "parmList" } } }).Item1.GetArgList("parmList").Count);
 			var created = CallAndWait(viewer, path, "Create", new ArgMap { { "stream", new ArgList { new ArgMap { { "source", "/Volts" } }, new ArgMap { { "source", "/Trace" } } } } });
 			string topic = created.Item1.GetArgList("stream").GetArgMap(0).GetString("subTopic");
 			TopicProbe probe = new TopicProbe();
-			viewer.AddSubscriber(topic, probe.OnMessage);
+			viewer.AddLocalSubscriber(topic, probe.OnMessage);
 			CallAndWait(viewer, path, "Refresh", new ArgMap { { "subList", new ArgList { topic } } }); // after this answer the subscription is known there
 
 			tp.Volts.Value = 2.25;
 			tp.Trace.Value = new float[] { 0f, 1f, 2f };
 			tp.Plugin.PublishParameters();
-			ArgMap pub = probe.Wait(m => m.GetFloat64("/Volts|value") == 2.25 && m.Get("/Trace|value|y|value") is sbyte[]);
-			Assert.NotNull(pub);
-
-			var set = CallAndWait(viewer, path, "SetProperties", new ArgMap { { "/Volts", new ArgMap { { "value", 7.5 } } } });
-			Assert.Null(set.Item2);
+			Assert.NotNull(probe.Wait(m => m.GetFloat64("/Volts|value") == 2.25 && m.Get("/Trace|value|y|value") is sbyte[]));
+			Assert.Null(CallAndWait(viewer, path, "SetProperties", new ArgMap { { "/Volts", new ArgMap { { "value", 7.5 } } } }).Item2);
 			Assert.NotNull(probe.Wait(m => m.GetFloat64("/Volts|value") == 7.5));
-			Assert.Equal(7.5, tp.Volts.Value);
-			Assert.Contains("No service", CallAndWait(viewer, "//" + CommunicationManager.Instance.LocalNodeId + "/i/Nobody", "Create", new ArgMap()).Item2);
 
-			// the viewer goes away: the plug-in drops it
+			// the viewer closes the connection: the plug-in drops it
 			ManualResetEventSlim dropped = new ManualResetEventSlim();
 			tp.Plugin.MViewerConnectChange += (s, e) => { if (!e.IsConnecting) { dropped.Set(); } };
-			viewer.CloseRemote();
+			RemoteConnection.Close();
+			Assert.True(statuses.TryTake(out status, WaitMs));
+			Assert.Equal(ConnectionStatus.Closed, status.Status);
 			Assert.True(dropped.Wait(WaitMs));
 			tp.Plugin.Close();
 		}

@@ -29,9 +29,8 @@ namespace Keysight.CommunicationsFabric.Protocol
 		/// <summary>Sends to the subscribers of the topic in this process only (at once, on the caller's thread).</summary>
 		void PublishLocal(string topic, ArgMap payload);
 
-		/// <summary>Subscribes to a topic; connected nodes are told, so their publications arrive too.</summary>
-		void AddSubscriber(string topic, SubscriberCallback callback);
 		void RemoveSubscriber(string topic, SubscriberCallback callback);
+		/// <summary>Subscribes to a topic; connected nodes are told, so their publications arrive too.</summary>
 		void AddLocalSubscriber(string topic, SubscriberCallback callback);
 		void RemoveLocalSubscriber(string topic, SubscriberCallback callback);
 
@@ -327,7 +326,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			}
 		}
 
-		public void AddSubscriber(string topic, SubscriberCallback callback)
+		public void AddLocalSubscriber(string topic, SubscriberCallback callback)
 		{
 			if (topic == null || callback == null) { return; }
 			topic = CommunicationUtilities.FixTopic(topic);
@@ -357,12 +356,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 				}
 			}
 			if (last) { SendSubscriptions("unsub", topic); }
-		}
-
-		/// <summary>Same as <see cref="AddSubscriber"/>: a subscriber gets the topic from wherever it is published.</summary>
-		public void AddLocalSubscriber(string topic, SubscriberCallback callback)
-		{
-			AddSubscriber(topic, callback);
 		}
 
 		public void RemoveLocalSubscriber(string topic, SubscriberCallback callback)

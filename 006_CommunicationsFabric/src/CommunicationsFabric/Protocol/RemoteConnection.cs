@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
@@ -43,12 +42,10 @@ namespace Keysight.CommunicationsFabric.Protocol
 		{
 			Status = status;
 			ErrorCode = errorCode;
-			Message = message;
 		}
 
 		public ConnectionStatus Status { get; private set; }
 		public DisconnectError ErrorCode { get; private set; }
-		public string Message { get; private set; }
 	}
 
 	/// <summary>
@@ -112,12 +109,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 
 	public class CommunicationDirectoryEventArgs : EventArgs
 	{
-		public CommunicationDirectoryEventArgs(string nodeId)
-		{
-			NodeId = nodeId;
-		}
-
-		public string NodeId { get; private set; }
 	}
 
 	/// <summary>The services of this node and of the connected nodes.</summary>
@@ -207,7 +198,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			foreach (FabricLink link in Links()) {
 				link.Send(new ArgMap { { "t", "dirReq" } });
 			}
-			RaiseDirectoryChanged(LocalNodeId);
+			RaiseDirectoryChanged();
 		}
 
 		/// <summary>The local services changed: tell the connected nodes.</summary>
@@ -218,14 +209,14 @@ namespace Keysight.CommunicationsFabric.Protocol
 				if (msg == null) { msg = new ArgMap { { "t", "dir" }, { "services", LocalDirectory() } }; }
 				link.Send(msg);
 			}
-			RaiseDirectoryChanged(LocalNodeId);
+			RaiseDirectoryChanged();
 		}
 
-		private void RaiseDirectoryChanged(string nodeId)
+		private void RaiseDirectoryChanged()
 		{
 			EventHandler<CommunicationDirectoryEventArgs> handler = DirectoryChangedEvent;
 			if (handler != null) {
-				_statusWorker.AddWork(() => handler(this, new CommunicationDirectoryEventArgs(nodeId)));
+				_statusWorker.AddWork(() => handler(this, new CommunicationDirectoryEventArgs()));
 			}
 		}
 		#endregion
@@ -257,7 +248,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			s = s.TrimEnd('/');
 			int colon = s.LastIndexOf(':');
 			if (colon >= 0 && s.IndexOf(':') == colon) {
-				if (!int.TryParse(s.Substring(colon + 1), NumberStyles.Integer, CultureInfo.InvariantCulture, out port) || port <= 0 || port > 65535) { return false; }
+				if (!int.TryParse(s.Substring(colon + 1), NumberStyles.Integer, CultureInfo.InvariantCulture, out port)) { return false; }
 				s = s.Substring(0, colon);
 			}
 			host = s;
@@ -346,24 +337,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 					Thread.Sleep(200);
 				}
 			}
-		}
-
-		/// <summary>The port listened on (0 when not listening).</summary>
-		internal int ListenPort
-		{
-			get {
-				lock (_lock) { return _listener == null ? 0 : ((IPEndPoint)_listener.LocalEndpoint).Port; }
-			}
-		}
-
-		internal void StopListening()
-		{
-			TcpListener listener;
-			lock (_lock) {
-				listener = _listener;
-				_listener = null;
-			}
-			if (listener != null) { listener.Stop(); }
 		}
 
 		private void AcceptLoop(TcpListener listener)
@@ -466,7 +439,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			case "dir":
 				if (link.RemoteNode != null) {
 					lock (_lock) { _remoteDirectories[link.RemoteNode] = msg.GetArgList("services", new ArgList()); }
-					RaiseDirectoryChanged(link.RemoteNode);
+					RaiseDirectoryChanged();
 				}
 				break;
 			default:
@@ -482,7 +455,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 			lock (_lock) {
 				_links.TryGetValue(node, out old);
 				link.RemoteNode = node;
-				link.RemoteArgs = msg.GetArgMap("args");
 				_links[node] = link;
 			}
 			if (old != null && old != link) { old.Close("replaced"); }
@@ -513,7 +485,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			}
 			if (node != null) {
 				NodeDisconnected(node, cause);
-				RaiseDirectoryChanged(node);
+				RaiseDirectoryChanged();
 			}
 			if (wasClient && link.IsOpened) {
 				ReportStatus(ConnectionStatus.Closed, DisconnectError.NoNetworkConnectionAvailable, cause);
@@ -525,7 +497,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 	/// <summary>One TCP connection between two nodes. Each message is a 4-byte length and an ArgMap coded by <see cref="LxiBinaryObjectCoder"/>.</summary>
 	internal sealed class FabricLink
 	{
-		private const int MaxMessage = 256 * 1024 * 1024;
 		private static readonly Logger Log = LogManager.GetLogger("FabricLink");
 		private readonly CommunicationManager _cm;
 		private readonly TcpClient _client;
@@ -547,7 +518,6 @@ namespace Keysight.CommunicationsFabric.Protocol
 
 		internal bool IsClient { get; private set; }
 		internal string RemoteNode { get; set; }
-		internal ArgMap RemoteArgs { get; set; }
 		internal bool HelloSent { get; private set; }
 		internal bool IsOpened { get { return _opened.IsSet; } }
 		internal SynchronizedSet PendingCalls { get; private set; }
@@ -606,12 +576,10 @@ namespace Keysight.CommunicationsFabric.Protocol
 				while (_closed == 0) {
 					if (!ReadFully(len)) { break; }
 					int n = IPAddress.NetworkToHostOrder(BitConverter.ToInt32(len, 0));
-					if (n < 0 || n > MaxMessage) { throw new InvalidDataException("Bad message length " + n); }
 					byte[] body = new byte[n];
 					if (!ReadFully(body)) { break; }
 					ArgMap msg = LxiBinaryObjectCoder.Decode(body) as ArgMap;
 					if (msg == null) { continue; }
-					if (RemoteNode == null && !"hello".Equals(msg.GetString("t"))) { continue; }
 					_cm.OnMessage(this, msg);
 				}
 			} catch (Exception e) {
