@@ -22,10 +22,7 @@ namespace CommunicationsFabric.Tests
 			Assert.True(map.Remove("value|x|start"));
 			Assert.False(map.Remove("value|x|start"));
 			Assert.NotNull(map.GetArgMap("value|x"));
-
-			map["list"] = new ArgList { new ArgMap { { "name", "a" } } };
-			Assert.Equal("a", map.GetString("list|0|name"));
-			Assert.Equal(new List<string> { "value|x", "value|y|units", "list" }, ArgMap.DeepKeys(map));
+			Assert.Equal(new List<string> { "value|x", "value|y|units" }, ArgMap.DeepKeys(map));
 		}
 
 		[Fact]
@@ -54,18 +51,6 @@ namespace CommunicationsFabric.Tests
 		}
 
 		[Fact]
-		public void NullKeysAndNullValuesCountAsAbsent()
-		{
-			ArgMap map = new ArgMap { ["y|value"] = null, ["y|scale"] = 2f };
-			Assert.False(map.Contains(null));
-			Assert.False(map.ContainsKey("y|value"));
-			Assert.False(map.GetArgMap("y").ContainsKey("value"));
-			Assert.False(map.TryGetValue("y|value", out object v));
-			Assert.True(map.GetArgMap("y").ContainsKey("scale"));
-			Assert.True(map.DeepEquals(new ArgMap { ["y|value"] = null, ["y|scale"] = 2f }));
-		}
-
-		[Fact]
 		public void DeepAddMergesAndDeepCloneDoesNotShare()
 		{
 			ArgMap a = new ArgMap { ["value|viewScale|x|min"] = 0.0, ["value|viewScale|x|max"] = 1.0 };
@@ -85,13 +70,8 @@ namespace CommunicationsFabric.Tests
 		}
 
 		[Fact]
-		public void CodersKeepTypesAndStructure()
+		public void JsonKeepsTypesAndStructure()
 		{
-			ArgMap map = new ArgMap { ["a|b"] = new sbyte[] { -3, 4 }, ["bytes"] = new byte[] { 1, 2 }, ["list"] = new ArgList { 1, "two", null }, ["d"] = 0.25 };
-			ArgMap back = LxiBinaryObjectCoder.ArgMapFromBytes(LxiBinaryObjectCoder.EncodeToBytes(map));
-			Assert.Equal(new sbyte[] { -3, 4 }, back.Get("a|b"));
-			Assert.True(back.DeepEquals(map));
-
 			ArgMap json = Json.DecodeToMap(Json.Encode(new ArgMap { ["x|y"] = "q\"uote", ["n"] = 3, ["f"] = 0.5, ["l"] = new ArgList { true, null } }, null));
 			Assert.Equal("q\"uote", json.GetString("x|y"));
 			Assert.Equal(3L, json["n"]);

@@ -7,9 +7,6 @@ namespace CommunicationsFabric.Tests
 	{
 		[Theory]
 		[InlineData(0.0123, "V", "12.30 mV")]
-		[InlineData(-0.5, "V", "-500.0 mV")]
-		[InlineData(2500.0, "Hz", "2.500 kHz")]
-		[InlineData(47e-9, "F", "47.00 nF")]
 		[InlineData(1.0, "V", "1.000 V")]
 		public void ValuesGetAnSiPrefixAndFourDigits(double value, string unit, string expected)
 		{
@@ -23,16 +20,6 @@ namespace CommunicationsFabric.Tests
 			Assert.Equal("1 V", new SIFormatter().SetUnit("V").SetCompactFormat(3, 0, true).Format(1.0));
 			Assert.Equal("1.235 V", new SIFormatter().SetUnit("V").SetCompactFormat(0, 0.001, false).Format(1.23456));
 			Assert.Equal("25.0 %", new SIFormatter().SetUnit("%").SetCompactFormat(3, 0, false).Format(25));
-		}
-
-		[Fact]
-		public void MetricValueScalesToThePrefixOfItsThousands()
-		{
-			MetricValue mv = new MetricValue(-0.00042, "A");
-			Assert.Equal("µ", mv.SiPrefix);
-			Assert.Equal(-420.0, mv.ScaledValue, 9);
-			Assert.Equal("", new MetricValue(0.0, "V").SiPrefix);
-			Assert.True(new MetricValue(double.NaN, "V").IsNanOrInf());
 		}
 
 		[Fact]

@@ -7,7 +7,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 {
 	/// <summary>
 	/// The weakly typed map that every fabric message, setting and parameter is made of.
-	/// Keys may be paths ("a|b|c"): the path walks nested ArgMaps (and list indexes).
+	/// Keys may be paths ("a|b|c"): the path walks nested ArgMaps.
 	/// A missing key or path reads as null (or the given default).
 	/// </summary>
 	public class ArgMap : IDictionary<string, object>, IDictionary
@@ -52,12 +52,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 			ArgMap am = container as ArgMap;
 			if (am != null) { return am._map.TryGetValue(key, out object v) ? v : null; }
 			IDictionary d = container as IDictionary;
-			if (d != null) { return d.Contains(key) ? d[key] : null; }
-			IList l = container as IList;
-			if (l != null && int.TryParse(key, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) {
-				return (i >= 0 && i < l.Count) ? l[i] : null;
-			}
-			return null;
+			return (d != null && d.Contains(key)) ? d[key] : null;
 		}
 
 		/// <summary>Sets a value at a path, creating the ArgMaps on the way.</summary>

@@ -80,9 +80,9 @@ namespace Keysight.CommunicationsFabric.Protocol
 		private static void Write(StringBuilder sb, object v, int indent, int level)
 		{
 			if (v == null) { sb.Append("null"); return; }
-			if (v is string || v is char || v is Enum || v is Guid) { WriteString(sb, Convert.ToString(v, CultureInfo.InvariantCulture)); return; }
+			if (v is string || v is Enum) { WriteString(sb, Convert.ToString(v, CultureInfo.InvariantCulture)); return; }
 			if (v is bool) { sb.Append((bool)v ? "true" : "false"); return; }
-			if (v is double || v is float || v is decimal) {
+			if (v is double || v is float) {
 				double d = Convert.ToDouble(v, CultureInfo.InvariantCulture);
 				if (double.IsNaN(d) || double.IsInfinity(d)) { sb.Append("null"); } else { sb.Append(d.ToString("R", CultureInfo.InvariantCulture)); }
 				return;
@@ -195,15 +195,14 @@ namespace Keysight.CommunicationsFabric.Protocol
 	}
 
 	/// <summary>
-	/// Compact typed binary coding of ArgMaps (settings files and the TCP wire): keeps the
-	/// type of every value (numbers, strings, dates, byte/numeric arrays, maps and lists).
+	/// Compact typed binary coding of ArgMaps (settings files and the TCP wire): keeps the type of the
+	/// values that are sent (numbers, strings, dates, byte and trace arrays, maps and lists); others go as strings.
 	/// </summary>
 	public static class LxiBinaryObjectCoder
 	{
 		private enum Tag : byte
 		{
-			Null, False, True, Int32, Int64, Float64, Float32, String, Bytes, Map, List, DateTime,
-			SBytes, Int16s, Int32s, Int64s, Float32s, Float64s, Int16, SByte, Byte, UInt16, UInt32, UInt64, Strings
+			Null, False, True, Int32, Int64, Float64, Float32, String, Bytes, Map, List, DateTime, SBytes, Int16s, Float32s
 		}
 
 		public static byte[] EncodeToBytes(object value)
@@ -239,26 +238,13 @@ namespace Keysight.CommunicationsFabric.Protocol
 			case long l: w.Write((byte)Tag.Int64); w.Write(l); return;
 			case double d: w.Write((byte)Tag.Float64); w.Write(d); return;
 			case float f: w.Write((byte)Tag.Float32); w.Write(f); return;
-			case short s: w.Write((byte)Tag.Int16); w.Write(s); return;
-			case sbyte sb: w.Write((byte)Tag.SByte); w.Write(sb); return;
-			case byte by: w.Write((byte)Tag.Byte); w.Write(by); return;
-			case ushort us: w.Write((byte)Tag.UInt16); w.Write(us); return;
-			case uint ui: w.Write((byte)Tag.UInt32); w.Write(ui); return;
-			case ulong ul: w.Write((byte)Tag.UInt64); w.Write(ul); return;
-			case decimal dc: w.Write((byte)Tag.Float64); w.Write((double)dc); return;
 			case string str: w.Write((byte)Tag.String); w.Write(str); return;
-			case char c: w.Write((byte)Tag.String); w.Write(c.ToString()); return;
 			case DateTime dt: w.Write((byte)Tag.DateTime); w.Write(dt.ToBinary()); return;
 			// sbyte[] first: the runtime also sees an sbyte[] as a byte[]
 			case sbyte[] a: w.Write((byte)Tag.SBytes); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
 			case byte[] bytes: w.Write((byte)Tag.Bytes); w.Write(bytes.Length); w.Write(bytes); return;
 			case short[] a: w.Write((byte)Tag.Int16s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
-			case int[] a: w.Write((byte)Tag.Int32s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
-			case long[] a: w.Write((byte)Tag.Int64s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
 			case float[] a: w.Write((byte)Tag.Float32s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
-			case double[] a: w.Write((byte)Tag.Float64s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
-			case string[] a: w.Write((byte)Tag.Strings); w.Write(a.Length); foreach (var x in a) { Write(w, x); } return;
-			case Enum e: w.Write((byte)Tag.String); w.Write(e.ToString()); return;
 			case IDictionary map:
 				w.Write((byte)Tag.Map);
 				w.Write(map.Count);
@@ -293,22 +279,12 @@ namespace Keysight.CommunicationsFabric.Protocol
 			case Tag.Int64: return r.ReadInt64();
 			case Tag.Float64: return r.ReadDouble();
 			case Tag.Float32: return r.ReadSingle();
-			case Tag.Int16: return r.ReadInt16();
-			case Tag.SByte: return r.ReadSByte();
-			case Tag.Byte: return r.ReadByte();
-			case Tag.UInt16: return r.ReadUInt16();
-			case Tag.UInt32: return r.ReadUInt32();
-			case Tag.UInt64: return r.ReadUInt64();
 			case Tag.String: return r.ReadString();
 			case Tag.DateTime: return DateTime.FromBinary(r.ReadInt64());
 			case Tag.Bytes: n = r.ReadInt32(); return r.ReadBytes(n);
 			case Tag.SBytes: { n = r.ReadInt32(); var a = new sbyte[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadSByte(); } return a; }
 			case Tag.Int16s: { n = r.ReadInt32(); var a = new short[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadInt16(); } return a; }
-			case Tag.Int32s: { n = r.ReadInt32(); var a = new int[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadInt32(); } return a; }
-			case Tag.Int64s: { n = r.ReadInt32(); var a = new long[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadInt64(); } return a; }
 			case Tag.Float32s: { n = r.ReadInt32(); var a = new float[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadSingle(); } return a; }
-			case Tag.Float64s: { n = r.ReadInt32(); var a = new double[n]; for (int i = 0; i < n; i++) { a[i] = r.ReadDouble(); } return a; }
-			case Tag.Strings: { n = r.ReadInt32(); var a = new string[n]; for (int i = 0; i < n; i++) { a[i] = (string)Read(r); } return a; }
 			case Tag.Map: {
 					n = r.ReadInt32();
 					ArgMap map = new ArgMap();

@@ -6,7 +6,7 @@ using System.IO.Compression;
 namespace Keysight.TelleTra.AppLibrary
 {
 	/// <summary>Reads and writes zip archives (the GUI files of a plug-in), over System.IO.Compression.</summary>
-	public sealed class ZipStorer : IDisposable
+	public sealed class ZipStorer
 	{
 		public enum Compression : ushort
 		{
@@ -39,11 +39,10 @@ namespace Keysight.TelleTra.AppLibrary
 			return new ZipStorer(archive);
 		}
 
-		/// <summary>Opens an archive held in the stream.</summary>
+		/// <summary>Opens an archive held in the stream, for reading.</summary>
 		public static ZipStorer Open(Stream stream, FileAccess access)
 		{
-			ZipArchiveMode mode = access == FileAccess.Read ? ZipArchiveMode.Read : ZipArchiveMode.Update;
-			return new ZipStorer(new ZipArchive(stream, mode, true));
+			return new ZipStorer(new ZipArchive(stream, ZipArchiveMode.Read, true));
 		}
 
 		public void AddStream(Compression method, string filenameInZip, Stream source, DateTime modTime, string comment)
@@ -87,11 +86,6 @@ namespace Keysight.TelleTra.AppLibrary
 		public void Close()
 		{
 			_archive.Dispose();
-		}
-
-		public void Dispose()
-		{
-			Close();
 		}
 	}
 }
