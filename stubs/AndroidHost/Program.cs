@@ -115,7 +115,7 @@ namespace AndroidHost
                     Environment.Exit(0);
                     break;
                 default:
-                    Console.WriteLine("commands: tap X | type X TEXT | pinch X F [x|y] | print | wait MS | menu [LABEL] | back | quit");
+                    Console.WriteLine("commands: tap X | type X TEXT | pinch X F [x|y] | drag X DX DY | scan TEXT | print | wait MS | menu [LABEL] | back | quit");
                     break;
             }
         }
