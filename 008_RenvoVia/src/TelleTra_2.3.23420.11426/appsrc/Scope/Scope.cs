@@ -159,7 +159,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
 		// Parameter declarations - RETURN STATE
 		private ScalarParameter<string> SaveState;
-		private ScalarParameter<bool> RecallState;
+		private ScalarParameter<string> RecallState;
 
 		// Parameter declarations - SCREEN CAPTURE
 		private ScalarParameter<bool> ScreenSend;
@@ -538,7 +538,7 @@ namespace Keysight.TelleTra.App.DemoScope
 				SaveState = new ScalarParameter<string>(SaveStateN);
 				plugin.RegisterParameter(SaveState);
 
-				RecallState = new ScalarParameter<bool>(RecallStateN);
+				RecallState = new ScalarParameter<string>(RecallStateN);
 				plugin.RegisterParameter(RecallState);
 				
 				ScreenSend = new ScalarParameter<bool>(ScreenSendN, false);
@@ -1620,6 +1620,7 @@ namespace Keysight.TelleTra.App.DemoScope
 						break;
 					case RecallStateN:
 						val = driver.RecallState(Convert.ToString(val,CultureInfo.InvariantCulture));
+						ReadParameters(false);
 						break;
 
 					case ScreenSendN:

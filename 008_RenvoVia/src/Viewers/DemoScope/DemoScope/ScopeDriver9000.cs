@@ -178,7 +178,7 @@ namespace Keysight.TelleTra.App.DemoScope
             bool res = true;
             try
             {
-                scope.SCPI.SAV.Command(Convert.ToInt16(reg, CultureInfo.InvariantCulture));
+                scope.SCPI.RCL.Command(Convert.ToInt16(reg, CultureInfo.InvariantCulture));
             }
             catch
             {
