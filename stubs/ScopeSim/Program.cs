@@ -1,5 +1,6 @@
 // Stand-in for the oscilloscope device (a real one cannot be had here): the console start of the simulated scope.
 // Usage: ScopeSim [port=5025] [model=DSO-X 3034A | 3000 | 6000 | 9000 | any string] [firmware] [manufacturer]
+// A line "key" on stdin presses a key on the front panel.
 using System;
 using System.Threading;
 
@@ -18,6 +19,10 @@ namespace ScopeSim
                 server.Log = Console.Error.WriteLine;
                 server.Start(port);
                 Console.WriteLine("ScopeSim (simulated oscilloscope) " + server.Scope.Idn + " listening on 127.0.0.1:" + server.Port);
+                string line;
+                while ((line = Console.ReadLine()) != null)
+                    if (line.Trim() == "key")
+                        server.Scope.PressKey();
                 Thread.Sleep(Timeout.Infinite);
             }
         }

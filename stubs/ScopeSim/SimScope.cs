@@ -1,4 +1,4 @@
-// Stand-in for the oscilloscope device: the simulated 4-channel scope. It keeps the settings it is sent and reads them
+// Stand-in for the oscilloscope device: the simulated 4-channel (or 2-channel) scope. It keeps the settings it is sent and reads them
 // back; waveform data, preamble and measurements are computed from those settings (channel scale and offset, timebase,
 // trigger) and one sine signal per channel. SYSTem:ERRor? reports commands it does not know.
 using System;
@@ -13,7 +13,7 @@ namespace ScopeSim
 {
     public sealed class SimScope
     {
-        public const int Channels = 4;
+        public readonly int Channels;   // 2 for a 2-channel model (e.g. DSO-X 3012A: the digit before the last character), else 4
         private static readonly double[] Amplitude = { 1.0, 0.5, 2.0, 0.25 };   // V
         private static readonly double[] Frequency = { 1e3, 2e3, 500, 4e3 };    // Hz
 
@@ -42,6 +42,7 @@ namespace ScopeSim
             if (firmware == null)
                 firmware = _infiniium ? "06.40.00901" : m.StartsWith("DSOX") || m.StartsWith("MSOX") ? "07.50.2021102830" : "06.20.0002";
             Idn = (manufacturer ?? "Keysight Technologies") + "," + model + ",MY00000001," + firmware;
+            Channels = model.Length > 1 && model[model.Length - 2] == '2' ? 2 : 4;
             Reset();
         }
 
@@ -70,6 +71,9 @@ namespace ScopeSim
             _running = true;
             _meas.Clear();
         }
+
+        /// <summary>A key pressed on the front panel: the event status register reports a user request (URQ, bit 6).</summary>
+        public void PressKey() { lock (this) _esr |= 0x40; }
 
         /// <summary>Runs one program message (a line); returns the reply with its newline, or null when nothing is queried.</summary>
         public byte[] Execute(string message, Action<string> log = null)
