@@ -14,7 +14,12 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 
         static KfImageModel()
         {
-            AttributeType<KfImageModel> setImage = (m, val) => m.Image = m.GuiResources.GetBackground(val);
+            AttributeType<KfImageModel> setImage = (m, val) =>
+            {
+                // A remote value comes as its publication: the image under "value", none until one is published.
+                if (val is ArgMap && (val = ((ArgMap)val).Get("value")) == null) return;
+                m.Image = m.GuiResources.GetBackground(val);
+            };
             BindAttribute("image", setImage, true);
             BindAttribute("src", setImage, true);
             BindAttribute<KfImageModel>("scaleType", (m, val) =>
