@@ -20,14 +20,12 @@ namespace TelleTraViewer.Tests
     {
         private class Shell : GenMViewerHelper.IGenMViewerDelegate
         {
-            public RectangleF LayoutSize { get { return new RectangleF(0, 0, 1280, 800); } }
-            public void MAppShowApp(int popTo, KfMApp appToShow, bool pushApp) { appToShow.LayoutView(LayoutSize); }
+            public void MAppShowApp(int popTo, KfMApp appToShow, bool pushApp) { appToShow.LayoutView(new RectangleF(0, 0, 1280, 800)); }
             public bool MAppPushApprover(ArgMap pluginMap) { return true; }
             public bool MAppPopApprover() { return true; }
             public void MAppSetTitle(string title) { }
             public void MAppSetOrientation(string orientation) { }
             public void MAppSetBackLabel(string backLabel) { }
-            public void MAppExit() { }
         }
 
         [Fact]

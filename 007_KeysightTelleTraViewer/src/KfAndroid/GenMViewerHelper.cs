@@ -13,14 +13,12 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
     {
         public interface IGenMViewerDelegate
         {
-            RectangleF LayoutSize { get; }
             void MAppShowApp(int popTo, KfMApp appToShow, bool pushApp);
             bool MAppPushApprover(ArgMap pluginMap);
             bool MAppPopApprover();
             void MAppSetTitle(string title);
             void MAppSetOrientation(string orientation);
             void MAppSetBackLabel(string backLabel);
-            void MAppExit();
         }
 
         private readonly Logger log = LogManager.GetLogger("GenMViewerHelper");

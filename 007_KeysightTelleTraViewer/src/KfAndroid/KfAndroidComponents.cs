@@ -9,10 +9,10 @@ using Keysight.TelleTra.Viewer.ViewModels;
 [assembly: Platform(typeof(KfAndroidPlatform))]
 
 [assembly: KfComponent(typeof(KfPanelView), "Panel", "TopPanel", "VPanel", "HPanel", "VGroup", "HGroup", "VWrap", "HWrap",
-    "Stack", "FrameLayout", "Dialog", "SwipePanel", "TableLayout", IsDefault = true)]
+    "Stack", "Dialog", "SwipePanel", "TableLayout", IsDefault = true)]
 [assembly: KfComponent(typeof(KfScrollPanelView), "ScrollPanel")]
 [assembly: KfComponent(typeof(KfLabelView), "Label")]
-[assembly: KfComponent(typeof(KfTextView), "TextBox", "EditText", "Password")]
+[assembly: KfComponent(typeof(KfTextView), "TextBox")]
 [assembly: KfComponent(typeof(KfButtonView), "Button")]
 [assembly: KfComponent(typeof(KfImageView), "Image")]
 [assembly: KfComponent(typeof(KfNumberBoxView), "Number")]
@@ -22,7 +22,7 @@ using Keysight.TelleTra.Viewer.ViewModels;
 [assembly: KfComponent(typeof(KfWheelView), "Wheel")]
 [assembly: KfComponent(typeof(KfListView), "List")]
 [assembly: KfComponent(typeof(KfSoundPickerView), "SoundPicker")]
-[assembly: KfComponent(typeof(KfHtmlView), "Html", "WebView")]
+[assembly: KfComponent(typeof(KfHtmlView), "Html")]
 [assembly: KfComponent(typeof(KfBackspaceView), "Backspace")]
 [assembly: KfComponent(typeof(KfTraceView), "Trace", "TraceGroup")]
 [assembly: KfComponent(typeof(KfSystemModel), "system", IsPlainObject = true)]
