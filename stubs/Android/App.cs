@@ -6,11 +6,10 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
-using Android.Widget;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
@@ -23,14 +22,12 @@ namespace Android.App
         public ConfigChanges ConfigurationChanges { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
         public LaunchMode LaunchMode { get; set; }
-        public ScreenOrientation ScreenOrientation { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute : Attribute
     {
-        public IntentFilterAttribute(string[] actions) { Actions = actions; }
-        public string[] Actions { get; private set; }
+        public IntentFilterAttribute(string[] actions) { }
         public string[] Categories { get; set; }
         public string Label { get; set; }
     }
@@ -43,10 +40,9 @@ namespace Android.App
     {
         public string Title { get; set; }
         public bool IsShowing { get; private set; } = true;
-        public bool DisplayHomeAsUpEnabled { get; private set; }
         public void Show() { IsShowing = true; }
         public void Hide() { IsShowing = false; }
-        public void SetDisplayHomeAsUpEnabled(bool enabled) { DisplayHomeAsUpEnabled = enabled; }
+        public void SetDisplayHomeAsUpEnabled(bool enabled) { }
     }
 
     public class Activity : ContextWrapper
@@ -64,7 +60,6 @@ namespace Android.App
         public Intent Intent { get; set; } = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher);
         public bool IsTaskRoot { get; set; } = true;
         public bool IsInMultiWindowMode { get { return false; } }
-        public bool IsFinishing { get; private set; }
         public ScreenOrientation RequestedOrientation { get; set; }
         public Application Application { get; } = new Application();
         public IWindowManager WindowManager { get; } = new WindowManagerImpl();
@@ -76,14 +71,7 @@ namespace Android.App
             LayoutInflater.Inflate(layoutResId, _window.ContentParent, true);
         }
 
-        public void SetContentView(View view)
-        {
-            _window.ContentParent.RemoveAllViews();
-            _window.ContentParent.AddView(view);
-        }
-
         public View FindViewById(int id) { return _window.DecorView.FindViewById(id); }
-        public T FindViewById<T>(int id) where T : View { return _window.DecorView.FindViewById(id) as T; }
 
         /// <summary>Runs the action now on the main thread, else posts it to the main-thread queue.</summary>
         public void RunOnUiThread(Action action)
@@ -108,7 +96,7 @@ namespace Android.App
         public virtual bool OnOptionsItemSelected(IMenuItem item) { return false; }
         public virtual void OnBackPressed() { Finish(); }
 
-        public virtual void Finish() { IsFinishing = true; Android.StandIn.Record("activity finish"); }
+        public virtual void Finish() { Android.StandIn.Record("activity finish"); }
         public bool MoveTaskToBack(bool nonRoot) { Android.StandIn.Record("move task to back"); return true; }
 
         public virtual void StartActivityForResult(Intent intent, int requestCode)
@@ -148,7 +136,6 @@ namespace Android.App
     {
         static readonly List<Dialog> _showing = new List<Dialog>();
         readonly Window _window;
-        IDialogInterfaceOnCancelListener _cancelListener;
 
         public Dialog(Context context) : this(context, 0) { }
 
@@ -164,7 +151,6 @@ namespace Android.App
         public Context Context { get; private set; }
         public Window Window { get { return _window; } }
         public bool IsShowing { get; private set; }
-        public bool Cancelable { get; private set; } = true;
 
         public bool RequestWindowFeature(int featureId) { return true; }
 
@@ -174,14 +160,8 @@ namespace Android.App
             new LayoutInflater(Context).Inflate(layoutResId, _window.ContentParent, true);
         }
 
-        public void SetContentView(View view)
-        {
-            _window.ContentParent.RemoveAllViews();
-            _window.ContentParent.AddView(view);
-        }
-
-        public void SetCancelable(bool flag) { Cancelable = flag; }
-        public void SetOnCancelListener(IDialogInterfaceOnCancelListener listener) { _cancelListener = listener; }
+        public void SetCancelable(bool flag) { }
+        public void SetOnCancelListener(IDialogInterfaceOnCancelListener listener) { }
 
         public virtual void Show()
         {
@@ -196,13 +176,6 @@ namespace Android.App
             IsShowing = false;
             lock (_showing)
                 _showing.Remove(this);
-        }
-
-        public void Cancel()
-        {
-            Dismiss();
-            if (_cancelListener != null)
-                _cancelListener.OnCancel(this);
         }
 
         /// <summary>What the host prints for this dialog.</summary>
@@ -264,7 +237,6 @@ namespace Android.App
 
             public Builder SetTitle(string title) { _dialog.Title = title; return this; }
             public Builder SetMessage(string message) { _dialog.Message = message; return this; }
-            public Builder SetCancelable(bool cancelable) { _dialog.SetCancelable(cancelable); return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { return AddButton(text, handler); }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { return AddButton(text, handler); }
 
@@ -282,7 +254,6 @@ namespace Android.App
                 return this;
             }
 
-            public AlertDialog Create() { return _dialog; }
             public AlertDialog Show() { _dialog.Show(); return _dialog; }
         }
     }

@@ -45,9 +45,6 @@ namespace Android.Content
         }
 
         public virtual void StartActivity(Intent intent) { Android.StandIn.Record("start activity: " + intent); }
-
-
-        public string GetString(int resId) { return Resources.GetString(resId); }
     }
 
     public class ContextWrapper : Context { }
@@ -58,9 +55,9 @@ namespace Android.Content
     }
 
     [Flags]
-    public enum ActivityFlags { NewTask = 268435456, ClearTop = 67108864, GrantReadUriPermission = 1 }
+    public enum ActivityFlags { NewTask = 268435456, GrantReadUriPermission = 1 }
 
-    public enum IntentUriType { None = 0, Scheme = 1 }
+    public enum IntentUriType { Scheme = 1 }
 
     public class Intent : Java.Lang.Object
     {
@@ -85,7 +82,6 @@ namespace Android.Content
         public Android.Net.Uri Data { get; set; }
         public string DataString { get { return Data == null ? null : Data.ToString(); } }
         public string Type { get; private set; }
-        public ActivityFlags Flags { get; set; }
 
         public static Intent ParseUri(string uri, IntentUriType flags)
         {
@@ -97,13 +93,12 @@ namespace Android.Content
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetType(string type) { Type = type; return this; }
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
-        public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
+        public Intent AddFlags(ActivityFlags flags) { return this; }
         public Intent AddCategory(string category) { _categories.Add(category); return this; }
         public bool HasCategory(string category) { return _categories.Contains(category); }
         public Intent PutExtra(string name, string value) { _extras[name] = value; return this; }
         public Intent PutExtra(string name, string[] value) { _extras[name] = value; return this; }
         public Intent PutExtra(string name, int value) { _extras[name] = value; return this; }
-        public Intent PutExtra(string name, bool value) { _extras[name] = value; return this; }
         public Intent PutExtra(string name, Java.Lang.Object value) { _extras[name] = value; return this; }
         public string GetStringExtra(string name) { object v; return _extras.TryGetValue(name, out v) ? v as string : null; }
         public Java.Lang.Object GetParcelableExtra(string name) { object v; return _extras.TryGetValue(name, out v) ? v as Java.Lang.Object : null; }
@@ -121,8 +116,6 @@ namespace Android.Content
 
     public interface IDialogInterface
     {
-        void Dismiss();
-        void Cancel();
     }
 
     public interface IDialogInterfaceOnCancelListener
@@ -152,12 +145,12 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges { Orientation = 128, KeyboardHidden = 32, ScreenLayout = 256, ScreenSize = 1024, SmallestScreenSize = 2048 }
 
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
+    public enum LaunchMode { SingleTask = 2 }
 
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4, SensorLandscape = 6, SensorPortrait = 7 }
+    public enum ScreenOrientation { Sensor = 4, SensorLandscape = 6, SensorPortrait = 7 }
 
     [Flags]
-    public enum ApplicationInfoFlags { None = 0, Debuggable = 2 }
+    public enum ApplicationInfoFlags { }
 
     public class ApplicationInfo : Java.Lang.Object
     {
@@ -202,7 +195,6 @@ namespace Android.Content.Res
             public NotFoundException(string message) : base(message) { }
         }
         public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
-        public Configuration Configuration { get; } = new Configuration();
 
         /// <summary>Looks the string up in the app's string resources (ResourceIdManager).</summary>
         public string GetString(int id)

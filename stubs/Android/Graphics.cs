@@ -1,4 +1,4 @@
-// Stand-in for Android (not rendering): Android.Graphics — Canvas, Paint, Bitmap and drawables are inert but hold their values.
+// Stand-in for Android (not rendering): Android.Graphics — Canvas, Paint, Bitmap and drawables are inert; Paint measures text by its size.
 using System;
 using System.IO;
 
@@ -8,8 +8,6 @@ namespace Android.Graphics
     {
         readonly int _argb;
         public Color(int argb) { _argb = argb; }
-        public Color(byte r, byte g, byte b, byte a) { _argb = (a << 24) | (r << 16) | (g << 8) | b; }
-        public Color(int r, int g, int b) { _argb = unchecked((int)0xff000000) | ((r & 255) << 16) | ((g & 255) << 8) | (b & 255); }
         public Color(int r, int g, int b, int a) { _argb = ((a & 255) << 24) | ((r & 255) << 16) | ((g & 255) << 8) | (b & 255); }
         public static implicit operator int(Color c) { return c._argb; }
         public static Color Black { get { return new Color(unchecked((int)0xff000000)); } }
@@ -18,23 +16,13 @@ namespace Android.Graphics
 
     public class Point : Java.Lang.Object
     {
-        public Point() { }
-        public Point(int x, int y) { X = x; Y = y; }
         public int X { get; set; }
         public int Y { get; set; }
     }
 
     public class Rect : Java.Lang.Object
     {
-        public Rect() { }
-        public Rect(int left, int top, int right, int bottom) { Set(left, top, right, bottom); }
         public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
-        public int Width() { return Right - Left; }
-        public int Height() { return Bottom - Top; }
-        public void Set(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
     }
 
     public class RectF : Java.Lang.Object
@@ -52,57 +40,43 @@ namespace Android.Graphics
 
     public class Path : Java.Lang.Object
     {
-        public int PointCount { get; private set; }
-        public void MoveTo(float x, float y) { PointCount++; }
-        public void LineTo(float x, float y) { PointCount++; }
-        public void Close() { }
-        public void Reset() { PointCount = 0; }
+        public void MoveTo(float x, float y) { }
+        public void LineTo(float x, float y) { }
+        public void Reset() { }
     }
 
     public class Matrix : Java.Lang.Object
     {
-        public float ScaleX { get; private set; } = 1;
-        public float ScaleY { get; private set; } = 1;
-        public float Rotation { get; private set; }
-        public void SetScale(float sx, float sy) { ScaleX = sx; ScaleY = sy; }
-        public bool PreRotate(float degrees) { Rotation += degrees; return true; }
+        public void SetScale(float sx, float sy) { }
+        public bool PreRotate(float degrees) { return true; }
     }
 
     public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
 
     public class Typeface : Java.Lang.Object
     {
-        Typeface(TypefaceStyle style) { Style = style; }
-        public TypefaceStyle Style { get; private set; }
-        public static Typeface Default { get; } = new Typeface(TypefaceStyle.Normal);
-        public static Typeface DefaultFromStyle(TypefaceStyle style) { return new Typeface(style); }
+        Typeface() { }
+        public static Typeface Default { get; } = new Typeface();
+        public static Typeface DefaultFromStyle(TypefaceStyle style) { return new Typeface(); }
     }
 
-    public enum Format { Opaque = -1, Translucent = -3, Transparent = -2 }
+    public enum Format { Translucent = -3 }
 
     public class Shader : Java.Lang.Object
     {
-        public enum TileMode { Clamp = 0, Repeat = 1, Mirror = 2 }
+        public enum TileMode { Clamp = 0 }
     }
 
     public class LinearGradient : Shader
     {
-        public LinearGradient(float x0, float y0, float x1, float y1, int[] colors, float[] positions, Shader.TileMode tile) { Colors = colors; }
-        public int[] Colors { get; private set; }
+        public LinearGradient(float x0, float y0, float x1, float y1, int[] colors, float[] positions, Shader.TileMode tile) { }
     }
 
     public class ColorFilter : Java.Lang.Object { }
 
     public class PorterDuff : Java.Lang.Object
     {
-        public enum Mode { Clear = 0, Src = 1, SrcOver = 3, SrcIn = 5, SrcAtop = 9, Multiply = 13 }
-    }
-
-    public class PorterDuffColorFilter : ColorFilter
-    {
-        public PorterDuffColorFilter(Color color, PorterDuff.Mode mode) { Color = color; Mode = mode; }
-        public Color Color { get; private set; }
-        public PorterDuff.Mode Mode { get; private set; }
+        public enum Mode { SrcAtop = 9 }
     }
 
     public static class StateSet
@@ -112,41 +86,30 @@ namespace Android.Graphics
 
     public class ColorMatrix : Java.Lang.Object
     {
-        public float Saturation { get; private set; } = 1;
-        public float[] Values { get; private set; }
-        public ColorMatrix() { }
-        public ColorMatrix(float[] src) { Values = src; }
-        public void SetSaturation(float sat) { Saturation = sat; }
+        public void SetSaturation(float sat) { }
     }
 
     public class ColorMatrixColorFilter : ColorFilter
     {
-        public ColorMatrixColorFilter(ColorMatrix matrix) { Matrix = matrix; }
-        public ColorMatrixColorFilter(float[] array) { Matrix = new ColorMatrix(array); }
-        public ColorMatrix Matrix { get; private set; }
+        public ColorMatrixColorFilter(ColorMatrix matrix) { }
     }
 
     public class Paint : Java.Lang.Object
     {
         public Paint() { }
-        public Paint(PaintFlags flags) { Flags = flags; }
+        public Paint(PaintFlags flags) { }
 
-        public PaintFlags Flags { get; set; }
         public Color Color { get; set; }
         public float TextSize { get; set; } = 12;
         public float StrokeWidth { get; set; }
         public bool AntiAlias { get; set; }
         public bool Dither { get; set; }
         public Typeface Typeface { get; private set; } = Typeface.Default;
-        public Style CurrentStyle { get; private set; } = Style.Fill;
-        public Shader Shader { get; private set; }
-        public ColorFilter ColorFilter { get; private set; }
 
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
 
-        public void SetStyle(Style style) { CurrentStyle = style; }
-        public Shader SetShader(Shader shader) { Shader = shader; return shader; }
-        public ColorFilter SetColorFilter(ColorFilter filter) { ColorFilter = filter; return filter; }
+        public void SetStyle(Style style) { }
+        public Shader SetShader(Shader shader) { return shader; }
         public Typeface SetTypeface(Typeface typeface) { Typeface = typeface ?? Typeface.Default; return Typeface; }
 
         /// <summary>No fonts: text is measured as 0.6 of the text size per character.</summary>
@@ -155,28 +118,25 @@ namespace Android.Graphics
         public float Ascent() { return GetFontMetrics().Ascent; }
         public float Descent() { return GetFontMetrics().Descent; }
 
-        public void GetTextBounds(string text, int start, int end, Rect bounds)
-        {
-            var m = GetFontMetrics();
-            bounds.Set(0, (int)m.Ascent, (int)Math.Ceiling(MeasureText(text.Substring(start, end - start))), (int)m.Descent);
-        }
+        /// <summary>No fonts: text bounds start at 0 (Left, the one bound read).</summary>
+        public void GetTextBounds(string text, int start, int end, Rect bounds) { bounds.Left = 0; }
 
-        public FontMetrics GetFontMetrics() { return new FontMetrics { Ascent = -0.93f * TextSize, Descent = 0.24f * TextSize, Top = -1.06f * TextSize, Bottom = 0.27f * TextSize }; }
+        public FontMetrics GetFontMetrics() { return new FontMetrics { Ascent = -0.93f * TextSize, Descent = 0.24f * TextSize }; }
 
         public FontMetricsInt GetFontMetricsInt()
         {
             var m = GetFontMetrics();
-            return new FontMetricsInt { Ascent = (int)Math.Floor(m.Ascent), Descent = (int)Math.Ceiling(m.Descent), Top = (int)Math.Floor(m.Top), Bottom = (int)Math.Ceiling(m.Bottom) };
+            return new FontMetricsInt { Ascent = (int)Math.Floor(m.Ascent), Descent = (int)Math.Ceiling(m.Descent) };
         }
 
         public class FontMetrics : Java.Lang.Object
         {
-            public float Ascent, Descent, Top, Bottom, Leading;
+            public float Ascent, Descent;
         }
 
         public class FontMetricsInt : Java.Lang.Object
         {
-            public int Ascent, Descent, Top, Bottom, Leading;
+            public int Ascent, Descent;
         }
     }
 
@@ -186,17 +146,14 @@ namespace Android.Graphics
     public class Canvas : Java.Lang.Object
     {
         public Canvas() { }
-        public Canvas(Bitmap bitmap) { Bitmap = bitmap; }
-        public Bitmap Bitmap { get; private set; }
+        public Canvas(Bitmap bitmap) { }
         public int Save() { return 1; }
         public void Restore() { }
         public void Translate(float dx, float dy) { }
         public void Rotate(float degrees) { }
         public bool ClipRect(RectF rect) { return true; }
-        public bool ClipRect(Rect rect) { return true; }
         public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint) { }
         public void DrawRect(RectF rect, Paint paint) { }
-        public void DrawRect(Rect rect, Paint paint) { }
         public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
         public void DrawOval(RectF oval, Paint paint) { }
         public void DrawText(string text, float x, float y, Paint paint) { }
@@ -296,9 +253,8 @@ namespace Android.Graphics.Drawables
 {
     public class Drawable : Java.Lang.Object
     {
-        public ColorFilter ColorFilter { get; private set; }
-        public void SetColorFilter(ColorFilter cf) { ColorFilter = cf; }
-        public void SetColorFilter(Color color, PorterDuff.Mode mode) { ColorFilter = new PorterDuffColorFilter(color, mode); }
+        public void SetColorFilter(ColorFilter cf) { }
+        public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
 
         /// <summary>A copy of the drawable (its values, not pixels).</summary>
         public virtual ConstantState GetConstantState() { return new ConstantState((Drawable)MemberwiseClone()); }
@@ -317,10 +273,8 @@ namespace Android.Graphics.Drawables
         {
             var ms = new MemoryStream();
             stream.CopyTo(ms);
-            return new BitmapDrawable(ImageSize.Read(ms.ToArray())) { Name = srcName };
+            return new BitmapDrawable(ImageSize.Read(ms.ToArray()));
         }
-
-        public string Name { get; set; }
     }
 
     static class ImageSize
@@ -345,36 +299,22 @@ namespace Android.Graphics.Drawables
     public class BitmapDrawable : Drawable
     {
         public BitmapDrawable(Bitmap bitmap) { Bitmap = bitmap; }
-        public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; }
         public Bitmap Bitmap { get; private set; }
-    }
-
-    public class ColorDrawable : Drawable
-    {
-        public ColorDrawable(Color color) { Color = color; }
-        public Color Color { get; set; }
     }
 
     public class GradientDrawable : Drawable
     {
-        public enum Orientation { TopBottom = 0, BottomTop = 4, LeftRight = 6, RightLeft = 2 }
-        public GradientDrawable() { }
-        public GradientDrawable(Orientation orientation, int[] colors) { Colors = colors; }
-        public int[] Colors { get; private set; }
-        public float CornerRadius { get; private set; }
-        public void SetCornerRadius(float radius) { CornerRadius = radius; }
+        public void SetCornerRadius(float radius) { }
         public void SetStroke(int width, Color color) { }
-        public void SetColor(int argb) { Colors = new[] { argb }; }
+        public void SetColor(int argb) { }
     }
 
     public class ShapeDrawable : Drawable
     {
-        public ShapeDrawable() : this(null) { }
-        public ShapeDrawable(Shapes.Shape shape) { Shape = shape; }
-        public Shapes.Shape Shape { get; set; }
+        public ShapeDrawable() { }
+        public ShapeDrawable(Shapes.Shape shape) { }
         public Paint Paint { get; } = new Paint();
-        public ShaderFactory ShaderFactoryValue { get; private set; }
-        public void SetShaderFactory(ShaderFactory fact) { ShaderFactoryValue = fact; }
+        public void SetShaderFactory(ShaderFactory fact) { }
 
         public abstract class ShaderFactory : Java.Lang.Object
         {
@@ -384,27 +324,23 @@ namespace Android.Graphics.Drawables
 
     public class PaintDrawable : ShapeDrawable
     {
-        public float CornerRadius { get; private set; }
-        public void SetCornerRadius(float radius) { CornerRadius = radius; }
+        public void SetCornerRadius(float radius) { }
     }
 
     public class InsetDrawable : Drawable
     {
         public InsetDrawable(Drawable drawable, int inset) : this(drawable, inset, inset, inset, inset) { }
-        public InsetDrawable(Drawable drawable, int insetLeft, int insetTop, int insetRight, int insetBottom) { Drawable = drawable; }
-        public Drawable Drawable { get; private set; }
+        public InsetDrawable(Drawable drawable, int insetLeft, int insetTop, int insetRight, int insetBottom) { }
     }
 
     public class StateListDrawable : Drawable
     {
-        public System.Collections.Generic.List<Drawable> States { get; } = new System.Collections.Generic.List<Drawable>();
-        public void AddState(int[] stateSet, Drawable drawable) { States.Add(drawable); }
+        public void AddState(int[] stateSet, Drawable drawable) { }
     }
 
     public class LayerDrawable : Drawable
     {
-        public LayerDrawable(Drawable[] layers) { Layers = layers; }
-        public Drawable[] Layers { get; private set; }
+        public LayerDrawable(Drawable[] layers) { }
     }
 }
 
@@ -416,7 +352,6 @@ namespace Android.Graphics.Drawables.Shapes
 
     public class RoundRectShape : RectShape
     {
-        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { OuterRadii = outerRadii; }
-        public float[] OuterRadii { get; private set; }
+        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { }
     }
 }

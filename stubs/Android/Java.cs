@@ -5,32 +5,27 @@ namespace Java.Lang
 {
     public class Object : IDisposable
     {
-        public IntPtr Handle { get { return IntPtr.Zero; } }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
         protected virtual void Dispose(bool disposing) { }
     }
 
     public class Throwable : System.Exception
     {
-        public Throwable() { }
         public Throwable(string message) : base(message) { }
     }
 
     public class Exception : Throwable
     {
-        public Exception() { }
         public Exception(string message) : base(message) { }
     }
 
     public class RuntimeException : Exception
     {
-        public RuntimeException() { }
         public RuntimeException(string message) : base(message) { }
     }
 
     public class IllegalArgumentException : RuntimeException
     {
-        public IllegalArgumentException() { }
         public IllegalArgumentException(string message) : base(message) { }
     }
 
@@ -65,45 +60,32 @@ namespace Java.Nio
         public static ByteOrder NativeOrder() { return _native; }
     }
 
-    /// <summary>Holds its values in managed memory.</summary>
+    /// <summary>Holds no values: the GL calls that read them do nothing.</summary>
     public abstract class Buffer : Java.Lang.Object
     {
-        protected int _position;
-        public abstract int Capacity();
-        public Buffer Position(int newPosition) { _position = newPosition; return this; }
-        public int Position() { return _position; }
+        public Buffer Position(int newPosition) { return this; }
     }
 
     public class ByteBuffer : Buffer
     {
-        internal readonly byte[] Data;
-        ByteBuffer(int capacity) { Data = new byte[capacity]; }
+        readonly int _capacity;
+        ByteBuffer(int capacity) { _capacity = capacity; }
         public static ByteBuffer AllocateDirect(int capacity) { return new ByteBuffer(capacity); }
-        public static ByteBuffer Allocate(int capacity) { return new ByteBuffer(capacity); }
-        public override int Capacity() { return Data.Length; }
+        public int Capacity() { return _capacity; }
         public ByteBuffer Order(ByteOrder order) { return this; }
-        public FloatBuffer AsFloatBuffer() { return new FloatBuffer(this); }
+        public FloatBuffer AsFloatBuffer() { return new FloatBuffer(); }
     }
 
     public class FloatBuffer : Buffer
     {
-        readonly ByteBuffer _bytes;
-        internal FloatBuffer(ByteBuffer bytes) { _bytes = bytes; }
-        public override int Capacity() { return _bytes.Capacity() / 4; }
-        public FloatBuffer Put(float[] src, int offset, int length)
-        {
-            System.Buffer.BlockCopy(src, offset * 4, _bytes.Data, _position * 4, length * 4);
-            _position += length;
-            return this;
-        }
+        internal FloatBuffer() { }
+        public FloatBuffer Put(float[] src, int offset, int length) { return this; }
     }
 
     public class IntBuffer : Buffer
     {
-        internal readonly int[] Data;
-        IntBuffer(int capacity) { Data = new int[capacity]; }
-        public static IntBuffer Allocate(int capacity) { return new IntBuffer(capacity); }
-        public override int Capacity() { return Data.Length; }
+        IntBuffer() { }
+        public static IntBuffer Allocate(int capacity) { return new IntBuffer(); }
     }
 }
 

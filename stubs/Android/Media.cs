@@ -9,11 +9,11 @@ using Android.Content;
 
 namespace Android.Media
 {
-    public enum Stream { VoiceCall = 0, System = 1, Ring = 2, Music = 3, Alarm = 4, Notification = 5 }
+    public enum Stream { Notification = 5 }
 
     public enum SoundEffect { Click = 0 }
 
-    public enum RingtoneType { Ringtone = 1, Notification = 2, Alarm = 4, All = 7 }
+    public enum RingtoneType { Notification = 2 }
 
     public class AudioManager : Java.Lang.Object
     {
@@ -49,7 +49,6 @@ namespace Android.Media
         internal Ringtone(Android.Net.Uri uri) { Uri = uri; }
         public Android.Net.Uri Uri { get; private set; }
         public string GetTitle(Context context) { return Uri.ToString(); }
-        public void Stop() { }
     }
 
     public static class RingtoneManager
@@ -85,9 +84,9 @@ namespace Android.Media
 
 namespace Android.Speech.Tts
 {
-    public enum OperationResult { Error = -1, Success = 0 }
+    public enum OperationResult { Success = 0 }
 
-    public enum QueueMode { Flush = 0, Add = 1 }
+    public enum QueueMode { Add = 1 }
 
     public abstract class UtteranceProgressListener : Java.Lang.Object
     {
@@ -134,16 +133,13 @@ namespace Android.Speech.Tts
 
 namespace Android.Webkit
 {
-    /// <summary>Shows no page: keeps what it was asked to load.</summary>
+    /// <summary>Shows no page.</summary>
     public class WebView : Android.Views.View
     {
         public WebView(Context context) : base(context) { }
-        public string Url { get; private set; }
-        public string Data { get; private set; }
-        public WebViewClient WebViewClient { get; set; }
         public void SetLayerType(Android.Views.LayerType layerType, Android.Graphics.Paint paint) { }
-        public void LoadUrl(string url) { Url = url; Data = null; }
-        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) { Url = baseUrl; Data = data; }
+        public void LoadUrl(string url) { }
+        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) { }
     }
 
     public class WebViewClient : Java.Lang.Object

@@ -15,11 +15,10 @@ namespace Android.Util
         public int HeightPixels { get { return StandIn.ScreenHeight; } }
     }
 
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3 }
+    public enum ComplexUnitType { Px = 0 }
 
     public static class Log
     {
-        public static int Error(string tag, string msg) { Console.Error.WriteLine("E/" + tag + ": " + msg); return 0; }
         public static int Warn(string tag, string msg) { Console.Error.WriteLine("W/" + tag + ": " + msg); return 0; }
         public static int Warn(string tag, string format, params object[] args) { return Warn(tag, string.Format(format, args)); }
     }
@@ -41,25 +40,23 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterVertical = 16, CenterHorizontal = 1, Center = 17,
-        FillVertical = 112, FillHorizontal = 7, Fill = 119, Start = 8388611, End = 8388613
+        NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterVertical = 16, CenterHorizontal = 1, Center = 17
     }
 
-    public enum Keycode { Unknown = 0, Back = 4, Enter = 66, Del = 67 }
+    public enum Keycode { Enter = 66 }
 
     public class KeyEvent : Java.Lang.Object
     {
-        public KeyEvent(Keycode code) { KeyCode = code; }
         public Keycode KeyCode { get; private set; }
     }
 
-    public enum LayerType { None = 0, Software = 1, Hardware = 2 }
+    public enum LayerType { Software = 1, Hardware = 2 }
 }
 
 namespace Android.Text
 {
     [Flags]
-    public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, NumberFlagDecimal = 8192, NumberFlagSigned = 4096, TextVariationPassword = 128, TextFlagNoSuggestions = 524288 }
+    public enum InputTypes { ClassText = 1, TextFlagNoSuggestions = 524288 }
 
     public class TextPaint : Paint
     {
@@ -69,16 +66,13 @@ namespace Android.Text
 
     public class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(string text) { Text = text; }
-        public string Text { get; private set; }
     }
 
     public abstract class Layout : Java.Lang.Object
     {
-        public enum Alignment { AlignNormal = 0, AlignOpposite = 1, AlignCenter = 2 }
+        public enum Alignment { AlignNormal = 0 }
 
-        protected Layout(string text, TextPaint paint, int width) { Text = text; Paint = paint; Width = width; }
-        public string Text { get; private set; }
+        protected Layout(TextPaint paint, int width) { Paint = paint; Width = width; }
         public TextPaint Paint { get; private set; }
         public int Width { get; private set; }
         public abstract int LineCount { get; }
@@ -91,7 +85,7 @@ namespace Android.Text
         readonly int _lines;
 
         public StaticLayout(string source, TextPaint paint, int width, Layout.Alignment align, float spacingmult, float spacingadd, bool includepad)
-            : base(source, paint, width)
+            : base(paint, width)
         {
             int lines = 0;
             foreach (var para in (source ?? "").Split('\n'))
@@ -136,7 +130,6 @@ namespace Android.Net
         public static Uri Parse(string uriString) { return new Uri(uriString); }
         public static Uri FromFile(Java.IO.File file) { return new Uri("file://" + file.AbsolutePath); }
         public string Path { get { return _s.StartsWith("file://") ? _s.Substring(7) : new System.Uri(_s).AbsolutePath; } }
-        public string Scheme { get { int i = _s.IndexOf(':'); return i < 0 ? null : _s.Substring(0, i); } }
         public override string ToString() { return _s; }
     }
 
@@ -154,7 +147,7 @@ namespace Android.Net
 
 namespace Android.Bluetooth
 {
-    public enum Bond { None = 10, Bonding = 11, Bonded = 12 }
+    public enum Bond { Bonded = 12 }
 
     /// <summary>No Bluetooth radio: DefaultAdapter is null, as on a device without Bluetooth.</summary>
     public sealed class BluetoothAdapter : Java.Lang.Object

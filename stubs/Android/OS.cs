@@ -92,12 +92,11 @@ namespace Android.OS
         readonly Looper _looper;
         public Handler() : this(Looper.MainLooper) { }
         public Handler(Looper looper) { _looper = looper ?? Looper.MainLooper; }
-        public Looper Looper { get { return _looper; } }
         public bool Post(Action action) { _looper.Enqueue(action, 0); return true; }
         public bool PostDelayed(Action action, long delayMillis) { _looper.Enqueue(action, delayMillis); return true; }
     }
 
-    public enum BuildVersionCodes { Base = 1, Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
+    public enum BuildVersionCodes { N = 24, Q = 29 }
 
     public static class Build
     {

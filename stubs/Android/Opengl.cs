@@ -82,8 +82,6 @@ namespace Android.Opengl
         public void SetEGLConfigChooser(int redSize, int greenSize, int blueSize, int alphaSize, int depthSize, int stencilSize) { }
         public void SetEGLConfigChooser(IEGLConfigChooser chooser) { _chooser = chooser; }
         public void SetRenderer(IRenderer renderer) { _renderer = renderer; }
-        public void OnPause() { }
-        public void OnResume() { }
 
         /// <summary>Runs one frame of the renderer on a pool thread (frames asked for while one waits are merged).</summary>
         public void RequestRender()
@@ -177,8 +175,7 @@ namespace Android.Views
     {
         class Holder_ : Java.Lang.Object, Android.Opengl.ISurfaceHolder
         {
-            public Format Format { get; private set; }
-            public void SetFormat(Format format) { Format = format; }
+            public void SetFormat(Format format) { }
         }
 
         public SurfaceView(Context context) : base(context) { }

@@ -1,6 +1,5 @@
 // Stand-in for Android (not rendering): what the host stand-in (stubs/AndroidHost) reads from the stand-in.
 // Hand-overs to the system (intents, speech, sound, vibration) are recorded here instead of done.
-using System;
 using System.Collections.Generic;
 
 namespace Android

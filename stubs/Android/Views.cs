@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Content.Res;
 
 namespace Android.Views
 {
@@ -38,12 +37,9 @@ namespace Android.Views
         public bool Focusable { get; set; }
         public bool FocusableInTouchMode { get; set; }
         public bool IsFocused { get; private set; }
-        public float Alpha { get; set; } = 1;
-        public Drawable Background { get; set; }
         public Animations.Animation Animation { get; private set; }
         public IBinder WindowToken { get { return null; } }
         public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
-        public Resources Resources { get { return Context != null ? Context.Resources : Resources.System; } }
 
         public int Left { get; private set; }
         public int Top { get; private set; }
@@ -55,8 +51,6 @@ namespace Android.Views
         public int MeasuredHeight { get; private set; }
         public int PaddingLeft { get; private set; }
         public int PaddingTop { get; private set; }
-        public int PaddingRight { get; private set; }
-        public int PaddingBottom { get; private set; }
         public bool IsLayoutRequested { get; private set; } = true;
 
         public event EventHandler Click;
@@ -65,9 +59,8 @@ namespace Android.Views
 
         public class TouchEventArgs : EventArgs
         {
-            public TouchEventArgs(bool handled, MotionEvent e) { Handled = handled; Event = e; }
+            public TouchEventArgs(bool handled) { Handled = handled; }
             public bool Handled { get; set; }
-            public MotionEvent Event { get; private set; }
         }
 
         public class FocusChangeEventArgs : EventArgs
@@ -123,7 +116,7 @@ namespace Android.Views
 
         public void SetPadding(int left, int top, int right, int bottom)
         {
-            PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom;
+            PaddingLeft = left; PaddingTop = top;
         }
 
         public StatusBarVisibility SystemUiVisibility { get; set; }
@@ -151,7 +144,6 @@ namespace Android.Views
         volatile bool _dirty = true;
 
         /// <summary>Asks for a draw pass: the host's next frame calls Draw (whose canvas draws nothing).</summary>
-        public void Invalidate() { _dirty = true; }
         public void PostInvalidate() { _dirty = true; }
         protected virtual void OnDraw(Canvas canvas) { }
         public virtual void Draw(Canvas canvas) { OnDraw(canvas); }
@@ -167,11 +159,8 @@ namespace Android.Views
             }
         }
 
-        public bool Post(Action action) { return new Android.OS.Handler().Post(action); }
-        public bool PostDelayed(Action action, long delayMillis) { return new Android.OS.Handler().PostDelayed(action, delayMillis); }
-
-        public void SetBackgroundColor(Color color) { Background = new ColorDrawable(color); }
-        public void SetBackgroundDrawable(Drawable d) { Background = d; }
+        public void SetBackgroundColor(Color color) { }
+        public void SetBackgroundDrawable(Drawable d) { }
 
         public virtual bool PerformClick()
         {
@@ -202,7 +191,7 @@ namespace Android.Views
         {
             if (Touch != null)
             {
-                var a = new TouchEventArgs(true, e);
+                var a = new TouchEventArgs(true);
                 Touch(this, a);
                 if (a.Handled)
                     return true;
@@ -245,7 +234,6 @@ namespace Android.Views
         protected virtual void OnAnimationEnd() { }
 
         public View FindViewById(int id) { return FindViewTraversal(id); }
-        public T FindViewById<T>(int id) where T : View { return FindViewTraversal(id) as T; }
         internal virtual View FindViewTraversal(int id) { return Id == id ? this : null; }
 
         public void GetLocationOnScreen(int[] location)
@@ -303,9 +291,7 @@ namespace Android.Views
         public View GetChildAt(int index) { return index >= 0 && index < _children.Count ? _children[index] : null; }
 
         public virtual void AddView(View child) { AddView(child, -1, child.LayoutParameters); }
-        public void AddView(View child, int index) { AddView(child, index, child.LayoutParameters); }
         public void AddView(View child, LayoutParams lp) { AddView(child, -1, lp); }
-        public void AddView(View child, int width, int height) { AddView(child, -1, new LayoutParams(width, height)); }
 
         public virtual void AddView(View child, int index, LayoutParams lp)
         {
@@ -449,7 +435,7 @@ namespace Android.Views
         }
     }
 
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, PointerDown = 5, PointerUp = 6 }
 
     public sealed class MotionEvent : Java.Lang.Object
     {

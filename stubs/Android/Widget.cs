@@ -31,7 +31,6 @@ namespace Android.Widget
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -56,48 +55,7 @@ namespace Android.Widget
         }
     }
 
-    public enum Orientation { Horizontal = 0, Vertical = 1 }
-
-    public class LinearLayout : ViewGroup
-    {
-        public LinearLayout(Context context) : base(context) { }
-
-        public Orientation Orientation { get; set; }
-
-        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
-        {
-            MeasureChildren(widthMeasureSpec, heightMeasureSpec);
-            base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
-        }
-
-        protected override void OnLayout(bool changed, int left, int top, int right, int bottom)
-        {
-            int pos = 0;
-            for (int i = 0; i < ChildCount; i++)
-            {
-                var c = GetChildAt(i);
-                if (c.Visibility == ViewStates.Gone)
-                    continue;
-                if (Orientation == Orientation.Vertical)
-                {
-                    c.Layout(0, pos, c.MeasuredWidth, pos + c.MeasuredHeight);
-                    pos += c.MeasuredHeight;
-                }
-                else
-                {
-                    c.Layout(pos, 0, pos + c.MeasuredWidth, c.MeasuredHeight);
-                    pos += c.MeasuredWidth;
-                }
-            }
-        }
-
-        public new class LayoutParams : MarginLayoutParams
-        {
-            public LayoutParams(int width, int height) : base(width, height) { }
-        }
-    }
-
-    public enum ScrollbarStyles { InsideOverlay = 0, InsideInset = 16777216, OutsideOverlay = 33554432, OutsideInset = 50331648 }
+    public enum ScrollbarStyles { InsideOverlay = 0 }
 
     public class ScrollView : FrameLayout
     {
@@ -109,11 +67,6 @@ namespace Android.Widget
             MeasureChildren(widthMeasureSpec, View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified));
             SetMeasuredDimension(View.MeasureSpec.GetSize(widthMeasureSpec), View.MeasureSpec.GetSize(heightMeasureSpec));
         }
-    }
-
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context) { }
     }
 
     public class TextView : View
@@ -133,36 +86,26 @@ namespace Android.Widget
                 var old = _text;
                 _text = value ?? "";
                 if (old != _text)
-                    TextChanged?.Invoke(this, new TextChangedEventArgs(_text));
+                    TextChanged?.Invoke(this, new TextChangedEventArgs());
             }
         }
 
-        public Color CurrentTextColor { get; private set; } = Color.Black;
         public float TextSize { get; set; } = 14;
         public GravityFlags Gravity { get; set; }
-        public Typeface Typeface { get; private set; }
-        public int Lines { get; private set; }
-        public int MaxLines { get; private set; } = int.MaxValue;
-        public bool SingleLine { get; private set; }
-        public bool CursorVisible { get; private set; }
         public ImeAction ImeOptions { get; set; }
-        public InputTypes InputType { get; set; }
         public ITransformationMethod TransformationMethod { get; set; }
-        public bool IncludeFontPadding { get; private set; } = true;
         public TextPaint Paint { get; } = new TextPaint();
-        public Color LinkTextColor { get; private set; }
 
-        public void SetTextColor(Color color) { CurrentTextColor = color; }
-        public void SetLinkTextColor(Color color) { LinkTextColor = color; }
+        public void SetTextColor(Color color) { }
+        public void SetLinkTextColor(Color color) { }
         public void SetTextSize(ComplexUnitType unit, float size) { TextSize = size; Paint.TextSize = size; }
-        public void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = tf; }
-        public void SetLines(int lines) { Lines = lines; }
-        public void SetMaxLines(int maxLines) { MaxLines = maxLines; }
-        public void SetSingleLine() { SingleLine = true; }
-        public void SetSingleLine(bool singleLine) { SingleLine = singleLine; }
-        public void SetCursorVisible(bool visible) { CursorVisible = visible; }
-        public void SetRawInputType(InputTypes type) { InputType = type; }
-        public void SetIncludeFontPadding(bool includePad) { IncludeFontPadding = includePad; }
+        public void SetTypeface(Typeface tf, TypefaceStyle style) { }
+        public void SetLines(int lines) { }
+        public void SetMaxLines(int maxLines) { }
+        public void SetSingleLine() { }
+        public void SetCursorVisible(bool visible) { }
+        public void SetRawInputType(InputTypes type) { }
+        public void SetIncludeFontPadding(bool includePad) { }
 
         /// <summary>The host's "enter" on the soft keyboard.</summary>
         public bool OnEditorAction(ImeAction actionCode)
@@ -195,10 +138,9 @@ namespace Android.Widget
     {
         public ImageView(Context context) : base(context) { }
         public Drawable Drawable { get; private set; }
-        public ImageView.ScaleType ScaleTypeValue { get; private set; }
         public void SetImageDrawable(Drawable drawable) { Drawable = drawable; }
         public void SetImageBitmap(Bitmap bm) { Drawable = bm == null ? null : new BitmapDrawable(bm); }
-        public void SetScaleType(ImageView.ScaleType scaleType) { ScaleTypeValue = scaleType; }
+        public void SetScaleType(ImageView.ScaleType scaleType) { }
 
         public sealed class ScaleType : Java.Lang.Object
         {
@@ -211,7 +153,6 @@ namespace Android.Widget
             public static readonly ScaleType FitXy = new ScaleType("FitXy");
             public static readonly ScaleType FitStart = new ScaleType("FitStart");
             public static readonly ScaleType FitEnd = new ScaleType("FitEnd");
-            public static readonly ScaleType Matrix = new ScaleType("Matrix");
             public override string ToString() { return _name; }
         }
     }
@@ -226,7 +167,7 @@ namespace Android.Widget
         public virtual void NotifyDataSetChanged() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public enum TranscriptMode { Disabled = 0, Normal = 1, AlwaysScroll = 2 }
+    public enum TranscriptMode { Disabled = 0, Normal = 1 }
 
     public abstract class AbsListView : ViewGroup
     {
@@ -287,11 +228,6 @@ namespace Android.Widget
                 y += v.MeasuredHeight + DividerHeight;
             }
         }
-    }
-
-    public class Spinner : View
-    {
-        public Spinner(Context context) : base(context) { }
     }
 
 }

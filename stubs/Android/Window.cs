@@ -1,7 +1,6 @@
 // Stand-in for Android (not rendering): Android.Views window, menus, layout inflation, input methods and animations.
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Xml;
 using Android.Content;
 using Android.Widget;
@@ -21,15 +20,15 @@ namespace Android
 namespace Android.Views
 {
     [Flags]
-    public enum WindowManagerFlags { Fullscreen = 1024, KeepScreenOn = 128 }
+    public enum WindowManagerFlags { Fullscreen = 1024 }
 
-    public enum WindowFeatures { NoTitle = 1, ActionBar = 8 }
+    public enum WindowFeatures { ActionBar = 8 }
 
     [Flags]
     public enum SoftInput { StateHidden = 2, AdjustPan = 32 }
 
     [Flags]
-    public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+    public enum StatusBarVisibility { Hidden = 1 }
 
     public class Window : Java.Lang.Object
     {
@@ -44,12 +43,10 @@ namespace Android.Views
 
         public View DecorView { get; private set; }
         internal FrameLayout ContentParent { get; private set; }
-        public WindowManagerFlags Flags { get; private set; }
 
         public bool RequestFeature(WindowFeatures featureId) { return true; }
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { Flags = (Flags & ~mask) | (flags & mask); }
-        public void AddFlags(WindowManagerFlags flags) { Flags |= flags; }
-        public void ClearFlags(WindowManagerFlags flags) { Flags &= ~flags; }
+        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { }
+        public void ClearFlags(WindowManagerFlags flags) { }
         public void SetLayout(int width, int height) { }
 
         readonly Android.Graphics.Canvas _canvas = new Android.Graphics.Canvas();
@@ -133,17 +130,14 @@ namespace Android.Views
     /// <summary>
     /// Builds views from the app's layout resources. A layout id is named by the app's Resource.Layout class
     /// (see Android.Runtime.ResourceIdManager); its XML ships as an embedded resource named "layout/NAME.xml"
-    /// (or ending in "layout.NAME.xml"). Elements: FrameLayout, RelativeLayout, LinearLayout, TextView, ImageView,
-    /// ProgressBar, View; attributes android:id="@+id/x", android:layout_width/height (match_parent, wrap_content, Npx/dp),
-    /// android:text, android:visibility.
+    /// (or ending in "layout.NAME.xml"). Elements: FrameLayout; attributes android:id="@+id/x",
+    /// android:layout_width/height (match_parent, wrap_content, Npx/dp).
     /// </summary>
     public class LayoutInflater : Java.Lang.Object
     {
         readonly Context _context;
 
         public LayoutInflater(Context context) { _context = context; }
-
-        public View Inflate(int resource, ViewGroup root) { return Inflate(resource, root, root != null); }
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
@@ -166,37 +160,16 @@ namespace Android.Views
 
         View Build(XmlElement e)
         {
-            View v;
-            switch (e.LocalName)
-            {
-                case "FrameLayout": v = new FrameLayout(_context); break;
-                case "RelativeLayout": v = new RelativeLayout(_context); break;
-                case "LinearLayout": v = new LinearLayout(_context); break;
-                case "TextView": v = new TextView(_context); break;
-                case "ImageView": v = new ImageView(_context); break;
-                case "ProgressBar": v = new ProgressBar(_context); break;
-                case "View": v = new View(_context); break;
-                default: throw new InflateException("unknown layout element " + e.LocalName);
-            }
+            if (e.LocalName != "FrameLayout")
+                throw new InflateException("unknown layout element " + e.LocalName);
+            View v = new FrameLayout(_context);
             var id = e.GetAttribute("id", Ns);
             if (id.StartsWith("@+id/") || id.StartsWith("@id/"))
                 v.Id = Android.Runtime.ResourceIdManager.GetId(id.Substring(id.IndexOf('/') + 1));
-            var lp = new ViewGroup.MarginLayoutParams(Size(e.GetAttribute("layout_width", Ns)), Size(e.GetAttribute("layout_height", Ns)));
-            v.LayoutParameters = lp;
-            switch (e.GetAttribute("visibility", Ns))
-            {
-                case "invisible": v.Visibility = ViewStates.Invisible; break;
-                case "gone": v.Visibility = ViewStates.Gone; break;
-            }
-            if (v is TextView tv && e.HasAttribute("text", Ns))
-            {
-                var text = e.GetAttribute("text", Ns);
-                tv.Text = text.StartsWith("@string/") ? Android.Runtime.ResourceIdManager.GetString(text.Substring(8)) : text;
-            }
-            if (v is ViewGroup g)
-                foreach (XmlNode n in e.ChildNodes)
-                    if (n is XmlElement c)
-                        g.AddView(Build(c));
+            v.LayoutParameters = new ViewGroup.MarginLayoutParams(Size(e.GetAttribute("layout_width", Ns)), Size(e.GetAttribute("layout_height", Ns)));
+            foreach (XmlNode n in e.ChildNodes)
+                if (n is XmlElement c)
+                    ((ViewGroup)v).AddView(Build(c));
             return v;
         }
 
@@ -218,10 +191,10 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods
 {
-    public enum ImeAction { Unspecified = 0, None = 1, Go = 2, Search = 3, Send = 4, Next = 5, Done = 6 }
+    public enum ImeAction { Done = 6 }
 
     [Flags]
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+    public enum HideSoftInputFlags { NotAlways = 2 }
 
     public class InputMethodManager : Java.Lang.Object
     {
@@ -247,7 +220,7 @@ namespace Android.Views.Animations
         }
     }
 
-    public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
+    public enum Dimension { RelativeToSelf = 1 }
 
     public interface IInterpolator { }
 
@@ -255,20 +228,11 @@ namespace Android.Views.Animations
 
     public class RotateAnimation : Animation
     {
-        public RotateAnimation(float fromDegrees, float toDegrees, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue)
-        {
-            FromDegrees = fromDegrees;
-            ToDegrees = toDegrees;
-        }
-
-        public float FromDegrees { get; private set; }
-        public float ToDegrees { get; private set; }
+        public RotateAnimation(float fromDegrees, float toDegrees, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
     }
 
     public class AlphaAnimation : Animation
     {
-        public AlphaAnimation(float fromAlpha, float toAlpha) { FromAlpha = fromAlpha; ToAlpha = toAlpha; }
-        public float FromAlpha { get; private set; }
-        public float ToAlpha { get; private set; }
+        public AlphaAnimation(float fromAlpha, float toAlpha) { }
     }
 }
