@@ -1,5 +1,4 @@
 using System.Threading;
-using System.Collections.Generic;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
 using Keysight.TelleTra.Viewer;
@@ -36,48 +35,6 @@ namespace TelleTraViewer.Tests
             Assert.Equal("text", binding.GetString("name"));
             Assert.Equal("/Channel1/VoltPerDiv", binding.GetString("propertyname"));
             Assert.Equal("//node/i/Scope", binding.GetString("mapp"));
-        }
-
-        [Fact]
-        public void KfMApp_ShowsPluginValuesTracesAndSendsTapsBack()
-        {
-            TestViewer.StartPlatform();
-            byte[] zip = TestViewer.Zip(
-                "res/layout/main.xml",
-                "<VPanel width='match_parent' height='match_parent'>" +
-                "<Label id='@+id/vdiv' text='{remote vdiv}' width='match_parent' height='20'/>" +
-                "<Button id='@+id/run' text='Run' wireChoices='true' value='{remote run}' width='match_parent' height='20'/>" +
-                "<Trace id='@+id/trace' value='{remote trace}' width='match_parent' height='200'/>" +
-                "</VPanel>");
-            var vdiv = new ScalarParameter<double>("vdiv") { Value = 0.5 };
-            var run = new ScalarParameter<bool>("run") { Value = false };
-            bool? runSent = null;
-            run.OnParameterChanged += (s, e) => runSent = run.Value;
-            var trace = new NumericVectorParameter<float>("trace") { Value = new float[] { 1, 2, 3, 4 } };
-            var plugin = new MPlugin();
-            plugin.Initialize("ViewerTestPlugin", null, new ArgMap { { "guiZipBytes", zip } }, CommunicationManager.Instance);
-            plugin.RegisterParameter(vdiv).RegisterParameter(run).RegisterParameter(trace);
-            plugin.Start();
-            var app = new KfMApp(new ArgMap { { "name", "ViewerTestPlugin" }, { "path", "//" + CommunicationManager.Instance.LocalNodeId + "/i/ViewerTestPlugin" } }, null);
-            try
-            {
-                app.Load();
-                var label = (KfLabelModel)((KfLabelView)app.GuiResources.FindById(null, "vdiv")["view"]).Model;
-                Assert.True(TestViewer.WaitUntil(() => label.Text == "0.5"), "label text: " + label.Text);
-
-                var traceModel = (KfTraceModel)((KfTraceView)app.GuiResources.FindById(null, "trace")["view"]).Model;
-                Assert.True(TestViewer.WaitUntil(() => traceModel.TraceData.Count() == 4), "trace points: " + traceModel.TraceData.Count());
-
-                KfModel button = ((KfButtonView)app.GuiResources.FindById(null, "run")["view"]).Model;
-                button.StartTouch();
-                button.FinishTouch(true);
-                Assert.True(TestViewer.WaitUntil(() => runSent == true));
-            }
-            finally
-            {
-                app.Close();
-                plugin.Close();
-            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using Android.OS;
@@ -14,30 +15,62 @@ namespace TelleTraViewer.Tests
 {
     public class ViewerLifecycleTests
     {
+        // Demo pushes the Scope (in-process); its traces show the plug-in's values, which keep changing.
         [Fact]
-        public void Activity_DemoShowsScopeTracesAndRunStopReachesThePlugin()
+        public void Demo_ShowsScopeTracesThatChange()
         {
             var activity = Start();
-            GenMViewerHelper helper = activity.mViewerActivityHelper;
-
-            Tap(helper.CurrentApp.GuiResources.FindById(null, "demo"));
-            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "Simulated Scope"), "demo pushed: " + helper.CurrentApp.Name);
-            KfMApp scope = helper.CurrentApp;
-
+            KfMApp scope = Demo(activity);
             var traces = TestViewer.Nodes(scope.GuiResources.ViewConfig).Select(n => Model(n) as KfTraceModel).Where(t => t != null).ToList();
             Assert.NotEmpty(traces);
             Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0)), "trace values arrive");
             float[] first = traces.First(t => t.TraceData.Count() > 0).TraceData.TraceYData.Data().ToArray();
             Assert.True(Pump(activity, () => traces.Any(t => t.TraceData.Count() > 0 && !t.TraceData.TraceYData.Data().SequenceEqual(first))), "trace values change");
+            Stop(activity);
+        }
 
-            bool runBefore = RunState(scope.Path);
+        // A tap on the Run/Stop toggle changes the plug-in's run state.
+        [Fact]
+        public void RunStop_ReachesThePlugin()
+        {
+            var activity = Start();
+            KfMApp scope = Demo(activity);
+            bool runBefore = CFConvert.ToBool(Get(scope.Path, "/RunControl/Run"));
             Tap(TestViewer.Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/RunControl/Run") && Model(n) != null));
-            Assert.True(Pump(activity, () => RunState(scope.Path) != runBefore), "Run/Stop reaches the plug-in");
+            Assert.True(Pump(activity, () => CFConvert.ToBool(Get(scope.Path, "/RunControl/Run")) != runBefore), "Run/Stop reaches the plug-in");
+            Stop(activity);
+        }
 
-            activity.OnBackPressed();   // no popup is open: back leaves the Scope
-            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "GenHomeMApp"), "back home");
+        // A measurement switched on (Max of channel 1) comes back from the plug-in: its value label shows the measured volts.
+        [Fact]
+        public void Measurement_SwitchedOnShowsItsValue()
+        {
+            var activity = Start();
+            KfMApp scope = Demo(activity);
+            var value = (KfLabelModel)Model(TestViewer.Nodes(scope.GuiResources.ViewConfig).First(n => Binds(n, "/Measure/value1")));
+            Tap(scope.GuiResources.FindById(null, "max1"));
+            double volts = 0;
+            Assert.True(Pump(activity, () => value.Text.EndsWith("V") && double.TryParse(value.Text.TrimEnd('V'), NumberStyles.Float, CultureInfo.InvariantCulture, out volts) && volts > 0), value.Text);
+            Stop(activity);
+        }
 
-            // Dev Options: Add opens the editor; Save commits and its _System_BackButton runs the editor's onBack to the list.
+        // With no popup open, back leaves the Scope for the home screen.
+        [Fact]
+        public void Back_LeavesTheScopeForHome()
+        {
+            var activity = Start();
+            Demo(activity);
+            activity.OnBackPressed();
+            Assert.True(Pump(activity, () => activity.mViewerActivityHelper.CurrentApp.Name == "GenHomeMApp"), "back home");
+            Stop(activity);
+        }
+
+        // Dev Options: Add opens the editor; Save commits and its _System_BackButton runs the editor's onBack to the list.
+        [Fact]
+        public void DevOptions_AddOpensTheEditor_SaveReturnsToTheList()
+        {
+            var activity = Start();
+            GenMViewerHelper helper = activity.mViewerActivityHelper;
             GuiResources home = helper.CurrentApp.GuiResources;
             helper.homeMApp.MAppHandleMenuPress((int)KfHomeMApp.MenuCodes.DevOptions, "Dev Options");
             Assert.True(Pump(activity, () => Model(home.FindById(null, "devOptions")).IsVisible), "Dev Options list");
@@ -127,6 +160,15 @@ namespace TelleTraViewer.Tests
             return activity;
         }
 
+        // The home's Demo button: the Scope is pushed.
+        private static KfMApp Demo(GenMViewerActivity activity)
+        {
+            GenMViewerHelper helper = activity.mViewerActivityHelper;
+            Tap(helper.CurrentApp.GuiResources.FindById(null, "demo"));
+            Assert.True(Pump(activity, () => helper.CurrentApp.Name == "Simulated Scope"), "demo pushed: " + helper.CurrentApp.Name);
+            return helper.CurrentApp;
+        }
+
         private static void Stop(GenMViewerActivity activity)
         {
             activity.PerformPause();
@@ -175,16 +217,17 @@ namespace TelleTraViewer.Tests
             model.FinishTouch(true);
         }
 
-        private static bool RunState(string scopePath)
+        // The plug-in's own value of a parameter (GetProperties).
+        private static object Get(string path, string name)
         {
             ArgMap result = null;
             using (var done = new ManualResetEvent(false))
             {
-                CommunicationManager.Instance.Call(scopePath, null, "GetProperties", new ArgMap { { "list", new ArgList { "/RunControl/Run" } } },
+                CommunicationManager.Instance.Call(path, null, "GetProperties", new ArgMap { { "list", new ArgList { name } } },
                     r => { result = r; done.Set(); }, e => done.Set(), 5000);
                 done.WaitOne(6000);
             }
-            return CFConvert.ToBool(result.Get("/RunControl/Run"));
+            return result.Get(name);
         }
     }
 }
