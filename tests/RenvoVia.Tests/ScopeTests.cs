@@ -69,15 +69,33 @@ namespace RenvoVia.Tests
                 ? string.Join(",", System.Linq.Enumerable.Cast<object>(e)) : Convert.ToString(value);
         }
 
+        // After the connect, as Main goes on: Init, Enable; then the job, and Close.
+        internal static void Run(Scope scope, ArgMap connected, string name, Action job)
+        {
+            Assert.False(connected.ContainsKey(Scope.RESULT_ERROR_MSG_KEY), connected.GetString(Scope.RESULT_ERROR_MSG_KEY));
+            Assert.Null(scope.Init(name, new ArgMap { ["guiResourceDir"] = "scope" }));
+            scope.Enable();
+            try { job(); }
+            finally { scope.Close(); }
+        }
+
+        // A viewer sees the scope's channel 1 trace and sets its V/div, which the scope takes.
+        internal static void TracesAndVoltPerDiv(ScopeSimServer sim, Scope scope)
+        {
+            TestViewer viewer = new TestViewer(scope, "/Channel1/Trace", "/Channel1/VoltPerDiv");
+            viewer.Next("/Channel1/Trace", w => w["value"] != null);
+
+            viewer.Set("/Channel1/VoltPerDiv", 0.2f);
+            viewer.Next("/Channel1/VoltPerDiv", w => Math.Abs(Convert.ToSingle(w["value"]) - 0.2f) < 1e-6);
+            string scale = Encoding.ASCII.GetString(sim.Scope.Execute(":CHAN1:SCAL?")).Trim();
+            Assert.Equal(0.2, double.Parse(scale, System.Globalization.CultureInfo.InvariantCulture), 6);
+        }
+
         [Fact]
         public void FakeScope_PublishesChangingTraces_AndTakesVoltPerDivFromViewer()
         {
             Scope scope = new Scope();
-            ArgMap connected = scope.ConnectToScope((string)null, NoLog, false);
-            Assert.False(connected.ContainsKey(Scope.RESULT_ERROR_MSG_KEY));
-            Assert.Null(scope.Init("fakeScopeTest", new ArgMap { ["guiResourceDir"] = "scope" }));
-            scope.Enable();
-            try
+            Run(scope, scope.ConnectToScope((string)null, NoLog, false), "fakeScopeTest", () =>
             {
                 TestViewer viewer = new TestViewer(scope, "/Channel1/Trace", "/Channel4/Trace", "/Channel1/VoltPerDiv");
                 string first = Describe(viewer.Next("/Channel4/Trace")["value"]);
@@ -85,11 +103,7 @@ namespace RenvoVia.Tests
 
                 viewer.Set("/Channel1/VoltPerDiv", 2.0f);
                 viewer.Next("/Channel1/VoltPerDiv", w => Convert.ToSingle(w["value"]) == 2.0f);
-            }
-            finally
-            {
-                scope.Close();
-            }
+            });
         }
 
         [Theory]
@@ -127,27 +141,10 @@ namespace RenvoVia.Tests
         {
             using (ScopeSimServer sim = new ScopeSimServer(model))
             {
-                int port = sim.Start(0);
                 Scope scope = new Scope();
-                ArgMap connected = scope.ConnectToScope("127.0.0.1:" + port, NoLog, false);
-                Assert.False(connected.ContainsKey(Scope.RESULT_ERROR_MSG_KEY), connected.GetString(Scope.RESULT_ERROR_MSG_KEY));
+                Run(scope, scope.ConnectToScope("127.0.0.1:" + sim.Start(0), NoLog, false), "simScopeTest" + driver, () => TracesAndVoltPerDiv(sim, scope));
+                // No parameter names the driver; the model's pick is the Scope's own field.
                 Assert.Equal(driver, ((Type)typeof(Scope).GetField("driverType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scope)).Name);
-                Assert.Null(scope.Init("simScopeTest" + driver, new ArgMap { ["guiResourceDir"] = "scope" }));
-                scope.Enable();
-                try
-                {
-                    TestViewer viewer = new TestViewer(scope, "/Channel1/Trace", "/Channel1/VoltPerDiv");
-                    viewer.Next("/Channel1/Trace", w => w["value"] != null);
-
-                    viewer.Set("/Channel1/VoltPerDiv", 0.2f);
-                    viewer.Next("/Channel1/VoltPerDiv", w => Math.Abs(Convert.ToSingle(w["value"]) - 0.2f) < 1e-6);
-                    string scale = Encoding.ASCII.GetString(sim.Scope.Execute(":CHAN1:SCAL?")).Trim();
-                    Assert.Equal(0.2, double.Parse(scale, System.Globalization.CultureInfo.InvariantCulture), 6);
-                }
-                finally
-                {
-                    scope.Close();
-                }
             }
         }
     }
