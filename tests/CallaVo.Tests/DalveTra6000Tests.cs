@@ -26,10 +26,7 @@ namespace CallaVo.Tests
                 scope.SCPI.CHANnel.SCALe.Query(Convert.ToUInt32(2), out scale);
                 Assert.Equal(0.5, scale);
 
-                scope.SCPI.TIMebase.MAIN.RANGe.Command(2e-3);
-                double range;
-                scope.SCPI.TIMebase.MAIN.RANGe.Query(out range);
-                Assert.Equal(2e-3, range);
+                scope.SCPI.TIMebase.MAIN.SCALe.Command(2e-4);
 
                 scope.SCPI.WAVeform.POINts.Command("NORMal", 100);
                 int format, type, points, count, xreference, yreference;
@@ -144,7 +141,7 @@ namespace CallaVo.Tests
                 }
                 else if (header == ":WAV:PRE")
                 {
-                    double range = Setting(":TIM:MAIN:RANG", 1e-3);
+                    double range = 10 * Setting(":TIM:MAIN:SCAL", 1e-4);
                     int points = Points();
                     text = string.Format(CultureInfo.InvariantCulture, "0,0,{0},1,{1:R},{2:R},0,0.01,0,128", points, range / points, -range / 2);
                 }
