@@ -60,12 +60,9 @@ namespace ScopeSim
             }
             string[] defaults = {
                 "TIM:SCAL", "0.0002", "TIM:POS", "0", "TIM:REF", "CENT", "TIM:MODE", "MAIN", "TIM:VIEW", "MAIN",
-                "ACQ:MODE", "RTIM", "ACQ:TYPE", "NORM", "ACQ:POIN", "1000", "ACQ:SRAT", "AUTO", "ACQ:AVER", "0",
-                "TRIG:MODE", "EDGE", "TRIG:SOUR", "CHAN1", "TRIG:SLOP", "POS", "TRIG:SWE", "AUTO",
-                "WAV:SOUR", "CHAN1", "WAV:FORM", "BYTE", "WAV:UNS", "0", "WAV:POIN", "1000", "WAV:POIN:MODE", "NORM", "WAV:STR", "0",
-                "AUT:AMODE", "NORM", "MEAS:SEND", "0", "MARK:MODE", "OFF", "MARK:X1Y1", "CHAN1", "MARK:X2Y2", "CHAN1",
-                "MARK:X1P", "9.9E+37", "MARK:X2P", "9.9E+37", "MARK:Y1P", "9.9E+37", "MARK:Y2P", "9.9E+37",
-                "HARD:LAY", "LAND", "HARD:INKS", "1", "SAVE:IMAG:FORM", "PNG" };
+                "ACQ:TYPE", "NORM", "ACQ:POIN", "1000", "TRIG:SOUR", "CHAN1", "TRIG:SLOP", "POS", "TRIG:SWE", "AUTO",
+                "WAV:SOUR", "CHAN1", "WAV:UNS", "0", "WAV:POIN", "1000", "AUT:AMODE", "NORM", "MEAS:SEND", "0",
+                "MARK:X1Y1", "CHAN1", "MARK:X2Y2", "CHAN1", "MARK:X1P", "9.9E+37", "MARK:X2P", "9.9E+37", "MARK:Y1P", "9.9E+37", "MARK:Y2P", "9.9E+37" };
             for (int i = 0; i < defaults.Length; i += 2)
                 _set[defaults[i]] = defaults[i + 1];
             _running = true;
@@ -82,13 +79,13 @@ namespace ScopeSim
             {
                 List<byte[]> replies = new List<byte[]>();
                 List<string> path = new List<string>();
-                foreach (string unit in Scpi.Split(message, ';'))
+                foreach (string unit in message.Split(';'))
                 {
                     string u = unit.Trim();
                     if (u.Length == 0) continue;
                     int sp = u.IndexOfAny(new[] { ' ', '\t' });
                     string header = sp < 0 ? u : u.Substring(0, sp);
-                    List<string> args = sp < 0 ? new List<string>() : Scpi.Split(u.Substring(sp + 1), ',').Select(a => a.Trim()).ToList();
+                    List<string> args = sp < 0 ? new List<string>() : u.Substring(sp + 1).Split(',').Select(a => a.Trim()).ToList();
                     bool query = header.EndsWith("?", StringComparison.Ordinal);
                     header = header.TrimEnd('?');
                     List<string> tokens;
@@ -133,7 +130,7 @@ namespace ScopeSim
                 string c = Scpi.Canon(t);
                 if (c == null) return null;
                 string k = string.Join(":", parts);
-                if ((k == "TRIG" && c == "EDGE") || (k == "TIM" && c == "MAIN") || (k == "SYST:ERR" && c == "NEXT")
+                if ((k == "TRIG" && c == "EDGE") || (k == "TIM" && c == "MAIN")
                     || ((k == "ACQ:POIN" || k == "ACQ:SRAT") && c == "ANAL"))
                     continue;
                 parts.Add(c);
@@ -163,10 +160,6 @@ namespace ScopeSim
             {
                 case "IDN": if (query) reply = Text(Idn); return query;
                 case "ESR": reply = Text(_esr.ToString(CultureInfo.InvariantCulture)); _esr = 0; return query;
-                case "OPC": if (query) reply = Text("1"); return true;
-                case "STB": reply = Text(_errors.Count > 0 ? "4" : "0"); return query;
-                case "RST": Reset(); return !query;
-                case "CLS": _errors.Clear(); _esr = 0; return !query;
                 case "SAV":
                     if (query || args.Count < 1) return false;
                     Scpi.TryNumber(args[0], out d);
@@ -180,8 +173,6 @@ namespace ScopeSim
                     else Error(-222, "Data out of range");
                     return true;
                 case "RUN": _running = true; return !query;
-                case "STOP": _running = false; return !query;
-                case "SING":
                 case "DIG": Acquire(); _running = false; return !query;
                 case "AUT": if (!query) Autoscale(); return !query;
                 case "OPER:COND": reply = Text(_running ? "8" : "0"); return query;
