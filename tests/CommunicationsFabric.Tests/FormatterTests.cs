@@ -39,7 +39,7 @@ namespace CommunicationsFabric.Tests
 		public void AssignmentsReadAndWriteTheMap()
 		{
 			Keysight.CommunicationsFabric.Protocol.ArgMap values = new Keysight.CommunicationsFabric.Protocol.ArgMap { { "a", 3 }, { "on", "true" }, { "v|x", 2.5 } };
-			ArgMapMathEvaluator ev = new ArgMapMathEvaluator(values) { Expression = "x = (a * 2 + 1) ^ 2 - max(1, v|x) / 5" };
+			ArgMapMathEvaluator ev = new ArgMapMathEvaluator(values) { Expression = "x = (a * 2 + 1) ^ 2 - v|x / 5" };
 			Assert.Equal("x", ev.ResultName);
 			Assert.Equal(48.5, ev.Evaluate());
 			Assert.Equal(48.5, values["x"]);
@@ -51,7 +51,6 @@ namespace CommunicationsFabric.Tests
 			ev.Expression = "y = a";
 			Assert.True(ev.IsSimpleAssignment);
 			Assert.Equal("a", ev.Expression);
-			Assert.Equal(0.0, new ArgMapMathEvaluator(values).Evaluate("a >= 4 ? 1 : 0"));
 			Assert.Throws<System.ArgumentException>(() => ev.Expression = "2x = a");
 		}
 	}

@@ -72,12 +72,12 @@ namespace TelleTraViewer.Tests
             math.SetAttributes(new ArgMap { { "a", 10.0 } });
             Assert.True(TestViewer.WaitUntil(() => result == 21.0), "y = " + result);
 
-            // With parentheses the equations part at ';' (a function's arguments keep their ','); a comparison gives a bool.
+            // With parentheses the equations part at ';'; a comparison gives a bool.
             object big = null;
             datumHandler.AddDatum(null, "value", "test_math_big", new ArgMap { { "type", "local" }, { "name", "big" }, { "propertyname", "test_math_big" } });
             CommunicationManager.Instance.AddLocalSubscriber("test_math_big", (topic, payload) => big = payload.Get("value|value"));
-            math.SetAttributes(new ArgMap { { "eq", "y = max(a, b) * 2; big = a > b" }, { "b", 12.0 } });
-            Assert.True(TestViewer.WaitUntil(() => result == 24.0 && false.Equals(big)), "y = " + result + ", big = " + big);
+            math.SetAttributes(new ArgMap { { "eq", "y = (a + b) * 2; big = a > b" }, { "b", 12.0 } });
+            Assert.True(TestViewer.WaitUntil(() => result == 44.0 && false.Equals(big)), "y = " + result + ", big = " + big);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 
@@ -7,9 +6,8 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 {
 	/// <summary>
 	/// Evaluates arithmetic and logical expressions over named variables, e.g. "area = w * h" or "v > 2 &amp;&amp; on".
-	/// Operators: ?: || &amp;&amp; == != &lt; &lt;= &gt; &gt;= + - * / % ^ ! and unary -, parentheses,
-	/// functions abs min max sqrt pow exp log log10 sin cos tan floor ceil round. Logical results are 1 or 0
-	/// and set <see cref="ResultIsBool"/>. Variables come from <see cref="GetVariable"/>.
+	/// Operators: || &amp;&amp; == != &lt; &lt;= &gt; &gt;= + - * / % ^ ! and unary -, parentheses, true and false.
+	/// Logical results are 1 or 0 and set <see cref="ResultIsBool"/>. Variables come from <see cref="GetVariable"/>.
 	/// </summary>
 	public abstract class MathEvaluator
 	{
@@ -81,7 +79,7 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 			_text = expression;
 			_pos = 0;
 			bool isBool;
-			double v = ParseConditional(out isBool);
+			double v = ParseOr(out isBool);
 			SkipSpaces();
 			if (_pos < _text.Length) {
 				throw new FormatException("Unexpected '" + _text.Substring(_pos) + "' in expression " + expression);
@@ -92,7 +90,7 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 
 		private static bool IsConstantName(string name)
 		{
-			return name == "true" || name == "false" || name == "pi" || name == "e";
+			return name == "true" || name == "false";
 		}
 
 		private static int FindAssignment(string s)
@@ -126,9 +124,6 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 				if (op.Length == 1 && _pos + 1 < _text.Length && "<>=!".IndexOf(op[0]) >= 0 && _text[_pos + 1] == '=') {
 					return false;
 				}
-				if ((op == "&" || op == "|") && _pos + 1 < _text.Length && _text[_pos + 1] == op[0]) {
-					return false;
-				}
 				_pos += op.Length;
 				return true;
 			}
@@ -136,20 +131,6 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 		}
 
 		private static double B(bool b) { return b ? 1.0 : 0.0; }
-
-		private double ParseConditional(out bool isBool)
-		{
-			double c = ParseOr(out isBool);
-			if (Accept("?")) {
-				bool b1, b2;
-				double a = ParseConditional(out b1);
-				if (!Accept(":")) { throw new FormatException("Missing ':' in expression " + _text); }
-				double b = ParseConditional(out b2);
-				isBool = c != 0 ? b1 : b2;
-				return c != 0 ? a : b;
-			}
-			return c;
-		}
 
 		private double ParseOr(out bool isBool)
 		{
@@ -244,7 +225,7 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 			char c = _text[_pos];
 			if (c == '(') {
 				_pos++;
-				double v = ParseConditional(out isBool);
+				double v = ParseOr(out isBool);
 				if (!Accept(")")) { throw new FormatException("Missing ')' in expression " + _text); }
 				return v;
 			}
@@ -270,16 +251,9 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 					_pos++;
 				}
 				string name = _text.Substring(start, _pos - start);
-				SkipSpaces();
-				if (_pos < _text.Length && _text[_pos] == '(') {
-					_pos++;
-					return CallFunction(name);
-				}
 				switch (name) {
 				case "true": isBool = true; return 1;
 				case "false": isBool = true; return 0;
-				case "pi": return Math.PI;
-				case "e": return Math.E;
 				}
 				ResultIsBool = false;
 				double value = GetVariable(name);
@@ -289,38 +263,6 @@ namespace Keysight.TelleTra.AppLibrary.OpenSource
 			throw new FormatException("Unexpected '" + c + "' in expression " + _text);
 		}
 
-		private double CallFunction(string name)
-		{
-			List<double> args = new List<double>();
-			if (!Accept(")")) {
-				do {
-					bool unused;
-					args.Add(ParseConditional(out unused));
-				} while (Accept(","));
-				if (!Accept(")")) { throw new FormatException("Missing ')' after arguments of " + name); }
-			}
-			Func<int, double> a = i => {
-				if (i >= args.Count) { throw new FormatException("Too few arguments for " + name); }
-				return args[i];
-			};
-			switch (name.ToLowerInvariant()) {
-			case "abs": return Math.Abs(a(0));
-			case "min": { double m = a(0); foreach (double d in args) { m = Math.Min(m, d); } return m; }
-			case "max": { double m = a(0); foreach (double d in args) { m = Math.Max(m, d); } return m; }
-			case "sqrt": return Math.Sqrt(a(0));
-			case "pow": return Math.Pow(a(0), a(1));
-			case "exp": return Math.Exp(a(0));
-			case "log": return Math.Log(a(0));
-			case "log10": return Math.Log10(a(0));
-			case "sin": return Math.Sin(a(0));
-			case "cos": return Math.Cos(a(0));
-			case "tan": return Math.Tan(a(0));
-			case "floor": return Math.Floor(a(0));
-			case "ceil": return Math.Ceiling(a(0));
-			case "round": return Math.Round(a(0));
-			default: throw new FormatException("Unknown function " + name);
-			}
-		}
 		#endregion
 	}
 }
