@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RenvoVia.Tests
 {
-    /// <summary>A viewer in the same process: Create on the plug-in, subscribe its topic, SetProperties.</summary>
+    /// <summary>A viewer in the same process: Create on the plug-in, subscribe its topic, Refresh, SetProperties.</summary>
     internal sealed class TestViewer
     {
         private readonly string _path;
@@ -24,6 +24,7 @@ namespace RenvoVia.Tests
             ArgMap result = Call("Create", new ArgMap { ["stream"] = stream, ["mViewerService"] = "testViewer" });
             string topic = ((ArgList)result["stream"]).GetArgMap(0).GetString("subTopic");
             CommunicationManager.Instance.AddLocalSubscriber(topic, (t, payload) => _pubs.Add(payload));
+            Call("Refresh", new ArgMap { ["subList"] = new ArgList { topic } });   // as the viewer does: every value once
         }
 
         public ArgMap Call(string op, ArgMap payload)
