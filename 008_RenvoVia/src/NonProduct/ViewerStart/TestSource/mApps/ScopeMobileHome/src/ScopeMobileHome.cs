@@ -1080,6 +1080,7 @@ namespace Keysight.TelleTra.App.ScopeMobile
                 }
                 FindAppTimer.Change(SHELL_QUERY_TIMEOUT_MS, Timeout.Infinite);
                 _dir.OnDirectoryChanged += DirChanged;
+                _dir.Refresh();
                 return;
             }
 
