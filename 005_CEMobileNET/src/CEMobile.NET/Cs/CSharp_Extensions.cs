@@ -322,9 +322,9 @@ namespace Keysight.CommandExpert.DataModel.Scpi
             string linkPath = item.LinkPath;
             string folder = Path.GetDirectoryName(root.FilePath);
 
-            if (linkPath.StartsWith(folder, StringComparison.OrdinalIgnoreCase))
+            if (linkPath == null || folder == null || linkPath.StartsWith(folder, StringComparison.OrdinalIgnoreCase))
             {
-                // probably already a fully-qualified path
+                // probably already a fully-qualified path, or no folder to resolve against
                 return linkPath;
             }
 
