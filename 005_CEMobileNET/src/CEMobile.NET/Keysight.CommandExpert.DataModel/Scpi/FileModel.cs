@@ -42,7 +42,7 @@ namespace Keysight.CommandExpert.DataModel.Scpi
 
 				if (Document != null)
 				{
-					string oldDir = Path.GetDirectoryName((string)oldValue);
+					string oldDir = Path.GetDirectoryName(Document.FilePath ?? (string)oldValue);
 					Document.FilePath = Path.Combine(oldDir, value);
 				}
 
