@@ -40,6 +40,9 @@ namespace CEMobileNET.Tests
         /// <summary>Milliseconds to wait before answering a query.</summary>
         public int Delay { get; set; }
 
+        /// <summary>Close the connection after the next answer.</summary>
+        public bool HangUp { get; set; }
+
         public void Reply(string query, string answer)
         {
             Reply(query, Encoding.ASCII.GetBytes(answer + "\n"));
@@ -74,6 +77,8 @@ namespace CEMobileNET.Tests
                         {
                             Thread.Sleep(Delay);
                             stream.Write(answer, 0, answer.Length);
+                            if (HangUp)
+                                break;
                         }
                     }
                 }

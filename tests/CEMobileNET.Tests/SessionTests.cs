@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Threading.Tasks;
 using Keysight.CommandExpert.InstrumentAbstraction;
 using Keysight.CommandExpert.InstrumentAbstraction.Scpi;
 using Keysight.CommandExpert.Scpi;
@@ -93,6 +94,21 @@ namespace CEMobileNET.Tests
                 IBehavior scale = Node(rh, "CHANnel:SCALe");
                 ((IScpiBehaviorDescription)scale.Syntaxes[1]).Timeout = 300;
                 Assert.Throws<CommunicationTimeoutException>(() => scale.Invoke(1, 2u));
+            }
+        }
+
+        [Fact]
+        public void ReplyCutShortByTheInstrumentClosingFailsTheQuery()
+        {
+            using (LoopbackInstrument instrument = new LoopbackInstrument())
+            {
+                ISource rh = Open(instrument.Address);
+                instrument.Reply(":CHANnel1:COUPling?", Encoding.ASCII.GetBytes("A"));
+                instrument.HangUp = true;
+                Task<object[]> query = Task.Run(() => Node(rh, "CHANnel:COUPling").Invoke(1, 1u));
+                Assert.True(Task.WhenAny(query, Task.Delay(5000)).Result == query, "the query still waits after the instrument closed the connection");
+                Assert.IsType<CommunicationException>(query.Exception.InnerException);
+                rh.Dispose();
             }
         }
 

@@ -210,6 +210,8 @@ namespace Keysight.CommandExpert.Scpi.Connections
                             throw new CommunicationTimeoutException(infinite, "SCPI query timed out");
                         this._inputStream.EnsureSpace(kRecvBufferSize);
                         result = this._socket.Receive(this._inputStream.Buffer, (int)this._inputStream.Position, kRecvBufferSize, SocketFlags.None);
+                        if (result == 0)
+                            throw new CommunicationException("Connection closed before the SCPI response was complete");
                         this._inputStream.SetLength(this._inputStream.Position + result);
                         this._inputStream.Position += result;
                     }
@@ -224,6 +226,8 @@ namespace Keysight.CommandExpert.Scpi.Connections
                             throw new CommunicationTimeoutException(infinite, "SCPI query timed out");
 
                         result = this._socket.Receive(this._inputStream.Buffer, (int)this._inputStream.Position, (int)(expectedSize - this._inputStream.Length), SocketFlags.None);
+                        if (result == 0)
+                            throw new CommunicationException("Connection closed before the SCPI response was complete");
                         this._inputStream.SetLength(_inputStream.Position + result);
                         this._inputStream.Position += result;
                     }
