@@ -31,7 +31,7 @@ namespace Keysight.CommandExpert.DataModel
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            return BaseType.GetHashCode() ^ DefaultUnits.GetHashCode() ^ AvailableUnits.GetHashCode();
+            return BaseType.GetHashCode() ^ DefaultUnits.GetHashCode() ^ AvailableUnits.Aggregate(0, (h, u) => unchecked(h * 31 + (u == null ? 0 : u.GetHashCode())));
         }
 
         /// <summary>
