@@ -74,10 +74,10 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters
         case BaseType.Real32:   return new AsciiArrayFormatter<float>(elementType.BaseType, elementFormat);
         case BaseType.Real64:   return new AsciiArrayFormatter<double>(elementType.BaseType, elementFormat);
         case BaseType.String:   return new StringArrayFormatter(elementFormat);
-        case BaseType.UInt8:    return new AsciiArrayFormatter<SByte>(elementType.BaseType, elementFormat);
-        case BaseType.UInt16:   return new AsciiArrayFormatter<Int16>(elementType.BaseType, elementFormat);
-        case BaseType.UInt32:   return new AsciiArrayFormatter<Int32>(elementType.BaseType, elementFormat);
-        case BaseType.UInt64:   return new AsciiArrayFormatter<Int64>(elementType.BaseType, elementFormat);
+        case BaseType.UInt8:    return new AsciiArrayFormatter<Byte>(elementType.BaseType, elementFormat);
+        case BaseType.UInt16:   return new AsciiArrayFormatter<UInt16>(elementType.BaseType, elementFormat);
+        case BaseType.UInt32:   return new AsciiArrayFormatter<UInt32>(elementType.BaseType, elementFormat);
+        case BaseType.UInt64:   return new AsciiArrayFormatter<UInt64>(elementType.BaseType, elementFormat);
         default:                return null;
       }
     }
