@@ -209,6 +209,8 @@ namespace Keysight.CommandExpert.DataModel.Serialization
 
             this.ErrorQueryToXml(errorHandling, context.ErrorQuery);
 
+            this.SerializeMetadata(context, errorHandling);
+
             parent.AppendChild(errorHandling);
         }
 
@@ -224,6 +226,8 @@ namespace Keysight.CommandExpert.DataModel.Serialization
             XmlHelper.SetAttributeValue(errorQuery, CommandAttribute, context.Command);
             XmlHelper.SetAttributeValue(errorQuery, UrlAttribute, context.HelpPath);
             XmlHelper.SetAttributeValue(errorQuery, EndAnchorAttribute, context.EndAnchor);
+
+            this.SerializeMetadata(context, errorQuery);
 
             parent.AppendChild(errorQuery);
         }
@@ -251,6 +255,8 @@ namespace Keysight.CommandExpert.DataModel.Serialization
             XmlHelper.SetAttributeValue(file, TypeAttribute, type);
             XmlHelper.SetAttributeValue(file, NameAttribute, context.FileName);
             XmlHelper.SetAttributeValue(file, HashAttribute, context.Hash);
+
+            this.SerializeMetadata(context, file);
 
             parent.AppendChild(file);
         }
