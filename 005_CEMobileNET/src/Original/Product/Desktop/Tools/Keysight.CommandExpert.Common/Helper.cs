@@ -59,7 +59,7 @@ namespace Keysight.CommandExpert.Common
                             if (hashOff == (byte)'0')
                             {
                                 // Skip up until a newline:
-                                for (uint j = i+2; j < scpi.Length && scpi[j] != '\n'; j++)
+                                for (i += 2; i < scpi.Length && scpi[i] != '\n'; i++)
                                     ;
                             }
                             else
@@ -104,9 +104,13 @@ namespace Keysight.CommandExpert.Common
                                 rootDepthStart = currentSeparatorStart;
                                 minStart = minStartStart;
                             }
-                            else
+                            else if (minStart != rootDepthStart)
                             {
                                 result.Add(SubArray(scpi, rootDepthStart, minStart - rootDepthStart + 1).Concat(SubArray(scpi, currentSeparatorStart, (uint)(i - currentSeparatorStart))).ToArray());
+                            }
+                            else
+                            {
+                                result.Add(SubArray(scpi, currentSeparatorStart, (uint)(i - currentSeparatorStart)));
                             }
                             currentSeparatorStart = minStartStart = i + 1;
                         }
