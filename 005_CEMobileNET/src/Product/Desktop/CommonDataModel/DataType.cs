@@ -65,7 +65,10 @@ namespace Keysight.CommandExpert.DataModel
                 if (systemType.IsArray)
                 {
                     DataType elementType = GetDataType(systemType.GetElementType());
-                    result = new ArrayType(elementType, systemType.GetArrayRank());
+                    if (elementType != null)
+                    {
+                        result = new ArrayType(elementType, systemType.GetArrayRank());
+                    }
                 }
                 else if (systemType.IsEnum)
                 {
