@@ -255,14 +255,20 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters
 
                 byte[] data = new byte[this._elementPF.ElementSize];
                 List<T> elements = new List<T>();
-                while (stream.Peek() != '\n')
+                // The last one is \n that must be excluded
+                long end = stream.Length;
+                if (stream.Buffer[end - 1] == '\n')
+                {
+                    end--;
+                }
+                while (stream.Position < end)
                 {
                     stream.Read(data, 0, data.Length);
                     elements.Add(_elementPF.ParseElement(data));
                 }
 
                 T[,] array = new T[2, elements.Count / 2];
-                for (int i = 0; 2 * i < elements.Count; i++)
+                for (int i = 0; 2 * i + 1 < elements.Count; i++)
                 {
                     array[0, i] = elements[2 * i];
                     array[1, i] = elements[2 * i + 1];
