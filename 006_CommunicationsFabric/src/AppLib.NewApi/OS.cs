@@ -223,6 +223,7 @@ namespace Keysight.TelleTra.AppLibrary
 			public Dummy()
 			{
 				DeviceDiscovery = new DeviceDiscovery.Dummy();
+				ApplicationDirectory = UserDirectory;
 			}
 
 			internal override ArgMap ReadOldSettings()
