@@ -149,6 +149,7 @@ namespace Keysight.TelleTra.AppLibrary {
 
                 lock (ListLock)
                 {
+                    while (TimerList.ContainsKey(TimeToFire)) TimeToFire++;
                     TimerList.Add(TimeToFire, this);
                     WakeupEvent.Set();
                 }
@@ -182,7 +183,8 @@ namespace Keysight.TelleTra.AppLibrary {
             lock (ListLock)
             {
                 ChangeCount++;
-                TimerList.Add(IntervalStartTime, this);
+                while (TimerList.ContainsKey(TimeToFire)) TimeToFire++;
+                TimerList.Add(TimeToFire, this);
                 WakeupEvent.Set();
             }
         }
