@@ -40,7 +40,7 @@ namespace Keysight.TelleTra.AppLibrary {
                 if (AllDevices.TryGetValue(btDev.Address, out device)) {
                     var androidDevice = device as AndroidDevice;
                     if (androidDevice != null) {
-                        if (androidDevice.AnroidDev == btDev) { return; }
+                        if (btDev.Equals(androidDevice.AnroidDev)) { return; }
                         device.Close();
                     }
                 }
