@@ -238,6 +238,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 						return defaultValue;
 					}
 					if (t == typeof(int) || t == typeof(long)) {
+						if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out long l)) { return (T)Convert.ChangeType(l, t, CultureInfo.InvariantCulture); }
 						double d = double.Parse(s, NumberStyles.Float, CultureInfo.InvariantCulture);
 						return (T)Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
 					}
