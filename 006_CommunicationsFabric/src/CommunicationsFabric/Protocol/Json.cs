@@ -240,8 +240,8 @@ namespace Keysight.CommunicationsFabric.Protocol
 			case float f: w.Write((byte)Tag.Float32); w.Write(f); return;
 			case string str: w.Write((byte)Tag.String); w.Write(str); return;
 			case DateTime dt: w.Write((byte)Tag.DateTime); w.Write(dt.ToBinary()); return;
-			// sbyte[] first: the runtime also sees an sbyte[] as a byte[]
-			case sbyte[] a: w.Write((byte)Tag.SBytes); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
+			// sbyte[] first, by exact type: the runtime sees an sbyte[] as a byte[] and a byte[] as an sbyte[]
+			case sbyte[] a when v.GetType() == typeof(sbyte[]): w.Write((byte)Tag.SBytes); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
 			case byte[] bytes: w.Write((byte)Tag.Bytes); w.Write(bytes.Length); w.Write(bytes); return;
 			case short[] a: w.Write((byte)Tag.Int16s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
 			case float[] a: w.Write((byte)Tag.Float32s); w.Write(a.Length); foreach (var x in a) { w.Write(x); } return;
