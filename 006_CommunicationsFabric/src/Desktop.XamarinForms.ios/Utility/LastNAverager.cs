@@ -14,14 +14,14 @@ namespace Keysight.TelleTra.AppLibrary
         public LastNAverager(int nToAvg)
         {
             this.myNToAvg = nToAvg;
-            this.lastN = new Stack<long>(nToAvg);
+            this.lastN = new Queue<long>(nToAvg);
             sum = 0;
         }
 
         public void Add(long val)
         {
             RemoveExtra(1);
-            lastN.Push(val);
+            lastN.Enqueue(val);
             sum += val;
         }
         
@@ -29,7 +29,7 @@ namespace Keysight.TelleTra.AppLibrary
         {
             while (lastN.Count > this.nToAvg - needRoom)
             {
-                sum -= lastN.Pop();
+                sum -= lastN.Dequeue();
             }
         }
 
@@ -45,7 +45,7 @@ namespace Keysight.TelleTra.AppLibrary
         private long sum;
         private int myNToAvg;
       
-        private Stack<long> lastN;
+        private Queue<long> lastN;
     
     }
 }
