@@ -1,3 +1,4 @@
+using System.Globalization;
 using Keysight.TelleTra.AppLibrary;
 using Xunit;
 
@@ -20,6 +21,21 @@ namespace CommunicationsFabric.Tests
 			Assert.Equal("1 V", new SIFormatter().SetUnit("V").SetCompactFormat(3, 0, true).Format(1.0));
 			Assert.Equal("1.235 V", new SIFormatter().SetUnit("V").SetCompactFormat(0, 0.001, false).Format(1.23456));
 			Assert.Equal("25.0 %", new SIFormatter().SetUnit("%").SetCompactFormat(3, 0, false).Format(25));
+			Assert.Equal("12300 %", new SIFormatter().SetUnit("%").SetCompactFormat(3, 0, false).Format(12345));
+			Assert.Equal("0.00250 %", new SIFormatter().SetUnit("%").SetCompactFormat(3, 0, false).Format(0.0025));
+		}
+
+		// A value that rounds up to the next prefix keeps its size where the locale writes a decimal comma.
+		[Fact]
+		public void RoundingUpToTheNextPrefixDoesNotDependOnTheLocale()
+		{
+			CultureInfo saved = CultureInfo.CurrentCulture;
+			try {
+				CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+				Assert.Equal("1.000 V", new SIFormatter().SetUnit("V").Format(0.99996));
+			} finally {
+				CultureInfo.CurrentCulture = saved;
+			}
 		}
 
 		[Fact]

@@ -58,6 +58,8 @@ namespace Keysight.TelleTra.AppLibrary
                     PrefixIndex = (PrefixExponent / 3) + 8;
                     mScaledValue = mValue / (Math.Pow(10, PrefixExponent));
                     siPrefix = (PrefixExponent == 0) ? "" : PREFIX_LIST.Substring(PrefixIndex, 1);
+                    nanOrInf = false;
+                    SetStringValue(mScaledValue.ToString(CultureInfo.InvariantCulture));
                 }
             }
 
@@ -103,7 +105,7 @@ namespace Keysight.TelleTra.AppLibrary
             
             if (useSiPrefix && exponent != 0 && exponent % 3 == 0)
             {
-                double mantissa = Double.Parse(returnString.ToString(), CultureInfo.CurrentCulture);
+                double mantissa = Double.Parse(returnString.ToString(), CultureInfo.InvariantCulture);
                 int prefixExponent = (PREFIX_LIST.IndexOf((siPrefix.Equals("") ? " " : siPrefix), StringComparison.Ordinal)) * 3 + PREFIX_MIN_EXPONENT;
                 Value = mantissa * Math.Pow(10, prefixExponent);
                 returnString = ToNumberPrecision(ScaledValue, thePrecision);
@@ -130,12 +132,12 @@ namespace Keysight.TelleTra.AppLibrary
                 int insertIndex = Value > 0 ? 0 : 1;
                 returnString.Insert(insertIndex, ZEROS.Substring(0, zerosNum));     
                 indexOfPeriod += zerosNum;
+                indexOfExponent += zerosNum;
             }
             else if (exponent > 3) //digit number of string must be larger than precision
             {
                 int zerosNum = Math.Abs(exponent);
-                returnString.Append(ZEROS.Substring(0, exponent));
-                indexOfPeriod -= zerosNum;
+                returnString.Append(ZEROS.Substring(0, zerosNum));
             }
 
 
