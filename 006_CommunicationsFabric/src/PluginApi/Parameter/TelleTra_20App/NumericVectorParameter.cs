@@ -229,7 +229,7 @@ namespace Keysight.TelleTra.AppLibrary
 			}
 			if ((viewBoundStart != null) || (viewBoundEnd != null))
 			{
-				if (AvailableXDelta != null)
+				if ((AvailableXDelta != null) && (viewBoundStart != null) && (viewBoundEnd != null))
 				{
 					viewDefaultWidth = (int)((viewBoundEnd - viewBoundStart) / AvailableXDelta);
 				}
