@@ -181,7 +181,7 @@ namespace Keysight.TelleTra.AppLibrary
 				theResolution = Math.Abs(theResolution);
 
 				// this will give 4 at log10(1000)
-				double precFloat = Math.Log10(Math.Abs(numericValue)) - Math.Log10(theResolution);
+				double precFloat = (numericValue == 0.0 ? 0.0 : Math.Log10(Math.Abs(numericValue))) - Math.Log10(theResolution);
 				// round up for the significant digits.
 				precision = (int) Math.Floor(1 + precFloat);
 
