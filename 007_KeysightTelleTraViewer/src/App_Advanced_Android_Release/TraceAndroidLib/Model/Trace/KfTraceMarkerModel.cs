@@ -218,7 +218,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
             if (!IsEnabled || !ShowMarker)
                 return int.MaxValue;
 
-            float minSquare = int.MaxValue;
+            int minSquare = int.MaxValue;
             trace = trace.GetTraceForTraceNumber(TraceNumber);
             if (trace == null)
                 return (int)minSquare;
