@@ -62,6 +62,8 @@ namespace Keysight.TelleTra.Viewer.ViewModels {
 
                     if (!copyAndClearChanged) {
                         setChanged(/*_changed=*/true, axisSettings.IsInitialized);
+                    } else {
+                        setChanged(/*_changed=*/true, /*setInitialized=*/false);
                     }
 
                     _perDiv = axisSettings._perDiv;
