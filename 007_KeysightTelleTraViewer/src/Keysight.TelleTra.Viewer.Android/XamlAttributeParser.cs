@@ -110,6 +110,7 @@ namespace Keysight.TelleTra.Viewer {
             ArgMap map = new ArgMap();
             string typename = getType();
             map.Put("type", typename);
+            if (mPos > 0 && mText[mPos - 1] == '}') return map;
 
             while (mPos < mText.Length) {
                 string name = getName();
