@@ -187,7 +187,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 			{
 				vi = visibleItem;
 			}
-			if (vi == null)
+			if (vi != this)
 			{
 				return;
 			}
