@@ -65,6 +65,18 @@ namespace TelleTraViewer.Tests
             Stop(activity);
         }
 
+        // A progress message (spinner, no button) shows its text beside the spinner, in the rest of the box's width.
+        [Fact]
+        public void ProgressMessage_ShowsItsTextBesideTheSpinner()
+        {
+            var activity = Start();
+            GuiResources home = activity.mViewerActivityHelper.CurrentApp.GuiResources;
+            ((GenHomeMApp)activity.mViewerActivityHelper.homeMApp).SetDialogMessage("The network connection was lost.", true, null);
+            KfModel message = Model(home.FindById(null, "message"));
+            Assert.True(Pump(activity, () => message.ViewFrame.Width == 576 - 48), message.ViewFrame.ToString());
+            Stop(activity);
+        }
+
         // Dev Options: Add opens the editor; Save commits and its _System_BackButton runs the editor's onBack to the list.
         [Fact]
         public void DevOptions_AddOpensTheEditor_SaveReturnsToTheList()

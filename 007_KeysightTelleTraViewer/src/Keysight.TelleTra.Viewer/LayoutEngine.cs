@@ -509,7 +509,7 @@ namespace Keysight.TelleTra.Viewer
                         {
                             if (childSpec.SpecifiedWidth == -1)
                             {
-                                childSpec.Width = isHorizontal && !isAbsolute ? childSpec.Weight * gravitySize / spec.WeightSum : compWidth;
+                                childSpec.Width = isHorizontal && !isAbsolute ? (spec.WeightSum > 0 ? childSpec.Weight * gravitySize / spec.WeightSum : gravitySize) : compWidth;
                                 childSpec.Width -= (int)childSpec.Margin.Left + (int)childSpec.Margin.Right;
                             }
 
@@ -519,7 +519,7 @@ namespace Keysight.TelleTra.Viewer
                             }
                             else if (childSpec.SpecifiedHeight == -1)
                             {
-                                childSpec.Height = !isHorizontal && !isAbsolute ? childSpec.Weight * gravitySize / spec.WeightSum : compHeight;
+                                childSpec.Height = !isHorizontal && !isAbsolute ? (spec.WeightSum > 0 ? childSpec.Weight * gravitySize / spec.WeightSum : gravitySize) : compHeight;
                                 childSpec.Height -= (int)childSpec.Margin.Top + (int)childSpec.Margin.Bottom;
                             }
 
