@@ -49,7 +49,7 @@ namespace Keysight.TelleTra.Viewer
         }
 
 
-        private static readonly Regex _function = new Regex(@"^\s*(\w+)\((.+)\,(.+)\)\s*$");
+        private static readonly Regex _function = new Regex(@"^\s*(\w+)\(((?:[^(),]|\((?<d>)|\)(?<-d>)|(?(d),|(?!)))+(?(d)(?!)))\,(.+)\)\s*$");
 
         public static Match MatchFunction(string s)
         {
