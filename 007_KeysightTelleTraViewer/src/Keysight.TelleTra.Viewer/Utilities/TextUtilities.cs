@@ -26,7 +26,8 @@ namespace Keysight.TelleTra.Viewer
             int longest = 0;
             foreach (string line in (text ?? "").Split('\n'))
                 longest = Math.Max(longest, line.Length);
-            return ComputeTextSize(longest, rect, Math.Max(lines, (text ?? "").Split('\n').Length));
+            int count = (text ?? "").Split('\n').Length;
+            return ComputeTextSize(longest * count, rect, Math.Max(lines, count));
         }
 
         // Nearest, next-up and next-down value of the 1, 2, 5 x 10^n sequence.
