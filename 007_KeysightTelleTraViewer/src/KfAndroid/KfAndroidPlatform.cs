@@ -506,6 +506,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
                     catch (Exception ex)
                     {
                         log.Warn("Exception: " + ex);
+                        traceEvent.Set();
                     }
                 });
                 traceEvent.WaitOne();
@@ -602,6 +603,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             var emailIntent = new Intent(Intent.ActionSend);
             emailIntent.PutExtra(Intent.ExtraEmail, to);
             emailIntent.PutExtra(Intent.ExtraSubject, subject);
+            emailIntent.PutExtra(Intent.ExtraText, body);
             emailIntent.SetType("message/rfc822");
             Activity.StartActivity(emailIntent);
         }
@@ -652,6 +654,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
         private readonly object _ttsLock = new object();
         private bool _ttsIsReady;
         private string _queuedTtsText;
+        private MyUtteranceProgressListener _queuedTtsListener;
 
         private class TtsInitHandler : Java.Lang.Object, TextToSpeech.IOnInitListener
         {
@@ -688,6 +691,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
                     if (!_ttsIsReady)
                     {
                         _queuedTtsText = text;
+                        _queuedTtsListener = new MyUtteranceProgressListener(onCompleteAction, onError);
                         tts = null;
                     }
                 }
@@ -720,15 +724,22 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
                 return;
 
             string speak;
+            MyUtteranceProgressListener listener;
             lock (_ttsLock)
             {
                 speak = _queuedTtsText;
+                listener = _queuedTtsListener;
                 _queuedTtsText = null;
+                _queuedTtsListener = null;
                 _ttsIsReady = true;
             }
 
-            if (speak != null)
-                _tts?.Speak(speak, QueueMode.Add, null);
+            if (speak != null && _tts != null)
+            {
+                if (listener != null)
+                    _tts.SetOnUtteranceProgressListener(listener);
+                _tts.Speak(speak, QueueMode.Add, new Dictionary<string, string>() { { "utteranceId", "speakText" } });
+            }
         }
 
         private static AudioManager _audioManager;
