@@ -610,6 +610,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
         public override void Close()
         {
             _fadeoutTimer = null;
+            GuiResources.BackPressed -= BackPressedHandler;
             base.Close();
         }
 
