@@ -537,8 +537,6 @@ namespace Keysight.TelleTra.Viewer
                 return;
             }
 
-            DatumInfo datum = new DatumInfo(this, pluginDestination, mAppValueName, subTopic, mAppDatumName, attributes);
-
             lock (datumList)
             {
                 if (replacing != null)
@@ -546,7 +544,12 @@ namespace Keysight.TelleTra.Viewer
                     datumList.Remove(mAppDatumName);
                     replacing.close();
                 }
+            }
 
+            DatumInfo datum = new DatumInfo(this, pluginDestination, mAppValueName, subTopic, mAppDatumName, attributes);
+
+            lock (datumList)
+            {
                 if (replacing != null) {
                     datum.MetaData = replacing.MetaData;
                 }
@@ -863,6 +866,14 @@ namespace Keysight.TelleTra.Viewer
             foreach (var kvp in topicToProperties)
             {
                 CommunicationManager.Instance.RemoveLocalSubscriber(kvp.Key, ReceiveMessage);
+                string fixedTopic = CommunicationUtilities.FixTopic(kvp.Key);
+                if (!KfLocalPubNames.IsLocalSystemTopic(fixedTopic))
+                {
+                    lock (_localPubCacheLock)
+                    {
+                        _localPubCache.Remove(fixedTopic);
+                    }
+                }
             }
             topicToProperties.Clear();
             _taskWorker.AddWork(this.FinalClose);
@@ -883,10 +894,6 @@ namespace Keysight.TelleTra.Viewer
             foreach (var data in newList)
             {
                 data.Value.close();
-            }
-            lock (_localPubCacheLock)
-            {
-                _localPubCache.Clear();
             }
         }
 
