@@ -44,11 +44,13 @@ namespace TelleTraViewer.Tests
             TestViewer.StartPlatform();
             byte[] zip = TestViewer.Zip("res/layout/main.xml",
                 "<VPanel width='match_parent' height='match_parent'>" +
-                "<Number id='@+id/vdiv' value='{remote vdiv}' units='V' width='match_parent' height='40'/></VPanel>");
+                "<Number id='@+id/vdiv' value='{remote vdiv}' units='V' width='match_parent' height='40'/>" +
+                "<Number id='@+id/day' value='{remote day}' dataType='date' width='match_parent' height='40'/></VPanel>");
             var vdiv = new ScalarParameter<double>("vdiv") { Value = 1.0 };
+            var day = new ScalarParameter<double>("day") { Value = 1.7e9 };
             var plugin = new MPlugin();
             plugin.Initialize("KeypadTestPlugin", null, new ArgMap { { "guiZipBytes", zip } }, CommunicationManager.Instance);
-            plugin.RegisterParameter(vdiv);
+            plugin.RegisterParameter(vdiv).RegisterParameter(day);
             plugin.Start();
             var app = new KfMApp(new ArgMap { { "name", "KeypadTestPlugin" }, { "path", "//" + CommunicationManager.Instance.LocalNodeId + "/i/KeypadTestPlugin" } }, null);
             try
@@ -68,6 +70,13 @@ namespace TelleTraViewer.Tests
                 Enter(box, 9, KfNumericKeypadModel.KEY_CANCEL);
                 Thread.Sleep(200);
                 Assert.Equal(-15.5, vdiv.Value);
+
+                // A date (yyyy-MM-dd) typed with day 00 becomes the month's first day.
+                var dayBox = (KfNumberBoxModel)((KfNumberBoxView)app.GuiResources.FindById(null, "day")["view"]).Model;
+                Assert.True(TestViewer.WaitUntil(() => dayBox.NumericValue == 1.7e9));
+                Enter(dayBox, 2, 0, 2, 4, 0, 5, 0, 0, KfNumericKeypadModel.KEY_DONE);
+                long may1st = new System.DateTimeOffset(new System.DateTime(2024, 5, 1)).ToUnixTimeSeconds();
+                Assert.True(TestViewer.WaitUntil(() => System.Math.Abs(day.Value - may1st) < 2 * 86400), "day " + day.Value);
             }
             finally
             {

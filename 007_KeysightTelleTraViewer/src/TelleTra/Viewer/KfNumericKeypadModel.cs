@@ -581,10 +581,18 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 {
                     month = 12;
                 }
+                else if (month < 1)
+                {
+                    month = 1;
+                }
                 int daysInMonth = DateTime.DaysInMonth((int)year, (int)month);
                 if (day > daysInMonth)
                 {
                     day = daysInMonth;
+                }
+                else if (day < 1)
+                {
+                    day = 1;
                 }
                 value = TextUtilities.ToUnixTime(new DateTime((int)year, (int)month, (int)day)) + seconds;
             }
