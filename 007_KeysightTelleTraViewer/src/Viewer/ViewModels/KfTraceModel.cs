@@ -1328,7 +1328,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 for (KfTraceModel t = TopTrace; t != null; t = t.TraceBelow)
                 {
                     if (!t.IsEnabled) continue;
-                    t.DoAutoScale(t.TraceData, !Resources.XScaleAdjusted, t._yScaleAdjusted);
+                    t.DoAutoScale(t.TraceData, !Resources.XScaleAdjusted, !t._yScaleAdjusted);
                 }
             }
 
