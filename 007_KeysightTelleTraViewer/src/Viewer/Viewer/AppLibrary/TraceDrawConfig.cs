@@ -196,7 +196,7 @@ namespace Keysight.TelleTra.AppLibrary
             {
                 foreach (KfTraceMarkerModel kfMarker in trace.Resources.TraceMarkers)
                 {
-                    if (kfMarker.IsEnabledForTraceNumber(0))
+                    if (kfMarker.IsVisible && kfMarker.IsEnabledForTraceNumber(0))
                     {
                         var marker = new KfTraceMarkerModel(kfMarker);
                         marker.TextSize = TraceSize.TextSize;
