@@ -345,7 +345,24 @@ namespace Keysight.TelleTra.Viewer
         {
           int open = stringToParse.IndexOf("{", pos, StringComparison.Ordinal);
           if (open < 0) break;
-          int close = stringToParse.IndexOf("}", pos, StringComparison.Ordinal);
+          int close = -1;
+          int depth = 0;
+          for (int i = open; i < stringToParse.Length; i++)
+          {
+            if (stringToParse[i] == '{')
+            {
+              depth++;
+            }
+            else if (stringToParse[i] == '}')
+            {
+              depth--;
+              if (depth == 0)
+              {
+                close = i;
+                break;
+              }
+            }
+          }
           if (close < 0) break;
 
           if (open > pos)
@@ -1563,6 +1580,7 @@ namespace Keysight.TelleTra.Viewer
 
       // If it comes back not not null and not a @string then the actual localized string
       // has been returned as such...
+      bool found = _strings.Contains(stringName);
       stringName = _strings.GetString(stringName, stringName);
 
       if (stringName.StartsWith("@"))
@@ -1584,6 +1602,10 @@ namespace Keysight.TelleTra.Viewer
             return _strings.GetString(intern);
           }
         }
+      }
+      else if (found)
+      {
+        return stringName;
       }
 
       return resultVal;
