@@ -95,6 +95,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 
             TraceYData = TraceYMinData = TraceYMaxData = null;
             TraceXData = null;
+            _traceXPixData = null;
             //if X data exists, load it
             if (traceX != null && traceX.ContainsKey("value"))
             {
