@@ -140,6 +140,7 @@ namespace Android.Webkit
         public void SetLayerType(Android.Views.LayerType layerType, Android.Graphics.Paint paint) { }
         public void LoadUrl(string url) { }
         public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) { }
+        public void SetWebViewClient(WebViewClient client) { }
     }
 
     public class WebViewClient : Java.Lang.Object

@@ -32,6 +32,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid.Views
             }
 
             AddView(_webView);
+            _webView.SetWebViewClient(new KfWebViewClient(this));
 
             Bind("Url", () =>
             {
