@@ -1,6 +1,10 @@
 using System;
+using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
+using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.App.DemoScope;
 using ScopeSim;
 using Xunit;
@@ -28,6 +32,34 @@ namespace RenvoVia.Tests
                 ScopeTests.Run(scope, scope.ConnectToScope(new IoTest("127.0.0.1"), (level, message) => { }, false), "ioTestScope",
                     () => ScopeTests.TracesAndVoltPerDiv(sim, scope));
             }
+        }
+
+        // An instrument that does not answer *IDN?, or closes the connection within its reply: the Scope reports that it
+        // can't connect instead of waiting for ever.
+        [Theory]
+        [InlineData(null)]
+        [InlineData("Keysight Technologies,DSO-X")]
+        public void SilentOrClosingInstrument_GivesErrMsg(string partialReply)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 5025);
+            for (DateTime end = DateTime.UtcNow.AddMinutes(2); ; Thread.Sleep(1000))
+                try { listener.Start(); break; } catch (SocketException) when (DateTime.UtcNow < end) { }
+            try
+            {
+                Task<ArgMap> connect = Task.Run(() => new Scope().ConnectToScope(new IoTest("127.0.0.1"), (level, message) => { }, false));
+                using (Socket instrument = listener.AcceptSocket())
+                {
+                    instrument.Receive(new byte[256]);
+                    if (partialReply != null)
+                    {
+                        instrument.Send(Encoding.ASCII.GetBytes(partialReply));
+                        instrument.Close();
+                    }
+                    Assert.True(connect.Wait(15000), "no result after 15 s");
+                }
+                Assert.Contains("Can't connect to instrument", connect.Result.GetString(Scope.RESULT_ERROR_MSG_KEY));
+            }
+            finally { listener.Stop(); }
         }
     }
 }

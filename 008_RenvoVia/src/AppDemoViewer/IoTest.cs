@@ -38,9 +38,14 @@ namespace Keysight.TelleTra.App.DemoScope
 
 			readBuffer = new byte[_bufferSize];
 			readLength = 0;
+			if (timeout > 0)
+				this._socket.ReceiveTimeout = timeout;
 			do
 			{
-				readLength += this._socket.Receive(readBuffer, readLength, _bufferSize - readLength, 0);
+				int received = this._socket.Receive(readBuffer, readLength, _bufferSize - readLength, 0);
+				if (received == 0)
+					throw new Exception("Connection closed while reading result from command " + Encoding.UTF8.GetString(sendBuffer, 0, (int)sendLength));
+				readLength += received;
 				if (readLength == _bufferSize)
 					throw new Exception("Buffer overflow on reading result from command " + Encoding.UTF8.GetString(sendBuffer, 0, (int)sendLength));
 			} while (readBuffer[readLength - 1] != 0xa);
