@@ -65,7 +65,7 @@ namespace Keysight.TelleTra.App.DemoScope {
 			if (pt == -1) {
 				pt = theNumberString.Length;
 			}
-			int nPads = (4 - pt);
+			int nPads = Math.Max(0, 4 - pt);
 			StringBuilder newNumberString = new StringBuilder(_maxLength).Append(SPACES.Substring(0, nPads)).Append(theNumberString);
 		
 			if(alignUnits) {
@@ -89,7 +89,7 @@ namespace Keysight.TelleTra.App.DemoScope {
 			int formatterPrecision = SIFORMATTER_DEFAULT_PRECISION;
 			if (theResolution != 0) {
 				theResolution = Math.Abs(theResolution);
-				double diff = Math.Log10(Math.Abs(numericValue)) - Math.Log10(theResolution);
+				double diff = (numericValue == 0 ? 0 : Math.Log10(Math.Abs(numericValue))) - Math.Log10(theResolution);
 				formatterPrecision = (int)Math.Floor(1 + diff);
 				if (Math.Abs(Math.Log10(theResolution)) % 1 > 0.01)
 				{
