@@ -77,7 +77,7 @@ namespace Keysight.TelleTra.InstrumentUtils
                     }
                     while (idnResult.EndsWith("\0", StringComparison.Ordinal))
                     {
-                        idnResult = idnResult.Substring(0, idnResult.Length - Environment.NewLine.Length);
+                        idnResult = idnResult.Substring(0, idnResult.Length - 1);
                     }
                     idnComponents = idnResult.Split(',');
                     if (idnComponents.Length != 4)

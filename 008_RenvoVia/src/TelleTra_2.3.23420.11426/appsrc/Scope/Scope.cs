@@ -307,7 +307,7 @@ namespace Keysight.TelleTra.App.DemoScope
 					scopeID = scpi.Execute(scopeaddress, "*IDN?");
 					if(scopeID != "") {
 						while(scopeID.EndsWith("\0", StringComparison.OrdinalIgnoreCase))
-							scopeID = scopeID.Substring(0, scopeID.Length-Environment.NewLine.Length);
+							scopeID = scopeID.Substring(0, scopeID.Length-1);
 						string[] tmpArr = scopeID.Split(',');
 						if(tmpArr.Length != 4) {
 							throw (new Exception("Invalid instrument identification string: " + scopeID));
