@@ -51,7 +51,7 @@ namespace Keysight.TelleTra.App.DemoScope
                 // correct case when: 1.9999Ms sould be 1.9999M
                 if (useSiPrefix && exp != 0 && exp%3==0)
                 {
-                    double tmpScaleVal = Double.Parse(retval.ToString(), CultureInfo.CurrentCulture);
+                    double tmpScaleVal = Double.Parse(retval.ToString(), CultureInfo.InvariantCulture);
                     int index = siPrefix=="" ? PREFIX_LIST.IndexOf(" ", 0)*3+PREFIX_MIN_EXPONENT : PREFIX_LIST.IndexOf(siPrefix, 0)*3+PREFIX_MIN_EXPONENT;
                     Value = tmpScaleVal * Math.Pow(10, index);
                     retval = ToNumberPrecision(ScaledValue, thePrecision);
@@ -70,12 +70,11 @@ namespace Keysight.TelleTra.App.DemoScope
                     int negativeExp = Math.Abs(exp);
                     retval.Insert(0, ZEROS.Substring(0, negativeExp) );
                     idxPoint += negativeExp;  
+                    idxE += negativeExp;
                 }
                 else if (exp > 3)
                 {
-                    int positiveExp = Math.Abs(exp);
                     retval.Append(ZEROS.Substring(0, exp));
-                    idxPoint -= positiveExp;
                 }
 
                 retval.Length = (idxE);
@@ -127,7 +126,7 @@ namespace Keysight.TelleTra.App.DemoScope
 
         public override string ToString()
 		{
-			return mStringValue + SiPrefix + sUnit;
+			return (nanOrInf ? mStringValue : mScaledValue.ToString(CultureInfo.InvariantCulture)) + SiPrefix + sUnit;
 		}
 
         public double Value
@@ -138,10 +137,14 @@ namespace Keysight.TelleTra.App.DemoScope
             }
 
 			set {
+                nanOrInf = false;
+                mStringValue = null;
                 // 0 messes up calculations, treat it special
                 if (value == 0)
                 {
                     mValue = 0;
+                    mScaledValue = 0;
+                    siPrefix = "";
                     return;
                 }
 
