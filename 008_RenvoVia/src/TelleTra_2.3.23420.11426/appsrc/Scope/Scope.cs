@@ -679,7 +679,9 @@ namespace Keysight.TelleTra.App.DemoScope
 				}
 			}
 			kfLog = LogManager.GetLogger("Scope");
-			ConnectToScope(ip, KfLog, false);
+			ArgMap connectResult = ConnectToScope(ip, KfLog, false);
+			if(connectResult.ContainsKey(RESULT_ERROR_MSG_KEY))
+				throw new InvalidOperationException(Convert.ToString(connectResult[RESULT_ERROR_MSG_KEY], CultureInfo.InvariantCulture));
 			byte[] appzip = CommunicationUtilities.GetResource(Assembly.GetExecutingAssembly(), ".Assets.scope.zip");
 			if(appzip == null) {
 				appzip = CommunicationUtilities.GetResource(Assembly.GetExecutingAssembly(), ".Assets.Scope-3000.zip");
@@ -1364,7 +1366,12 @@ namespace Keysight.TelleTra.App.DemoScope
 				log(LOG_WARNING, "Error reading measurement: " + ex.Message);
 				HandlingException(ex);
 			}
-			errorMsg = driver.GetError();
+			try {
+				errorMsg = driver.GetError();
+			} catch(Exception ex) {
+				HandlingException(ex);
+				return;
+			}
 			if(!String.IsNullOrEmpty(errorMsg) && !errorMsg.Contains("No error")) {
 				// Inform user about the error and continue, or
 				// If too many errors then give up
