@@ -25,6 +25,11 @@ namespace RenvoVia.Tests
             return Encoding.ASCII.GetString(sim.Scope.Execute(query)).Trim();
         }
 
+        private static int Points(ArgMap trace)
+        {
+            return (trace.GetArgMap("value").GetArgMap("y")["value"] as sbyte[])?.Length ?? 0;
+        }
+
         // The 9000 recalls with its own command (*RCL), the others through their common commands.
         [Theory]
         [InlineData("DSO-X 3034A")]
@@ -64,6 +69,21 @@ namespace RenvoVia.Tests
                 Assert.Equal(0.5, double.Parse(Ask(sim, ":CHAN1:OFFS?"), CultureInfo.InvariantCulture), 6);
                 Assert.Equal("NEG", Ask(sim, ":TRIG:EDGE:SLOP?"));
                 Assert.Equal(0.25, double.Parse(Ask(sim, ":TRIG:LEV? CHAN2"), CultureInfo.InvariantCulture), 6);
+            });
+        }
+
+        // The points a viewer sets are the points of the traces that follow (the 9000 keeps a fixed acquisition).
+        [Theory]
+        [InlineData("DSO-X 3034A")]
+        [InlineData("DSO6054A")]
+        public void Points_SetTheLengthOfTheTraces(string model)
+        {
+            Run(model, "pointsTest" + model, (sim, scope) =>
+            {
+                TestViewer viewer = new TestViewer(scope, "/Aquistion/NumberOfPointsMin", "/Channel1/Trace");
+                viewer.Next("/Channel1/Trace", w => Points(w) == 1000);
+                viewer.Set("/Aquistion/NumberOfPointsMin", 500);
+                viewer.Next("/Channel1/Trace", w => Points(w) == 500);
             });
         }
 

@@ -636,6 +636,7 @@ namespace Keysight.TelleTra.App.DemoScope
 		{
 			if (res > 1000)
 				res = 1000;
+			points = res;
 			scope.SCPI.WAVeform.POINts.CommandPoints(Convert.ToString(res, CultureInfo.InvariantCulture));
 			scope.SCPI.WAVeform.POINts.CommandPointsMode("NORMal");
 			if (debug) Console.WriteLine("SET: Number of points:\t\t" + Convert.ToString(res, CultureInfo.InvariantCulture));

@@ -417,7 +417,7 @@ namespace Keysight.TelleTra.App.DemoScope
         /// </summary>
         public override double SetTimePerRecord(double time)
         {
-            scope.SCPI.TIMebase.MAIN.RANGe.Query( out time);
+            scope.SCPI.TIMebase.MAIN.RANGe.Command(time);
 
             if (debug)
             {
@@ -689,7 +689,8 @@ namespace Keysight.TelleTra.App.DemoScope
             {
                 res = 1000;
             }
-            scope.SCPI.WAVeform.POINts.Command("NORMal", 1000);
+            points = res;
+            scope.SCPI.WAVeform.POINts.Command("NORMal", res);
 
             if (debug)
             {
