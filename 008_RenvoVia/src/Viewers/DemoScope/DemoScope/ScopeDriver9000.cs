@@ -470,6 +470,7 @@ namespace Keysight.TelleTra.App.DemoScope
         /// <returns>The actual time interval.</returns>
         public override Double SetTimePerRecord(Double time)
         {
+            scope.SCPI.TIMebase.RANGe.Command(time);
             scope.SCPI.TIMebase.RANGe.Query(out time);
             if (debug)
             {
