@@ -350,9 +350,9 @@ namespace Keysight.TelleTra.Viewer.ViewModels
         internal string TextFromDouble(double val)
         {
             // Map NaN to the default invalid text
-            if (double.IsNaN(val)) { return _InvalidTextArr[0]; }
+            if (double.IsNaN(val)) { return _InvalidTextArr[INVALID_TEXT_DEFAULT]; }
             // Values beyond the sentinel range, including infinities, map to the signed invalid text
-            if (val <= -9.9e37f || val >= 9.9e37f) { return _InvalidTextArr[val < 0 ? 2 : 1]; }
+            if (val <= -9.9e37f || val >= 9.9e37f) { return _InvalidTextArr[val < 0 ? INVALID_TEXT_MINUS : INVALID_TEXT_PLUS]; }
 
             string text;
             if (!String.IsNullOrEmpty(NumberFormat))
@@ -411,8 +411,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                     }
                 }
 
-                var format = "##0.0000";
-                text = val.ToString(format);
+                text = val.ToString(defaultNumericFormat);
                 if (ShowUnits && !String.IsNullOrEmpty(Units))
                 {
                     text += " " + Units;

@@ -969,19 +969,19 @@ namespace Keysight.TelleTra.AppLibrary
                             string text = null;
                             if (plusOverloaded & minusOverloaded)
                             {
-                                text = DrawSettings.Misc.InvalidTextChoices[3];
+                                text = DrawSettings.Misc.InvalidTextChoices[TraceMiscConfig.InvalidTextPlusMinus];
                             }
                             else if (plusOverloaded)
                             {
-                                text = DrawSettings.Misc.InvalidTextChoices[1];
+                                text = DrawSettings.Misc.InvalidTextChoices[TraceMiscConfig.InvalidTextPlus];
                             }
                             else if (minusOverloaded)
                             {
-                                text = DrawSettings.Misc.InvalidTextChoices[2];
+                                text = DrawSettings.Misc.InvalidTextChoices[TraceMiscConfig.InvalidTextMinus];
                             }
                             else if (td.IsOverloaded)
                             {
-                                text = DrawSettings.Misc.InvalidTextChoices[0];
+                                text = DrawSettings.Misc.InvalidTextChoices[TraceMiscConfig.InvalidTextDefault];
                             }
                             if (text != null)
                             {

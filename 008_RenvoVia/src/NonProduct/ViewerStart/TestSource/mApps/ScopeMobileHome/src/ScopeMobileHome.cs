@@ -1328,11 +1328,11 @@ namespace Keysight.TelleTra.App.ScopeMobile
                     if (disconnectTime == 0)
                     {
                         SetStatus("disconnectTime", now, false);
-                        KfHelpers.Schedule(reUpdateStatus, 2000);
+                        KfHelpers.Schedule(reUpdateStatus, DISCONNECT_2_MSG_DELAY);
                         log.Debug("Starting wait for disconnect message");
                         return;
                     }
-                    if (now - 2000 < disconnectTime)
+                    if (now - DISCONNECT_2_MSG_DELAY < disconnectTime)
                     {
                         log.Debug("Status: Waiting to put up disconnect message");
                         return;
@@ -1465,7 +1465,7 @@ namespace Keysight.TelleTra.App.ScopeMobile
                 log.Debug("isResuming=" + isResuming + ", isMAppConnected=" + isMAppConnected);
                 if ((_connectedDevice == DeviceSM.pc) && isResuming && !isMAppConnected)
                 {
-                    if (now < (resumeTimestamp + 3000))
+                    if (now < (resumeTimestamp + RESUME_2_MSG_DELAY))
                     {
                         log.Info("Status: Connecting message");
                         HomeStatus = null;
@@ -1475,7 +1475,7 @@ namespace Keysight.TelleTra.App.ScopeMobile
                         rmStatus("mAppLostTime");
                         if (!_mAppStatus.GetBool("waiting4Resume", false))
                         {
-                            KfHelpers.Schedule(updateStatus, (long)(3000 - (now - resumeTimestamp)));
+                            KfHelpers.Schedule(updateStatus, RESUME_2_MSG_DELAY - (now - resumeTimestamp));
                             SetStatus("waiting4Resume", true, false);
                             return;
                         }
@@ -1507,12 +1507,12 @@ namespace Keysight.TelleTra.App.ScopeMobile
                     if (mAppLostTime == 0)
                     {
                         SetStatus("mAppLostTime", now, false);
-                        KfHelpers.Schedule(reUpdateStatus, 1000);
+                        KfHelpers.Schedule(reUpdateStatus, LOST_2_MSG_DELAY);
                         log.Debug("Starting wait for lost mApp message");
                         return;
                     }
 
-                    if (now - 1000 < mAppLostTime)
+                    if (now - LOST_2_MSG_DELAY < mAppLostTime)
                     {
                         log.Debug("Status: Waiting to put up lost mApp message");
                         return;
@@ -1684,7 +1684,7 @@ namespace Keysight.TelleTra.App.ScopeMobile
             }
             if (barcode == null || barcode.useMLink || barcode.host == null || barcode.user == null)
             {
-                SetStatus("failedScanCode", 1, true);
+                SetStatus("failedScanCode", FSC_BAD_BARCODE, true);
                 return;
             }
             _pcAddrParameter.Value = barcode.host;
