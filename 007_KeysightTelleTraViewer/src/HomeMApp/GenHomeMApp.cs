@@ -272,12 +272,12 @@ namespace Keysight.TelleTra.Viewer
                 ArgMap val = new ArgMap();
                 val["visibility"] = !String.IsNullOrEmpty(_savedMessage);
                 val["icon"] = showSpinner ? "@drawable/progress_spinner" : "";
-                val["title"] = ((String)"");
+                val["title"] = "";
                 val["message"] = _savedMessage;
                 val["cascadeBackButton"] = String.IsNullOrEmpty(_savedButton);
                 val["button1"] = _savedButton;
-                val["button2"] = ((String)"");
-                val["button3"] = ((String)"");
+                val["button2"] = "";
+                val["button3"] = "";
                 _messageParameter.Value = val;
                 PublishParameters();
             }

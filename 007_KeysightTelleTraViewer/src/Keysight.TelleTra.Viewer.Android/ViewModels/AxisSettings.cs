@@ -79,7 +79,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels {
 
         private void Recalc() {
             var total = _numDivs * _perDiv;
-            _start = _reference - ((double)_refPos) * total;
+            _start = _reference - _refPos * total;
             _stop = _start + total;
             _center = _start + (total / 2);
         }

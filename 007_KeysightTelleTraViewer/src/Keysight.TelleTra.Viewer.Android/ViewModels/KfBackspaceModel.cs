@@ -7,8 +7,8 @@ namespace Keysight.TelleTra.Viewer.ViewModels {
             context.SetStrokeWidth(_strokeWidth.IntValue);
 
             var a = (int)(ViewFrame.Height * 0.38);
-            var b = (int)(a / 2);
-            var cab = (int)(b * 3);
+            var b = a / 2;
+            var cab = b * 3;
             var c = (int)((ViewFrame.Width - cab - b) / 2);
             var d = (int)(ViewFrame.Height / 2.0f);
 
@@ -20,9 +20,9 @@ namespace Keysight.TelleTra.Viewer.ViewModels {
             context.LineTo(c + b, d + b);
             context.LineTo(c, d);
 
-            int centerX = c + b + (int)(cab / 2);
+            int centerX = c + b + cab / 2;
             int centerY = d;
-            int lineLen = (int)(a / 4);
+            int lineLen = a / 4;
             context.DrawLine(centerX - lineLen, centerY - lineLen, centerX + lineLen, centerY + lineLen);
             context.DrawLine(centerX + lineLen, centerY - lineLen, centerX - lineLen, centerY + lineLen);
         }

@@ -1087,7 +1087,7 @@ namespace Keysight.TelleTra.Viewer
       if (rawAttrs == null && workingAttrs != null)
       {
         NormalizeNames(workingAttrs);
-        rawAttrs = ((ArgMap)workingAttrs).DeepClone();
+        rawAttrs = workingAttrs.DeepClone();
         xml.Put("rawAttrs", rawAttrs);
         expandModel = true;
       }
@@ -2102,7 +2102,7 @@ namespace Keysight.TelleTra.Viewer
         }
       }
 
-      retVal = (ArgMap)xmlFile.ArgMapValue;
+      retVal = xmlFile.ArgMapValue;
       if (retVal == null) return retVal;
 
       return retVal.DeepClone();
@@ -2316,7 +2316,7 @@ namespace Keysight.TelleTra.Viewer
       xmlFiles.Sort();
       foreach (var file in xmlFiles)
       {
-        ArgMap xml = (ArgMap)file.ArgMapValue;
+        ArgMap xml = file.ArgMapValue;
         if (xml != null)
         {
           ParseResourceXml(xml, resources);

@@ -198,7 +198,7 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters
 
     private static void ValidateBlockLength(ScpiStream stream, int count)
     {
-      if (count < 0 || count > stream.Buffer.Length - (long)stream.Position)
+      if (count < 0 || count > stream.Buffer.Length - stream.Position)
       {
         throw new FormatException("Block length exceeds the available data.");
       }

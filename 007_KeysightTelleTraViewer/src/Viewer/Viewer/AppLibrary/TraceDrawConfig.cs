@@ -146,7 +146,7 @@ namespace Keysight.TelleTra.AppLibrary
 
             if (primaryTrace)
             {
-                OverlayText = GetOverlayText(trace, (int)TraceSize.TextSize / 8);
+                OverlayText = GetOverlayText(trace, TraceSize.TextSize / 8);
                 ComputeGridDrawConfig(trace);
             }
             else
@@ -1076,7 +1076,7 @@ namespace Keysight.TelleTra.AppLibrary
                 // compute where the grid area should reside and how large it should be
                 TextHeight = (int)(0.05 * Bounds.Height);
                 int newLabelHeight = TextHeight;
-                TextHeight = (int)Math.Min(MaxTextHeight, Math.Max(TextHeight, MinTextHeight));
+                TextHeight = Math.Min(MaxTextHeight, Math.Max(TextHeight, MinTextHeight));
                 int textLabelWidth = (int)(0.15 * Bounds.Width);  // arbitrary 15% allocated to annotation labels
 
                 RectangleF traceSizeRect = new RectangleF(0, 0, textLabelWidth, TextHeight);

@@ -459,7 +459,7 @@ namespace Keysight.TelleTra.App.DemoScope
 				plugin.Description = "Basic Scope Front Panel Plugin";
 
 				AppTitle = new ScalarParameter<string>(TitleN);
-				String titleStr = (string)opts.GetString("title", pluginName);
+				String titleStr = opts.GetString("title", pluginName);
 				AppTitle.Value = titleStr;
 				plugin.RegisterParameter(AppTitle);
 

@@ -221,7 +221,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
             int minSquare = int.MaxValue;
             trace = trace.GetTraceForTraceNumber(TraceNumber);
             if (trace == null)
-                return (int)minSquare;
+                return minSquare;
 
             var bounds = trace.Resources.TraceSize.GraphBoundsPx;
             if (bounds.Contains(x, y))
@@ -253,7 +253,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                 }
             }
 
-            return (int)minSquare;
+            return minSquare;
         }
 
         /// <summary>

@@ -100,17 +100,17 @@ namespace Keysight.CommandExpert.Common
                         {
                             if (currentSeparatorStart == 0 || scpi[currentSeparatorStart] == ':' || scpi[currentSeparatorStart] == '*')
                             {
-                                result.Add(SubArray(scpi, currentSeparatorStart, (uint)(i - currentSeparatorStart)));
+                                result.Add(SubArray(scpi, currentSeparatorStart, i - currentSeparatorStart));
                                 rootDepthStart = currentSeparatorStart;
                                 minStart = minStartStart;
                             }
                             else if (minStart != rootDepthStart)
                             {
-                                result.Add(SubArray(scpi, rootDepthStart, minStart - rootDepthStart + 1).Concat(SubArray(scpi, currentSeparatorStart, (uint)(i - currentSeparatorStart))).ToArray());
+                                result.Add(SubArray(scpi, rootDepthStart, minStart - rootDepthStart + 1).Concat(SubArray(scpi, currentSeparatorStart, i - currentSeparatorStart)).ToArray());
                             }
                             else
                             {
-                                result.Add(SubArray(scpi, currentSeparatorStart, (uint)(i - currentSeparatorStart)));
+                                result.Add(SubArray(scpi, currentSeparatorStart, i - currentSeparatorStart));
                             }
                             currentSeparatorStart = minStartStart = i + 1;
                         }

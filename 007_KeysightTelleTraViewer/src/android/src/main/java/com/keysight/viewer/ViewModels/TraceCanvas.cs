@@ -67,8 +67,8 @@ namespace Keysight.TelleTra.Viewer.ViewModels
         {
             float xScale = (float)config.XScale;
             float xOffset = (float)config.XOffset;
-            float yScale = (float)config.YScale;
-            float yOffset = (float)config.YOffset;
+            float yScale = config.YScale;
+            float yOffset = config.YOffset;
 
             int xStartBin = config.XStartBin;
             int xStopBin = config.XStopBin;
@@ -480,7 +480,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
                     }
                     _textures.Clear();
                 }
-                texture = (KfTextValue)_drawer.CreateTexture(key);
+                texture = _drawer.CreateTexture(key);
                 _textures[key] = texture;
             }
 
