@@ -470,18 +470,18 @@ namespace Keysight.TelleTra.App.DemoScope
             return "NORM";
         }
 
-        public String SetAcqAutoscale(String ackAuto)
+        public String SetAcqAutoscale(String acqAuto)
         {
             try
             {
-                return driver.SetAcqAutoscale(ackAuto);
+                return driver.SetAcqAutoscale(acqAuto);
             }
             catch (Exception ex)
             {
                 LogException(ex, "SetAcqAutoscale");
             }
 
-            return ackAuto;
+            return acqAuto;
         }
 
         public String GetAcqType()

@@ -158,7 +158,7 @@ namespace Keysight.TelleTra.App.DemoScope
         /// <summary>
         /// AutomaticAcquisition
         /// </summary>
-        public abstract string SetAcqAutoscale(string ackAuto);
+        public abstract string SetAcqAutoscale(string acqAuto);
 
         /// <summary>
         /// AcquisitionType
