@@ -35,30 +35,30 @@ namespace Keysight.CommandExpert.Scpi
                 var sdlFiles = new List<SdlModel>();
                 LoadFiles(idfModel, fileRepository, sdlFiles, flags);
                 IScpiConnection connection = null;
-                ScpiExecution sht = null;
+                ScpiExecution execution = null;
                 try
                 {
                     connection = ScpiHelper.CreateScpiConnection(identifier, flags, timeout);
-                    sht = new ScpiExecution(
+                    execution = new ScpiExecution(
                         idfModel.Name,
                         connection,
                         fileRepository.DocumentationDirectory,
                         null,
                         flags);
 
-                    sht.Initialize(idfModel, sdlFiles);
+                    execution.Initialize(idfModel, sdlFiles);
 
                     if ((flags & RHFlags.Runtime) != RHFlags.Runtime)
-                        sht.SearchIndexingPath = fileRepository.SearchIndexingPath;
+                        execution.SearchIndexingPath = fileRepository.SearchIndexingPath;
 
-                    return sht;
+                    return execution;
                 }
                 catch
                 {
                     // Dispose the Command Generator only if it's already been created, if not then
                     // Dispose the connection.
-                    if (sht != null)
-                        sht.Dispose();
+                    if (execution != null)
+                        execution.Dispose();
                     else if (connection != null)
                         connection.Dispose();
                     throw;
