@@ -90,7 +90,6 @@ namespace Keysight.CommandExpert.Scpi
             int i, j;
 
             int nonDecFormatIndex = -1;
-            bool hasRealFormat = false;
             bool hasSuffix = false;
             bool hasEnumNumeric = false;
             int enumCharIndex = -1;

@@ -121,7 +121,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
             mActivity = (GenMViewerActivity)options[InitActivity];
             mMainHandler = new Handler(mContext.MainLooper);
 
-            ((Keysight.TelleTra.AppLibrary.AndroidOS)OS.Instance).MainActivity = (AndroidActivity)mActivity;
+            ((Keysight.TelleTra.AppLibrary.AndroidOS)OS.Instance).MainActivity = mActivity;
 
             var flags = mContext.PackageManager.GetPackageInfo(mContext.PackageName, 0).ApplicationInfo.Flags;
             LoadSysProps("alpoInfo.json");

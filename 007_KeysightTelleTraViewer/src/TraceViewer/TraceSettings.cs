@@ -117,7 +117,7 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 				return false;
 			}
 			var settings = (TraceSettings) obj;
-			return (_x.Equals((object) settings._x) && _y.Equals((object) settings._y));
+			return (_x.Equals(settings._x) && _y.Equals(settings._y));
 		}
 
 		public virtual void Set(TraceSettings traceSettings)

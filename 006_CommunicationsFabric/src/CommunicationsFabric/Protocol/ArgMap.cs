@@ -19,7 +19,7 @@ namespace Keysight.CommunicationsFabric.Protocol
 
 		public ArgMap(IDictionary source) : this() { Add(source); }
 
-		public ArgMap(ArgMap source) : this() { Add((IDictionary)source); }
+		public ArgMap(ArgMap source) : this() { Add(source); }
 
 		public ArgMap(IDictionary<string, object> source) : this()
 		{

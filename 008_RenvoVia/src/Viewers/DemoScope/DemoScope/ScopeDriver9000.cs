@@ -254,7 +254,6 @@ namespace Keysight.TelleTra.App.DemoScope
             String[] values = null;
             double tSampleInterval;
             double StartTime;
-            double countOffset;
             double vUnitScale;
             int yRef;
             double vOffset;
