@@ -218,7 +218,7 @@ namespace Android.Graphics
             var o = new MemoryStream();
             o.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 }, 0, 8);
             var ihdr = new byte[13];
-            Be(ihdr, 0, width); Be(ihdr, 4, height);
+            PutBigEndian(ihdr, 0, width); PutBigEndian(ihdr, 4, height);
             ihdr[8] = 8; ihdr[9] = 6;
             Chunk(o, "IHDR", ihdr);
             Chunk(o, "IDAT", raw.ToArray());
@@ -226,11 +226,11 @@ namespace Android.Graphics
             return o.ToArray();
         }
 
-        static void Be(byte[] b, int at, int v) { b[at] = (byte)(v >> 24); b[at + 1] = (byte)(v >> 16); b[at + 2] = (byte)(v >> 8); b[at + 3] = (byte)v; }
+        static void PutBigEndian(byte[] b, int at, int v) { b[at] = (byte)(v >> 24); b[at + 1] = (byte)(v >> 16); b[at + 2] = (byte)(v >> 8); b[at + 3] = (byte)v; }
 
         static void Chunk(Stream o, string type, byte[] data)
         {
-            var len = new byte[4]; Be(len, 0, data.Length);
+            var len = new byte[4]; PutBigEndian(len, 0, data.Length);
             o.Write(len, 0, 4);
             var td = new byte[4 + data.Length];
             System.Text.Encoding.ASCII.GetBytes(type, 0, 4, td, 0);
@@ -243,7 +243,7 @@ namespace Android.Graphics
                 for (int k = 0; k < 8; k++)
                     c = (c & 1) != 0 ? 0xedb88320 ^ (c >> 1) : c >> 1;
             }
-            var crc = new byte[4]; Be(crc, 0, (int)~c);
+            var crc = new byte[4]; PutBigEndian(crc, 0, (int)~c);
             o.Write(crc, 0, 4);
         }
     }

@@ -173,12 +173,12 @@ namespace Android.Views
 {
     public class SurfaceView : View
     {
-        class Holder_ : Java.Lang.Object, Android.Opengl.ISurfaceHolder
+        class SurfaceHolder : Java.Lang.Object, Android.Opengl.ISurfaceHolder
         {
             public void SetFormat(Format format) { }
         }
 
         public SurfaceView(Context context) : base(context) { }
-        public Android.Opengl.ISurfaceHolder Holder { get; } = new Holder_();
+        public Android.Opengl.ISurfaceHolder Holder { get; } = new SurfaceHolder();
     }
 }

@@ -68,12 +68,12 @@ namespace Android.Runtime
         public static int GetId(string name)
         {
             var f = Fields("Id").FirstOrDefault(x => x.Name == name);
-            return f == null ? View_GenerateId(name) : (int)f.GetValue(null);
+            return f == null ? GeneratedId(name) : (int)f.GetValue(null);
         }
 
         static readonly Dictionary<string, int> _generated = new Dictionary<string, int>();
 
-        static int View_GenerateId(string name)
+        static int GeneratedId(string name)
         {
             lock (_generated)
             {

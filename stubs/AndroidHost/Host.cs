@@ -248,7 +248,7 @@ namespace AndroidHost
             return key == null ? d : d != null && d.Contains(key) ? d[key] : null;
         }
 
-        static string F(object o) { return Convert.ToString(o, CultureInfo.InvariantCulture); }
+        static string Invariant(object o) { return Convert.ToString(o, CultureInfo.InvariantCulture); }
 
         /// <summary>The screen as text: shown views with their frames, texts and values, the traces, the dialogs and the hand-overs.</summary>
         public string Screen()
@@ -287,7 +287,7 @@ namespace AndroidHost
                 {
                     var val = Member(model, p);
                     if (val != null && !(val is string s && s.Length == 0))
-                        line.Append(" " + p + "=" + F(val));
+                        line.Append(" " + p + "=" + Invariant(val));
                 }
                 if (Member(model, "IsEnabled") is bool enabled && !enabled)
                     line.Append(" disabled");
@@ -308,8 +308,8 @@ namespace AndroidHost
                 // The markers the traces share, with the readout the trace draws beside each.
                 if (Member(Member(first, "Resources"), "TraceMarkers") is IEnumerable markers)
                     foreach (var m in markers)
-                        sb.AppendLine(new string(' ', depth * 2 + 2) + "marker " + Member(m, "Text") + " " + Member(m, "_kind") + " trace " + F(Member(m, "TraceNumber"))
-                            + (Member(m, "IsEnabled") is bool on && on ? " value=" + F(Member(m, "Value")) + " readout=\"" + Member(m, "MarkerString") + "\"" : " off"));
+                        sb.AppendLine(new string(' ', depth * 2 + 2) + "marker " + Member(m, "Text") + " " + Member(m, "_kind") + " trace " + Invariant(Member(m, "TraceNumber"))
+                            + (Member(m, "IsEnabled") is bool on && on ? " value=" + Invariant(Member(m, "Value")) + " readout=\"" + Member(m, "MarkerString") + "\"" : " off"));
             }
             if (v is ViewGroup g)
                 for (int i = 0; i < g.ChildCount; i++)
@@ -322,13 +322,13 @@ namespace AndroidHost
             var y = Member(Member(data, "TraceYData"), "mRawData") as float[];
             var settings = Member(t, "MAppSettings");
             var name = Member(t, "Name") as string;
-            var s = "trace " + (string.IsNullOrEmpty(name) ? F(Member(t, "TraceNumber")) : name) + ": points=" + (y == null ? 0 : y.Length);
+            var s = "trace " + (string.IsNullOrEmpty(name) ? Invariant(Member(t, "TraceNumber")) : name) + ": points=" + (y == null ? 0 : y.Length);
             if (y != null && y.Length > 0)
-                s += " first=" + F(y[0]) + " mid=" + F(y[y.Length / 2]);
+                s += " first=" + Invariant(y[0]) + " mid=" + Invariant(y[y.Length / 2]);
             var ya = Member(settings, "Y");
             var xa = Member(settings, "X");
             if (ya != null)
-                s += " y/div=" + F(Member(ya, "_perDiv")) + " x/div=" + F(Member(xa, "_perDiv")) + " x start=" + F(Member(Member(Member(t, "ActiveSettings"), "X"), "_start"));
+                s += " y/div=" + Invariant(Member(ya, "_perDiv")) + " x/div=" + Invariant(Member(xa, "_perDiv")) + " x start=" + Invariant(Member(Member(Member(t, "ActiveSettings"), "X"), "_start"));
             return s;
         }
     }

@@ -72,8 +72,8 @@ namespace AndroidHost
                     host.Run(300);
                     break;
                 case "type":
-                    var sp2 = rest.IndexOf(' ');
-                    if (sp2 < 0 || !host.Type(rest.Substring(0, sp2), rest.Substring(sp2 + 1)))
+                    var space = rest.IndexOf(' ');
+                    if (space < 0 || !host.Type(rest.Substring(0, space), rest.Substring(space + 1)))
                         Console.WriteLine("no edit field for '" + rest + "'");
                     host.Run(100);
                     break;
@@ -85,14 +85,14 @@ namespace AndroidHost
                     host.Run(int.Parse(rest));
                     break;
                 case "pinch":
-                    var pa = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                    if (pa.Length < 2 || !host.Pinch(pa[0], double.Parse(pa[1], System.Globalization.CultureInfo.InvariantCulture), pa.Length > 2 && pa[2] == "y"))
+                    var pinchArgs = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    if (pinchArgs.Length < 2 || !host.Pinch(pinchArgs[0], double.Parse(pinchArgs[1], System.Globalization.CultureInfo.InvariantCulture), pinchArgs.Length > 2 && pinchArgs[2] == "y"))
                         Console.WriteLine("no touch view '" + rest + "'");
                     host.Run(500);
                     break;
                 case "drag":
-                    var da = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                    if (da.Length < 3 || !host.Drag(da[0], float.Parse(da[1], System.Globalization.CultureInfo.InvariantCulture), float.Parse(da[2], System.Globalization.CultureInfo.InvariantCulture)))
+                    var dragArgs = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    if (dragArgs.Length < 3 || !host.Drag(dragArgs[0], float.Parse(dragArgs[1], System.Globalization.CultureInfo.InvariantCulture), float.Parse(dragArgs[2], System.Globalization.CultureInfo.InvariantCulture)))
                         Console.WriteLine("no touch view '" + rest + "'");
                     host.Run(500);
                     break;
