@@ -79,7 +79,7 @@ namespace Agilent.CommandExpert.ScpiNet.LanleTec
 
         void IDisposable.Dispose()
         {
-            ((IDisposable)_rh).Dispose();
+            _rh.Dispose();
         }
 
         public virtual void Connect()

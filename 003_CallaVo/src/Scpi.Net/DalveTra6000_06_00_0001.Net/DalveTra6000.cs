@@ -28,8 +28,8 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo {
         
         public DalveTra6000(CommandType sendMethod, QueryType sendReceiveMethod) {
             Keysight.CommandExpert.InstrumentAbstraction.ISource rh = Keysight.CommandExpert.Scpi.ScpiExecutionFactory.CreateSource(System.Reflection.Assembly.GetExecutingAssembly(), "[CALLBACK]", "InfiniiVision 6000 Series Oscilloscopes.idf", Keysight.CommandExpert.InstrumentAbstraction.RHFlags.CorrectErrors);
-            Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiSource rh2 = ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiSource)(rh));
-            Keysight.CommandExpert.InstrumentAbstraction.Scpi.ICallbackScpiConnection connection = rh2.CallbackConnection;
+            Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiSource scpiSource = ((Keysight.CommandExpert.InstrumentAbstraction.Scpi.IScpiSource)(rh));
+            Keysight.CommandExpert.InstrumentAbstraction.Scpi.ICallbackScpiConnection connection = scpiSource.CallbackConnection;
             _sendMethod = sendMethod;
             _sendReceiveMethod = sendReceiveMethod;
             connection.SetCallbacks(new Keysight.CommandExpert.InstrumentAbstraction.Scpi.SendMessageType(this.Command), new Keysight.CommandExpert.InstrumentAbstraction.Scpi.SendAndReceiveMessageType(this.Query));
@@ -74,7 +74,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo {
         }
 
         void System.IDisposable.Dispose() {
-            ((System.IDisposable)(this._rh)).Dispose();
+            this._rh.Dispose();
         }
     }
 }
