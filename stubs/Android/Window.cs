@@ -162,14 +162,14 @@ namespace Android.Views
         {
             if (e.LocalName != "FrameLayout")
                 throw new InflateException("unknown layout element " + e.LocalName);
-            View v = new FrameLayout(_context);
+            var v = new FrameLayout(_context);
             var id = e.GetAttribute("id", Ns);
             if (id.StartsWith("@+id/") || id.StartsWith("@id/"))
                 v.Id = Android.Runtime.ResourceIdManager.GetId(id.Substring(id.IndexOf('/') + 1));
             v.LayoutParameters = new ViewGroup.MarginLayoutParams(Size(e.GetAttribute("layout_width", Ns)), Size(e.GetAttribute("layout_height", Ns)));
             foreach (XmlNode n in e.ChildNodes)
                 if (n is XmlElement c)
-                    ((ViewGroup)v).AddView(Build(c));
+                    v.AddView(Build(c));
             return v;
         }
 

@@ -21,9 +21,9 @@ namespace CallaVo.Tests
             DalveTra6000 scope = new Instrument().Open(callbacks);
             try
             {
-                scope.SCPI.CHANnel.SCALe.Command(Convert.ToUInt32(2), 0.5);
+                scope.SCPI.CHANnel.SCALe.Command(2u, 0.5);
                 double scale;
-                scope.SCPI.CHANnel.SCALe.Query(Convert.ToUInt32(2), out scale);
+                scope.SCPI.CHANnel.SCALe.Query(2u, out scale);
                 Assert.Equal(0.5, scale);
 
                 scope.SCPI.TIMebase.MAIN.SCALe.Command(2e-4);

@@ -112,9 +112,9 @@ namespace ZensaVelNet.Tests
             scope.Transport.DefaultTimeout.Set(5000);
             scope.Transport.ErrorQueryBehavior.Set("None");
 
-            scope.SCPI.CHANnel.SCALe.Command((uint)1, 0.25);
+            scope.SCPI.CHANnel.SCALe.Command(1u, 0.25);
             double voltPerDiv;
-            scope.SCPI.CHANnel.SCALe.Query((uint)1, out voltPerDiv);
+            scope.SCPI.CHANnel.SCALe.Query(1u, out voltPerDiv);
             Assert.Equal(0.25, voltPerDiv);
 
             scope.SCPI.WAVeform.SOURce.Command("Channel1");
