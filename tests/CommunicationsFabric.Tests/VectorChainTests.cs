@@ -56,7 +56,7 @@ namespace CommunicationsFabric.Tests
 		public void ViewWithoutAnXRangeGetsAllTheAvailablePoints()
 		{
 			// The viewer connected before the data came and, having none, sends only its width: the fabric falls back
-			// on the available x range, which is the held vector's (not 0..1, which kept one point of a 2 ms trace).
+			// on the available x range, which is the held vector's.
 			NumericVectorParameter<float> trace = new NumericVectorParameter<float>("/Trace", new ArgMap { { "publishDatatype", "SByte" }, { "compressionType", "decimate" } })
 				.SetXMetadata("start", -0.001).SetXMetadata("delta", 2e-6);
 			Parameter viewer = trace.CreateForView(null, "viewer");
