@@ -65,6 +65,8 @@ namespace RenvoVia.Tests
                 viewer.Next("/Trigger/Level", w => Convert.ToDouble(w["value"], CultureInfo.InvariantCulture) == 0.25);
                 viewer.Set("/Channel1/VoltOffset", 0.5f);
                 viewer.Next("/Channel1/VoltOffset", w => Convert.ToSingle(w["value"]) == 0.5f);
+                // The Scope's reading thread can publish the new value before the Scope has sent it to the scope.
+                System.Threading.SpinWait.SpinUntil(() => double.Parse(Ask(sim, ":CHAN1:OFFS?"), CultureInfo.InvariantCulture) == 0.5, 5000);
 
                 Assert.Equal(0.5, double.Parse(Ask(sim, ":CHAN1:OFFS?"), CultureInfo.InvariantCulture), 6);
                 Assert.Equal("NEG", Ask(sim, ":TRIG:EDGE:SLOP?"));
