@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using Keysight.CommunicationsFabric.Protocol;
 using Keysight.TelleTra.AppLibrary;
@@ -64,6 +65,9 @@ namespace CommunicationsFabric.Tests
 			Assert.Contains("Missing stream", CallAndWait(cm, dest, "Create", new ArgMap()).Item2);
 			Assert.Contains("No service", CallAndWait(cm, "//errors/i/Nobody", "GetProperties", new ArgMap()).Item2);
 			Assert.Contains("not connected", CallAndWait(cm, "//elsewhere/i/ErrScope", "GetProperties", new ArgMap()).Item2);
+			string outside = Path.GetTempFileName();
+			Assert.Contains("Unable to read GUI file", CallAndWait(cm, dest, "UpdateGui", new ArgMap { { "guiFile", outside } }).Item2);
+			File.Delete(outside);
 
 			MService silent = new MService("Silent", new ArgMap(), cm);
 			silent.ServiceCalledCallback += sp => { };

@@ -1414,7 +1414,7 @@ namespace Keysight.TelleTra.AppLibrary
                 if (guiFile != null)
                 {
                     guiFile = Path.GetFullPath(guiFile);
-                    if (File.Exists(guiFile)) 
+                    if (guiFile.StartsWith(Path.GetFullPath(Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar), StringComparison.Ordinal) && File.Exists(guiFile)) 
                     {
                         guiFileRead = true;
                     }
