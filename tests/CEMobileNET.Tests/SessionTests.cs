@@ -34,6 +34,10 @@ namespace CEMobileNET.Tests
 
                 Node(rh, "CHANnel:SCALe").Invoke((uint)0, 3u, 0.02);
                 Assert.Equal(":CHANnel3:SCALe 0.02", instrument.Next());
+
+                Assert.Equal(":SYST:ERR?", instrument.Next());
+                Node(rh, "ARBitrary:DATA").Invoke(0, new double[] { 0.5, -1 });
+                Assert.Equal(":ARBitrary:DATA #170.5,-1,", instrument.Next());
             }
         }
 

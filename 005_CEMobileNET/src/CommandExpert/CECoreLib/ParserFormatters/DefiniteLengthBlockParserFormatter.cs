@@ -1301,14 +1301,14 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters
             stream.Append(ElementFormat.Seperator[0]);
           }
         }
-        else if (value is object[])
+        else if (value is Array)
         {
-          object[] data = (object[])value;
+          Array data = (Array)value;
 
           int itemCount = 0;
           for (int i = 0; i < data.Length; i++)
           {
-            itemCount += ((string)data[i]).Length + 1;
+            itemCount += _formatter(data.GetValue(i)).Length + 1;
           }
           // convert the byte count to a string.
           count = itemCount.ToString(CultureInfo.InvariantCulture);
@@ -1324,7 +1324,7 @@ namespace Keysight.CommandExpert.Scpi.ParserFormatters
 
           for (int i = 0; i < data.Length; i++)
           {
-            stream.Append(_formatter(data[i]));
+            stream.Append(_formatter(data.GetValue(i)));
             stream.Append(ElementFormat.Seperator[0]);
           }
         }
