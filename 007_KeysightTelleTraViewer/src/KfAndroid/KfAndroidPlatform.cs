@@ -826,7 +826,7 @@ namespace Keysight.TelleTra.Viewer.KfAndroid
                     var view = mActivity.FindViewById(Android.Resource.Id.Content);
                     imm.HideSoftInputFromWindow(view.WindowToken, HideSoftInputFlags.NotAlways);
 
-                    if (r == Result.Ok)
+                    if (r != Result.Ok)
                     {
                         if (onError != null)
                             onError("Cancelled");
