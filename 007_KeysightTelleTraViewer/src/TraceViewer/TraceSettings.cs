@@ -27,10 +27,10 @@ namespace Keysight.TelleTra.Viewer.ViewModels
 		public virtual bool resetChanged()
 		{
 			lock (this) {
-				_configChanged = false;
 				lock (_x) {
 					lock (_y) {
 						var changed = Changed;
+						_configChanged = false;
 						_x.IsChanged  = false;
 						_y.IsChanged  = false;
 						return changed;
